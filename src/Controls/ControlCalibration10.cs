@@ -4,8 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
 using INT63DC_6CH.Forms;
-using InSmart;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.Controls
 {

@@ -224,9 +224,9 @@ namespace INT63DC_6CH.Controls
 			// DISPLAY
 			switch (weightData.Status)
 			{
-				// Unknown statuses fall through to CalInit and leave the label untouched.
+				// Unknown statuses fall through with Empty and leave the label untouched.
 				default:
-				case DataStore.WeightStatus.CalInit:
+				case DataStore.WeightStatus.Empty:
 					break;
 				case DataStore.WeightStatus.CalNomal:
 					labelWeight.Text = Helper.DoubleToString(weightData.Weight, this.ParentForm.ParentForm.SystemConfig.DecimalPlaces);

@@ -240,7 +240,7 @@ namespace INT63DC_6CH.Controls
             double widthMargin = 0;
             double yy = 0;
             
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty || weightData.JudgmentStatus == DataStore.JudgmentStatus.Normal)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty || weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -339,7 +339,7 @@ namespace INT63DC_6CH.Controls
                 return;
             }
 
-            if (status == DataStore.EquipmentStatus.WeightStop)
+            if (status == DataStore.EquipmentStatus.Stop)
             {
                 for (int h = 0; h < this.ParentForm.ParentForm.SystemConfig.EquipmentColumns; h++)
                 {

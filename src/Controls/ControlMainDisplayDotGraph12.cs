@@ -212,7 +212,7 @@ namespace INT63DC_6CH.Controls
             double dbWeightCalculate = 0.0f;
 
             // NULL and Empty readings add no point, so the trace only advances on real judgments.
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NULL ||
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None ||
                 weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;

@@ -249,7 +249,7 @@ namespace INT63DC_6CH.Controls
 
 
             // Samples without a judgment draw no dot, so the graph does not advance for them.
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NoJudgment ||
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None ||
                 weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty) return;
 
 

@@ -8,7 +8,7 @@ using InModbus;
 
 
 using SmartX;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 using INT63DC_6CH.Forms;
 
 namespace INT63DC_6CH.Controls

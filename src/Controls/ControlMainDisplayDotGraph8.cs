@@ -177,7 +177,7 @@ namespace INT63DC_6CH.Controls
         {
             int value = 0;
             // NA and Empty readings add no point, so the trend does not advance for them.
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NA || weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None || weightData.JudgmentStatus == DataStore.JudgmentStatus.Empty)
             {
                 return;
             }

@@ -369,9 +369,9 @@ namespace INT63DC_6CH.Controls
                 return;
             }
 
-            // Only in Ready are the weight text and color rewritten. In any other status the last
+            // Only when stopped are the weight text and color rewritten. In any other status the last
             // weight stays on screen and only the zero markers follow the data.
-            if (status == DataStore.EquipmentStatus.Ready)
+            if (status == DataStore.EquipmentStatus.Stop)
             {
                 for (int i = 0; i < ParentForm.ParentForm.SystemConfig.EquipmentColumns; i++)
                 {
@@ -444,7 +444,7 @@ namespace INT63DC_6CH.Controls
             bool isEmpty = false;
             // Leaving early keeps the previous reading on screen for a lane that has no judgment
             // yet.
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -503,7 +503,7 @@ namespace INT63DC_6CH.Controls
         {
             string str = "";
             bool isEmpty = false;
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -554,7 +554,7 @@ namespace INT63DC_6CH.Controls
             string str = "";
             bool isEmpty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -605,7 +605,7 @@ namespace INT63DC_6CH.Controls
             string str = "";
             bool isEmpty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -656,7 +656,7 @@ namespace INT63DC_6CH.Controls
             string str = "";
             bool isEmpty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -706,7 +706,7 @@ namespace INT63DC_6CH.Controls
         {
             string str = "";
             bool isEmpty = false;
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -757,7 +757,7 @@ namespace INT63DC_6CH.Controls
             string str = "";
             bool isEmpty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -807,7 +807,7 @@ namespace INT63DC_6CH.Controls
         {
             string str = "";
             bool isEmpty = false;
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -858,7 +858,7 @@ namespace INT63DC_6CH.Controls
             string str = "";
             bool isEmpty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -908,7 +908,7 @@ namespace INT63DC_6CH.Controls
         {
             string str = "";
             bool isEmpty = false;
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -958,7 +958,7 @@ namespace INT63DC_6CH.Controls
         {
             string str = "";
             bool isEmpty = false;
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -1009,7 +1009,7 @@ namespace INT63DC_6CH.Controls
         {
             string str = "";
             bool isEmpty = false;
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }

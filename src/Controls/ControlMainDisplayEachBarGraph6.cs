@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using SmartX;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.Controls
 {
@@ -304,7 +304,7 @@ namespace INT63DC_6CH.Controls
             }
 
             // case could not get the weight
-            if (status == EquipmentStatus.STOP)
+            if (status == EquipmentStatus.Stop)
             {
                 // Only the first EquipmentColumns lanes change. The remaining lanes keep what they
                 // last showed.
@@ -374,7 +374,7 @@ namespace INT63DC_6CH.Controls
             String s = "";
             bool empty = false;
             // A lane without a judgment keeps its last weight, counts and bar.
-            if (weightData.JudgmentStatus == JudgmentStatus.NONE)
+            if (weightData.JudgmentStatus == JudgmentStatus.None)
             {
                 return;
             }
@@ -424,7 +424,7 @@ namespace INT63DC_6CH.Controls
         {
             String s = "";
             bool empty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NONE)
+            if (weightData.JudgmentStatus == JudgmentStatus.None)
             {
                 return;
             }
@@ -467,7 +467,7 @@ namespace INT63DC_6CH.Controls
         {
             String s = "";
             bool empty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NONE)
+            if (weightData.JudgmentStatus == JudgmentStatus.None)
             {
                 return;
             }
@@ -510,7 +510,7 @@ namespace INT63DC_6CH.Controls
         {
             String s = "";
             bool empty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NONE)
+            if (weightData.JudgmentStatus == JudgmentStatus.None)
             {
                 return;
             }
@@ -553,7 +553,7 @@ namespace INT63DC_6CH.Controls
         {
             String s = "";
             bool empty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NONE)
+            if (weightData.JudgmentStatus == JudgmentStatus.None)
             {
                 return;
             }
@@ -596,7 +596,7 @@ namespace INT63DC_6CH.Controls
         {
             String s = "";
             bool empty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NONE)
+            if (weightData.JudgmentStatus == JudgmentStatus.None)
             {
                 return;
             }

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
 using INT63DC_6CH.Forms;
-using INT63DC;
 
 namespace INT63DC_6CH.Controls
 {

@@ -531,7 +531,7 @@ namespace INT63DC_6CH.Controls
             // When stopped with weights shown, each lane gets its weight in black plus its zero
             // marker. In any other status only the zero markers change, and the weight labels keep
             // their text.
-            if (status == DataStore.EquipmentStatus.StopWeightShow)
+            if (status == DataStore.EquipmentStatus.Stop)
             {
                 ///
                 /// Weight Display
@@ -609,7 +609,7 @@ namespace INT63DC_6CH.Controls
 
             // NoJudgment leaves the whole lane untouched: the last weight, color, counters and bar
             // stay as they were.
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NoJudgment)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -671,7 +671,7 @@ namespace INT63DC_6CH.Controls
 
             bool empty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NoJudgment)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -726,7 +726,7 @@ namespace INT63DC_6CH.Controls
 
             bool empty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NoJudgment)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -781,7 +781,7 @@ namespace INT63DC_6CH.Controls
 
             bool empty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NoJudgment)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -836,7 +836,7 @@ namespace INT63DC_6CH.Controls
 
             bool empty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NoJudgment)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -891,7 +891,7 @@ namespace INT63DC_6CH.Controls
 
             bool empty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NoJudgment)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -946,7 +946,7 @@ namespace INT63DC_6CH.Controls
 
             bool empty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NoJudgment)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }
@@ -1001,7 +1001,7 @@ namespace INT63DC_6CH.Controls
 
             bool empty = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NoJudgment)
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None)
             {
                 return;
             }

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows.Forms;
-using INT63DC_6CH.DataStore;
-using INT63DC_6CH.Helpers;
+using static INT63DC_6CH.DataStore;
 
 
 namespace INT63DC_6CH.Controls
@@ -302,7 +301,7 @@ namespace INT63DC_6CH.Controls
                 return;
             }
 
-            if (status == EquipmentStatus.Stop || status == EquipmentStatus.Stop1)
+            if (status == EquipmentStatus.Stop)
             {
                 // CollectionPictureBoxZero must hold at least EquipmentColumns boxes, because the
                 // guard above checks only weightDatas.
@@ -369,7 +368,7 @@ namespace INT63DC_6CH.Controls
         public void UpdateStartWeightDisplay1(EquipmentStatus status, WeightData weightData)
         {
             var isEmpty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NotInspected)//검사하지 않은 상태
+            if (weightData.JudgmentStatus == JudgmentStatus.None)//검사하지 않은 상태
             {
                 // A not-inspected item stops here before SetValue. It never enters the lane's
                 // storage or either average, and the lane's labels keep showing their previous
@@ -397,7 +396,7 @@ namespace INT63DC_6CH.Controls
         public void UpdateStartWeightDisplay2(EquipmentStatus status, WeightData weightData)
         {
             var isEmpty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NotInspected)//검사하지 않은 상태
+            if (weightData.JudgmentStatus == JudgmentStatus.None)//검사하지 않은 상태
             {
                 return;
             }
@@ -417,7 +416,7 @@ namespace INT63DC_6CH.Controls
         public void UpdateStartWeightDisplay3(EquipmentStatus status, WeightData weightData)
         {
             var isEmpty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NotInspected)//검사하지 않은 상태
+            if (weightData.JudgmentStatus == JudgmentStatus.None)//검사하지 않은 상태
             {
                 return;
             }
@@ -437,7 +436,7 @@ namespace INT63DC_6CH.Controls
         public void UpdateStartWeightDisplay4(EquipmentStatus status, WeightData weightData)
         {
             var isEmpty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NotInspected)//검사하지 않은 상태
+            if (weightData.JudgmentStatus == JudgmentStatus.None)//검사하지 않은 상태
             {
                 return;
             }
@@ -457,7 +456,7 @@ namespace INT63DC_6CH.Controls
         public void UpdateStartWeightDisplay5(EquipmentStatus status, WeightData weightData)
         {
             var isEmpty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NotInspected)//검사하지 않은 상태
+            if (weightData.JudgmentStatus == JudgmentStatus.None)//검사하지 않은 상태
             {
                 return;
             }
@@ -477,7 +476,7 @@ namespace INT63DC_6CH.Controls
         public void UpdateStartWeightDisplay6(EquipmentStatus status, WeightData weightData)
         {
             var isEmpty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NotInspected)//검사하지 않은 상태
+            if (weightData.JudgmentStatus == JudgmentStatus.None)//검사하지 않은 상태
             {
                 return;
             }
@@ -497,7 +496,7 @@ namespace INT63DC_6CH.Controls
         public void UpdateStartWeightDisplay7(EquipmentStatus status, WeightData weightData)
         {
             var isEmpty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NotInspected)//검사하지 않은 상태
+            if (weightData.JudgmentStatus == JudgmentStatus.None)//검사하지 않은 상태
             {
                 return;
             }
@@ -517,7 +516,7 @@ namespace INT63DC_6CH.Controls
         public void UpdateStartWeightDisplay8(EquipmentStatus status, WeightData weightData)
         {
             var isEmpty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NotInspected)//검사하지 않은 상태
+            if (weightData.JudgmentStatus == JudgmentStatus.None)//검사하지 않은 상태
             {
                 return;
             }
@@ -537,7 +536,7 @@ namespace INT63DC_6CH.Controls
         public void UpdateStartWeightDisplay9(EquipmentStatus status, WeightData weightData)
         {
             var isEmpty = false;
-            if (weightData.JudgmentStatus == JudgmentStatus.NotInspected)//검사하지 않은 상태
+            if (weightData.JudgmentStatus == JudgmentStatus.None)//검사하지 않은 상태
             {
                 return;
             }

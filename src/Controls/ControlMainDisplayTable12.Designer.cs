@@ -8,7 +8,7 @@ namespace INT63DC_6CH.Controls
         {
             bool isEmptyCarts = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudgment) return;
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None) return;
 
             if (DataStore.JudgmentStatus.Empty == weightData.JudgmentStatus) isEmptyCarts = true;
 
@@ -22,7 +22,7 @@ namespace INT63DC_6CH.Controls
         {
             bool isEmptyCarts = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudgment) return;
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None) return;
 
             if (DataStore.JudgmentStatus.Empty == weightData.JudgmentStatus) isEmptyCarts = true;
 
@@ -36,7 +36,7 @@ namespace INT63DC_6CH.Controls
         {
             bool isEmptyCarts = false;
 
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotJudgment) return;
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None) return;
 
             if (DataStore.JudgmentStatus.Empty == weightData.JudgmentStatus) isEmptyCarts = true;
 

@@ -467,9 +467,9 @@ namespace INT63DC_6CH.Controls
             if (this.ParentForm.ParentForm.SystemConfig.EquipmentColumns > weightDatas.Count) {
                 return;
             }
-            // While paused the markers follow the same WeightZero rule. The return keeps the loop
+            // While stopped the markers follow the same WeightZero rule. The return keeps the loop
             // below from running a second time.
-            if (status == DataStore.EquipmentStatus.Pause) {
+            if (status == DataStore.EquipmentStatus.Stop) {
                 // Only the first EquipmentColumns lanes are touched; markers beyond that count
                 // keep whatever state they had.
                 for (int i = 0; i < this.ParentForm.ParentForm.SystemConfig.EquipmentColumns; i++) {
@@ -522,7 +522,7 @@ namespace INT63DC_6CH.Controls
 
             // 内部データの格納処理
             // 重量データに問題があったときは表示に反映しない
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet) {
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None) {
                 // A NotSet result is neither stored nor drawn, so it cannot shift the ten-item
                 // window or either average.
                 return;
@@ -553,7 +553,7 @@ namespace INT63DC_6CH.Controls
 
             // 内部データの格納処理
             // 重量データに問題があったときは表示に反映しない
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet) {
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None) {
                 return;
             }
 
@@ -578,7 +578,7 @@ namespace INT63DC_6CH.Controls
 
             // 内部データの格納処理
             // 重量データに問題があったときは表示に反映しない
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet) {
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None) {
                 return;
             }
 
@@ -603,7 +603,7 @@ namespace INT63DC_6CH.Controls
 
             // 内部データの格納処理
             // 重量データに問題があったときは表示に反映しない
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet) {
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None) {
                 return;
             }
 
@@ -628,7 +628,7 @@ namespace INT63DC_6CH.Controls
 
             // 内部データの格納処理
             // 重量データに問題があったときは表示に反映しない
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet) {
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None) {
                 return;
             }
 
@@ -653,7 +653,7 @@ namespace INT63DC_6CH.Controls
 
             // 内部データの格納処理
             // 重量データに問題があったときは表示に反映しない
-            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.NotSet) {
+            if (weightData.JudgmentStatus == DataStore.JudgmentStatus.None) {
                 return;
             }
 

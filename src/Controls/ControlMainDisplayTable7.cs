@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.ObjectModel;
 using SmartX;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.Controls
 {
@@ -454,8 +454,8 @@ namespace INT63DC_6CH.Controls
             }
             
             // Both branches apply the same rule, so the zero icon follows WeightZero whether or
-            // not status is StopStatus.
-            if (status == EquipmentStatus.StopStatus)
+            // not status is Stop.
+            if (status == EquipmentStatus.Stop)
             {
                 // Only the first EquipmentColumns lanes are updated, and icons for lanes past that
                 // keep their last visibility. With 6 columns and 7 weights, lanes 1 to 6 change

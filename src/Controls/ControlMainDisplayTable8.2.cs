@@ -128,10 +128,10 @@ namespace INT63DC_6CH.Controls
             {
                 return;
             }
-            // The zero marker follows only each lane's WeightStatus. LineStop and every other
+            // The zero marker follows only each lane's WeightStatus. Stop and every other
             // status go through the same rule, so a lane at WeightZero shows the marker whether or
             // not the line is stopped.
-            if (status == DataStore.EquipmentStatus.LineStop)
+            if (status == DataStore.EquipmentStatus.Stop)
             {
                 // CollectionPictureBoxZero must hold at least EquipmentColumns entries, since only
                 // the count of weightDatas is checked above.

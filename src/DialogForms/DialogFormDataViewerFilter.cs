@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
-using DataStore;
-using CommonTool;
-using Int63_6CH;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.DialogForms
 {

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using INT63DC_6CH.Forms;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 using System.Linq;
 
 namespace INT63DC_6CH.DialogForms

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.DialogForms
 {

@@ -1,4 +1,4 @@
-using DataStore;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.DialogForms
 {

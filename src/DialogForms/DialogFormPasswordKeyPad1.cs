@@ -1,4 +1,4 @@
-using DataStore;
+using static INT63DC_6CH.DataStore;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -2,10 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SmartX;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 using INT63DC_ImageDll;
 using INT63DC_6CH.Controls;
-using INT63DC_6CH.Documents;
 using System.Collections.ObjectModel;
 
 namespace INT63DC_6CH.Forms

@@ -7,9 +7,8 @@ using System.Drawing;
 
 using SmartX;
 using INT63DC_6CH;
-using INT63DC_6CH.DataStore;
+using static INT63DC_6CH.DataStore;
 using INT63DC_ImageDll;
-using SmartX.SmartConfigs;
 using INT63DC_6CH.DialogForms;
 using INT63DC_6CH.In_SerialManger;
 

@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Text;
 
 using SmartX;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 using INT63DC_ImageDll;
 
 using INT63DC_6CH.DialogForms;

@@ -255,7 +255,7 @@ namespace INT63DC_6CH.Forms
                 // unchanged.
                 if (DialogForm.doubleValue < 0 || DialogForm.doubleValue > 99)
                 {
-                    DialogForms.DialogFormMessage MessageForm = new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessage.MessageBoxID.ERROR_INVALID_RANGE, ParentForm.SystemConfig.Language);
+                    DialogForms.DialogFormMessage MessageForm = new DialogForms.DialogFormMessage(1, ParentForm.SystemConfig.Language);
                     MessageForm.ShowDialog();
                     return;
                 }
@@ -316,7 +316,7 @@ namespace INT63DC_6CH.Forms
 
             if (FileCount == 0)
             {
-                DialogForms.DialogFormMessage MessageForm = new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessage.MessageBoxID.ERROR_NO_DATA, ParentForm.SystemConfig.Language);
+                DialogForms.DialogFormMessage MessageForm = new DialogForms.DialogFormMessage(4, ParentForm.SystemConfig.Language);
                 MessageForm.ShowDialog();
                 return;
             }
@@ -333,7 +333,7 @@ namespace INT63DC_6CH.Forms
 
             catch
             {
-                DialogForms.DialogFormMessage MessageForm = new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessage.MessageBoxID.ERROR_NO_USB, ParentForm.SystemConfig.Language);
+                DialogForms.DialogFormMessage MessageForm = new DialogForms.DialogFormMessage(5, ParentForm.SystemConfig.Language);
                 // The splash is finished before each modal message, so it is not left running
                 // behind the dialog.
                 splash.Finish();
@@ -375,7 +375,7 @@ namespace INT63DC_6CH.Forms
 
             catch
             {
-                DialogForms.DialogFormMessage MessageForm = new DialogForms.DialogFormMessage((int)DialogForms.DialogFormMessage.MessageBoxID.ERROR_DATA_BACKUP, ParentForm.SystemConfig.Language);
+                DialogForms.DialogFormMessage MessageForm = new DialogForms.DialogFormMessage(6, ParentForm.SystemConfig.Language);
                 splash.Finish();
                 MessageForm.ShowDialog();
             }

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.ObjectModel;
-using SmartXCommon;
 using SmartX;
 using INT63DC_ImageDll;
 

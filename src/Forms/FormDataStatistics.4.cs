@@ -20,7 +20,7 @@ namespace INT63DC_6CH.Forms
             //USB 체크
             if (!CheckUSBMemory())
             {
-                DialogFormMessage temp = new DialogFormMessage((int)DataStore.MessageStore.MessageUSB, this.ParentForm.SystemConfig.Language);
+                DialogFormMessage temp = new DialogFormMessage(5, this.ParentForm.SystemConfig.Language);
                 temp.ShowDialog();
                 this.buttonSave.Enabled = true;
                 Result = -1;
@@ -60,7 +60,7 @@ namespace INT63DC_6CH.Forms
             }
             catch
             {
-                DialogFormMessage temp = new DialogFormMessage((int)DataStore.MessageStore.MessageSaveFail, this.ParentForm.SystemConfig.Language);
+                DialogFormMessage temp = new DialogFormMessage(6, this.ParentForm.SystemConfig.Language);
                 temp.ShowDialog();
                 Result = -1;
                 return Result;

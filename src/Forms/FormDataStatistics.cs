@@ -3,21 +3,10 @@ using System.Windows.Forms;
 using System.Collections.ObjectModel;
 
 using SmartX;
-using ppm = SmartX.Device.PPM;
 
-using INT63DC_6CH.Models.Scale;
-using INT63DC_6CH.UI;
-using INT63DC_6CH.Database;
-using INT63DC_6CH.Data;
-using INT63DC_6CH.Models;
-using INT63DC_6CH.LogFile;
-using INT63DC_6CH.Caculation;
-using INT63DC_6CH.Common;
 
 namespace INT63DC_6CH.Forms
 {
-    using LogType = SmartX.LibLog.LogType;
-    using BarcodeInfo = Data.BarcodeHelper.BarcodeInfo;
     public partial class FormDataStatistics : Form
     {
         /// <summary>

@@ -1,4 +1,4 @@
-using INT63DC_6CH.DataStore;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.Forms
 {

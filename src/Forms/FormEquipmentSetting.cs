@@ -3,7 +3,7 @@ using SmartX;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 using INT63DC_6CH.In_UserManager;
 using INT63DC_ImageDll;
 

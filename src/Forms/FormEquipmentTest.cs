@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
-using INT63DC_6CH._Common;
 using INT63DC_6CH.Controls;
 
 namespace INT63DC_6CH.Forms

@@ -2,8 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using SmartX;
-using INT63DC_6CH.UTIL;
-using INT63DC_6CH.DataStore;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.Forms
 {

@@ -4,14 +4,10 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using INT63DC_6CH.DataStore;
-using INT63DC_6CH.Properties;
-using InModbusServer;
+using static INT63DC_6CH.DataStore;
 using SmartX;
 using INT63DC_6CH.In_SerialManger;
 
-using static ImageProcessDll.ImageProcess;
-using InModbusClient;
 
 namespace INT63DC_6CH.Forms
 {
@@ -682,7 +678,7 @@ namespace INT63DC_6CH.Forms
                 switch (address)
                 {
                     // version
-                    case CommunicationAddress._1500_ProductVersion:
+                    case CommunicationAddress._1500_ProgramVersion:
                         strTemp = receiveData.Substring(0,4);
                         if (this.ChildFormInformation != null)
                         {
@@ -775,7 +771,7 @@ namespace INT63DC_6CH.Forms
 
                 switch (address)
                 {
-                    case CommunicationAddress._9054_ProductWriteOK:
+                    case CommunicationAddress._9054_ParameterSystem:
                         if (response != ResponseData.ACK)
                         {
                             break;
@@ -785,7 +781,7 @@ namespace INT63DC_6CH.Forms
                         this.ProductChange(this.SystemConfig.ProductNumber);
                         break;
 
-                    case CommunicationAddress._9055_ProductWriteStart:
+                    case CommunicationAddress._9055_ParameterRecipe:
                         if (response == ResponseData.ACK)
                         {
                             // Asks the main board for the current product number. The reply

@@ -3,9 +3,8 @@ using System.IO;
 using System.Windows.Forms;
 
 using SmartX;
-using SmartX.WEIGHINGS;
 
-using DataStore;
+using static INT63DC_6CH.DataStore;
 using INT63DC_6CH.Forms;
 
 namespace INT63DC_6CH.Forms

@@ -8,7 +8,7 @@ using INT63DC_6CH.DialogForms;
 using INT63DC_6CH.In_UserManager;
 using INT63DC_ImageDll;
 using SmartX;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 using InModbus;
 
 namespace INT63DC_6CH.Forms
@@ -19,7 +19,7 @@ namespace INT63DC_6CH.Forms
 
         /// <summary> 사용자 항목 그룹 파일을 불러오는 메서드 입니다. </summary>
         /// <param name="item"> 불러온 사용자 항목 그룹이 적재될 객체 </param>
-        private void LoadUserGroupFile(ref UserGroup item)
+        private void LoadUserGroupFile(ref In_UserManager.UserGroup item)
         {
             string TargetPathFile = "";
             bool isCheck = false;

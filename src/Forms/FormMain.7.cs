@@ -8,10 +8,7 @@ using System.IO.Ports;
 using System.Net.NetworkInformation;
 
 
-using SmartX.UI;
-using SmartX.Common;
 
-using CentronValidation;
 
 
 using System.Xml.Serialization;
@@ -19,10 +16,8 @@ using System.Xml.Serialization;
 using System.Net.Sockets;
 
 
-using SiLabs;
 
 using InModbus;
-using LmGlobal;
 
 namespace INT63DC_6CH.Forms
 {
@@ -183,7 +178,7 @@ namespace INT63DC_6CH.Forms
                                 // A product change is accepted only while the equipment is
                                 // stopped. Otherwise the request is dropped, the register is
                                 // cleared and the result is 2.
-                                if (EquipmentStatus == EquipmentStatus.Stop)
+                                if (EquipmentStatus == DataStore.EquipmentStatus.Stop)
                                 {
                                     // Only product numbers 1 to 1000 reach ProductChange.
                                     if (Current40000ModbusData._40015_ProductChange >= 1 &&

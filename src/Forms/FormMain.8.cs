@@ -1,16 +1,8 @@
 using System.Windows.Forms;
 using System.IO.Ports;
 using INT63DC_6CH;
-using INT63DC_6CH.Base;
-using SmartX.Common.Classes;
-using SmartX.Common.UserControls;
-using SmartX_IEC1000.Classes;
-using INT63LOG;
-using INT63DC_6CH.Commons;
 using SerialPort = System.IO.Ports.SerialPort;
 using InModbus;
-using InModbus.Slave;
-using InModbus.Utility;
 using System.Net.Sockets;
 
 namespace INT63DC_6CH.Forms

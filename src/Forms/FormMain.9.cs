@@ -13,95 +13,12 @@ using INT63DC_6CH.DialogForms;
 using SmartX;
 using System.Net.Sockets;
 using InModbus;
-using INT63DC_6CH.MyLibrary;
 using INT63DC_6CH.In_UserManager;
 
 namespace INT63DC_6CH.Forms
 {
     public partial class FormMain : Form
     {
-        #region FormMain Variables
-
-        public SmartFile smartFileCommunicationLog;
-        public SmartForm smartForm;
-        public SmartFile smartFileCom3Log;
-
-        public SmartModbus smartModbus;
-
-        private System.Windows.Forms.Timer timerEmergencyStop;
-        private System.Windows.Forms.Timer timerEquipmentStatus;
-        public SmartTCPMultiServer smartTCPMultiServer;
-        private System.Windows.Forms.Timer timerUserList;
-
-        SmartSplash SmartSplashProgramLoad;                              // loading start form
-
-        int CommunicationCheckCount;
-
-        public bool IsCommunicationLogOpen;
-        public bool IsCom3LogOpen;
-        public bool FlagThreadMessage1 = false;
-
-        int FlagTimeoutCount = 0;                       // product change timeout count
-
-        bool IsModbusCommonDataSend = false;            // Modbus flag
-
-        #endregion
-
-        #region FormMain Form
-
-        public FormMainDisplay ChildFormMainDisplay;                    // child form display
-
-        public FormSystemSetting ChildFormSystemSetting;                // child form display
-
-        public FormInformation ChildFormInformation;                    // child form display
-
-        public FormUserEditor ChildFormUserEditor;                      // child form display
-
-        public FormCommunication ChildFormCommunication;                // child form display
-
-        public FormDataBackup_Part11 ChildFormDataBackup_Part11;        // child form display
-
-        #endregion
-
-        #region System Configuration
-
-        public SystemConfigurationItem SystemConfig;                    // system parameters saving struct
-
-        public ProductItem CurrentProductItem;                          // current product saving struct
-
-        public JudgmentSetItem CurrentJudgmentSetItem;                  // current product judgment struct
-
-        public UserGroup CurrentUserGroup;                              // current user group saving struct
-
-        public List<string> ListDllUserName;                            // user name list by dll
-
-        public Collection<WeightData> CollectionWeightData;             // count collection
-
-        public Collection<string> CollectionProductName;                // product name collection
-
-        #endregion
-
-        #region Serial
-
-        //--- TCP/IP ---
-        public bool IsEthernetThreadStop = true;
-        bool IsEthernetTransferData = false;
-        public object EthernetTransferData;
-
-        TcpClient EthernetTcpClient;        // client
-        NetworkStream EthernetNetStream;
-        StreamReader EthernetStmReader;
-        StreamWriter EthernetStmWriter;
-        Thread cpClientThread;
-
-        #endregion
-
-        #region Property
-
-        public string PathDataBackupFolder { get; set; }
-
-        #endregion
-
         #region Serial Communication
 
         public void SerialCH3Open()
@@ -877,7 +794,7 @@ namespace INT63DC_6CH.Forms
         {
             try
             {
-                if (status == (int)UserManager.UserMgr_Status.OK)
+                if (status == (int)UserManager.E_user_mgr_status.USER_MGR_STATUS_OK)
                 {
                     UserManager.UserMgr_user_info_t _info = (UserManager.UserMgr_user_info_t)data;
                 }

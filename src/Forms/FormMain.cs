@@ -139,7 +139,7 @@ namespace INT63DC_6CH.Forms
 
         #region Ethernet Variable
 
-        public bool IsEthernetThreadStop;
+        public bool IsEthernetThreadStop = true;
         private bool IsEthernetTransferData;
         public object EthernetTransferData;
         private TcpClient EthernetTcpClient;

@@ -2,25 +2,6 @@ namespace INT63DC_6CH.Forms
 {
 	partial class FormMainDisplay
 	{
-		/// <summary>
-		/// Designer variable used to keep track of non-visual components.
-		/// </summary>
-		System.ComponentModel.IContainer components = null;
-
-		/// <summary>
-		/// Disposes resources used by the form.
-		/// </summary>
-		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-		protected override void Dispose( bool disposing )
-		{
-			if ( disposing )
-			{
-				if (components != null) {
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
-		}
 
 		/// <summary>
 		/// This method is required for Windows Forms designer support.

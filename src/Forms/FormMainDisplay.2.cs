@@ -7,9 +7,8 @@ using System.Drawing.Printing;
 using System.Resources;
 using System.Threading;
 using System.Windows.Forms;
-using SmartX_IEC1000;
 
-using DataStore;
+using static INT63DC_6CH.DataStore;
 using INT63DC_ImageDll;
 using InModbus;
 

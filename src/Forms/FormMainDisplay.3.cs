@@ -221,6 +221,13 @@ else
 this.pictureBoxEthernetConnection.Visible = false;
 this.pictureBoxEthernetDisconnection.Visible = true;
 }
+// The title bar clock follows the time once a second; nothing else refreshes it while this screen
+// is shown.
+this.UpdateDisplayTime();
+this.timerClock = new System.Windows.Forms.Timer();
+this.timerClock.Interval = 1000;
+this.timerClock.Tick += new EventHandler(this.timerClock_Tick);
+this.timerClock.Enabled = true;
 }
 public void RescaleControl()
 {

@@ -1,6 +1,9 @@
+using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
-using DataStore;
+using static INT63DC_6CH.DataStore;
+using UserGroup = INT63DC_6CH.DataStore.UserGroup;
 using INT63DC_6CH.In_UserManager;
 using SmartX;
 using INT63DC_6CH.Controls;
@@ -885,6 +888,610 @@ namespace INT63DC_6CH.Forms
                     }
                     break;
             }
+        }
+
+        /// <summary>
+        /// Hands the weights of one SR0 result to the lane view on show (bar graph, dot graph or
+        /// table, as chosen with the view buttons), then shows the production speed and the count
+        /// totals. FormMain calls this on every result while this screen is the current form. A
+        /// hidden view gets nothing and carries on from the next result after it is shown.
+        /// </summary>
+        public void UpdateStartWeightDisplay(EquipmentStatus status, Collection<WeightData> weightDatas)
+        {
+            string str = "";
+
+            // Only 6, 7, 8, 10 and 12 columns have views; null views are skipped.
+            switch (ParentForm.SystemConfig.EquipmentColumns)
+            {
+                case 6:
+                    if (MainDisplay == FormMainDisplayStore.FormMainDisplayBarGraph)
+                    {
+                        if (MainDisplayEachBarGraph6 != null)
+                        {
+                            MainDisplayEachBarGraph6.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    else if (MainDisplay == FormMainDisplayStore.FormMainDisplayDotGraph)
+                    {
+                        if (MainDisplayDotGraph6 != null)
+                        {
+                            MainDisplayDotGraph6.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    else if (MainDisplay == FormMainDisplayStore.FormMainDisplayTable)
+                    {
+                        if (MainDisplayTable6 != null)
+                        {
+                            MainDisplayTable6.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    break;
+                case 7:
+                    if (MainDisplay == FormMainDisplayStore.FormMainDisplayBarGraph)
+                    {
+                        if (MainDisplayEachBarGraph7 != null)
+                        {
+                            MainDisplayEachBarGraph7.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    else if (MainDisplay == FormMainDisplayStore.FormMainDisplayDotGraph)
+                    {
+                        if (MainDisplayDotGraph7 != null)
+                        {
+                            MainDisplayDotGraph7.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    else if (MainDisplay == FormMainDisplayStore.FormMainDisplayTable)
+                    {
+                        if (MainDisplayTable7 != null)
+                        {
+                            MainDisplayTable7.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    break;
+                case 8:
+                    if (MainDisplay == FormMainDisplayStore.FormMainDisplayBarGraph)
+                    {
+                        if (MainDisplayEachBarGraph8 != null)
+                        {
+                            MainDisplayEachBarGraph8.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    else if (MainDisplay == FormMainDisplayStore.FormMainDisplayDotGraph)
+                    {
+                        if (MainDisplayDotGraph8 != null)
+                        {
+                            MainDisplayDotGraph8.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    else if (MainDisplay == FormMainDisplayStore.FormMainDisplayTable)
+                    {
+                        if (MainDisplayTable8 != null)
+                        {
+                            MainDisplayTable8.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    break;
+                case 10:
+                    if (MainDisplay == FormMainDisplayStore.FormMainDisplayBarGraph)
+                    {
+                        if (MainDisplayEachBarGraph10 != null)
+                        {
+                            MainDisplayEachBarGraph10.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    else if (MainDisplay == FormMainDisplayStore.FormMainDisplayDotGraph)
+                    {
+                        if (MainDisplayDotGraph10 != null)
+                        {
+                            MainDisplayDotGraph10.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    else if (MainDisplay == FormMainDisplayStore.FormMainDisplayTable)
+                    {
+                        if (MainDisplayTable10 != null)
+                        {
+                            MainDisplayTable10.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    break;
+                case 12:
+                    if (MainDisplay == FormMainDisplayStore.FormMainDisplayBarGraph)
+                    {
+                        if (MainDisplayEachBarGraph12 != null)
+                        {
+                            MainDisplayEachBarGraph12.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    else if (MainDisplay == FormMainDisplayStore.FormMainDisplayDotGraph)
+                    {
+                        if (MainDisplayDotGraph12 != null)
+                        {
+                            MainDisplayDotGraph12.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    else if (MainDisplay == FormMainDisplayStore.FormMainDisplayTable)
+                    {
+                        if (MainDisplayTable12 != null)
+                        {
+                            MainDisplayTable12.UpdateStartWeightDisplay(status, weightDatas);
+                        }
+                    }
+                    break;
+            }
+
+            // The speed arrives with the result and is stored on the first lane only.
+            if (weightDatas.Count > 0)
+            {
+                str = weightDatas[0].ProductionSpeed.ToString();
+                if (labelProductionSpeed.Text != str)
+                {
+                    labelProductionSpeed.Text = str;
+                }
+            }
+
+            // The table and dot graph views do not refresh the totals themselves.
+            SetTotalCount();
+        }
+
+        /// <summary>
+        /// Shows the sums over all lanes in the count row: labelNGCount gets the NG count, and
+        /// labelTotalCount the total count, or the pass count while labelTotalCount_Click has
+        /// switched its title to the pass word. The bar graph views call this after writing their
+        /// lane counts.
+        /// </summary>
+        public void SetTotalCount()
+        {
+            string passTitle = "";
+            string str = "";
+            int totalCount = 0;
+            int ngCount = 0;
+
+            // The pass words are the ones labelTotalCount_Click writes into the title. Korean
+            // uses the English words there.
+            switch (ParentForm.SystemConfig.Language)
+            {
+                case LanguageID.Chinese:
+                    passTitle = "通过";
+                    break;
+                case LanguageID.Czech:
+                    passTitle = "Váha";
+                    break;
+                case LanguageID.German:
+                    passTitle = "Bestehen";
+                    break;
+                case LanguageID.Japanese:
+                    passTitle = "合格";
+                    break;
+                default:
+                    passTitle = "Pass";
+                    break;
+            }
+
+            foreach (WeightData item in ParentForm.CollectionWeightData)
+            {
+                if (labelTitleTotalCount.Text == passTitle)
+                {
+                    totalCount += item.PassCount;
+                }
+                else
+                {
+                    totalCount += item.TotalCount;
+                }
+                ngCount += item.TotalNGCount;
+            }
+
+            str = totalCount.ToString();
+            if (labelTotalCount.Text != str)
+            {
+                labelTotalCount.Text = str;
+            }
+            str = ngCount.ToString();
+            if (labelNGCount.Text != str)
+            {
+                labelNGCount.Text = str;
+            }
+        }
+
+        /// <summary>
+        /// Clears the counts and the shown weights of every view for the current column count.
+        /// The bar graph view clears the WeightData counters and saves counter file 1; the dot
+        /// graph and table views drop their plotted and stored weights. Called after the clear
+        /// question is answered Yes and by a Modbus clear request.
+        /// </summary>
+        public void Clear()
+        {
+            switch (ParentForm.SystemConfig.EquipmentColumns)
+            {
+                case 6:
+                    if (MainDisplayEachBarGraph6 != null)
+                    {
+                        MainDisplayEachBarGraph6.Clear();
+                    }
+                    if (MainDisplayDotGraph6 != null)
+                    {
+                        MainDisplayDotGraph6.Clear();
+                    }
+                    if (MainDisplayTable6 != null)
+                    {
+                        MainDisplayTable6.Clear();
+                    }
+                    break;
+                case 7:
+                    if (MainDisplayEachBarGraph7 != null)
+                    {
+                        MainDisplayEachBarGraph7.Clear();
+                    }
+                    if (MainDisplayDotGraph7 != null)
+                    {
+                        MainDisplayDotGraph7.Clear();
+                    }
+                    if (MainDisplayTable7 != null)
+                    {
+                        MainDisplayTable7.Clear();
+                    }
+                    break;
+                case 8:
+                    if (MainDisplayEachBarGraph8 != null)
+                    {
+                        MainDisplayEachBarGraph8.Clear();
+                    }
+                    if (MainDisplayDotGraph8 != null)
+                    {
+                        MainDisplayDotGraph8.Clear();
+                    }
+                    if (MainDisplayTable8 != null)
+                    {
+                        MainDisplayTable8.Clear();
+                    }
+                    break;
+                case 10:
+                    if (MainDisplayEachBarGraph10 != null)
+                    {
+                        MainDisplayEachBarGraph10.Clear();
+                    }
+                    if (MainDisplayDotGraph10 != null)
+                    {
+                        MainDisplayDotGraph10.Clear();
+                    }
+                    if (MainDisplayTable10 != null)
+                    {
+                        MainDisplayTable10.Clear();
+                    }
+                    break;
+                case 12:
+                    if (MainDisplayEachBarGraph12 != null)
+                    {
+                        MainDisplayEachBarGraph12.Clear();
+                    }
+                    if (MainDisplayDotGraph12 != null)
+                    {
+                        MainDisplayDotGraph12.Clear();
+                    }
+                    if (MainDisplayTable12 != null)
+                    {
+                        MainDisplayTable12.Clear();
+                    }
+                    break;
+            }
+
+            SetTotalCount();
+        }
+
+        /// <summary>
+        /// Shows each lane's bypass marker in every view from the lanes' IsBypassMode.
+        /// </summary>
+        public void UpdateBypassDisplay(Collection<WeightData> weightDatas)
+        {
+            switch (ParentForm.SystemConfig.EquipmentColumns)
+            {
+                case 6:
+                    if (MainDisplayEachBarGraph6 != null)
+                    {
+                        MainDisplayEachBarGraph6.UpdateBypassDisplay(weightDatas);
+                    }
+                    if (MainDisplayDotGraph6 != null)
+                    {
+                        MainDisplayDotGraph6.UpdateBypassDisplay(weightDatas);
+                    }
+                    if (MainDisplayTable6 != null)
+                    {
+                        MainDisplayTable6.UpdateBypassDisplay(weightDatas);
+                    }
+                    break;
+                case 7:
+                    if (MainDisplayEachBarGraph7 != null)
+                    {
+                        MainDisplayEachBarGraph7.UpdateBypassDisplay(weightDatas);
+                    }
+                    if (MainDisplayDotGraph7 != null)
+                    {
+                        MainDisplayDotGraph7.UpdateBypassDisplay(weightDatas);
+                    }
+                    if (MainDisplayTable7 != null)
+                    {
+                        MainDisplayTable7.UpdateBypassDisplay(weightDatas);
+                    }
+                    break;
+                case 8:
+                    if (MainDisplayEachBarGraph8 != null)
+                    {
+                        MainDisplayEachBarGraph8.UpdateBypassDisplay(weightDatas);
+                    }
+                    if (MainDisplayDotGraph8 != null)
+                    {
+                        MainDisplayDotGraph8.UpdateBypassDisplay(weightDatas);
+                    }
+                    if (MainDisplayTable8 != null)
+                    {
+                        MainDisplayTable8.UpdateBypassDisplay(weightDatas);
+                    }
+                    break;
+                case 10:
+                    if (MainDisplayEachBarGraph10 != null)
+                    {
+                        MainDisplayEachBarGraph10.UpdateBypassDisplay(weightDatas);
+                    }
+                    if (MainDisplayDotGraph10 != null)
+                    {
+                        MainDisplayDotGraph10.UpdateBypassDisplay(weightDatas);
+                    }
+                    if (MainDisplayTable10 != null)
+                    {
+                        MainDisplayTable10.UpdateBypassDisplay(weightDatas);
+                    }
+                    break;
+                case 12:
+                    if (MainDisplayEachBarGraph12 != null)
+                    {
+                        MainDisplayEachBarGraph12.UpdateBypassDisplay(weightDatas);
+                    }
+                    if (MainDisplayDotGraph12 != null)
+                    {
+                        MainDisplayDotGraph12.UpdateBypassDisplay(weightDatas);
+                    }
+                    if (MainDisplayTable12 != null)
+                    {
+                        MainDisplayTable12.UpdateBypassDisplay(weightDatas);
+                    }
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Asks the main board for another product, as the system setting screen does. The
+        /// number shows "**" and the product number and menu buttons stay disabled until the
+        /// board answers address 2001 and UpdateCurrentProductDisplay shows the new product; until
+        /// then FormMain resends every 5 seconds and reports the count to
+        /// UpdateDisplayProductChangeInfo. Called by buttonProductNo_Click and by a Modbus product
+        /// change request.
+        /// </summary>
+        public void ProductChange(int productNumber)
+        {
+            buttonProductNo.Enabled = false;
+            buttonMenu.Enabled = false;
+            buttonProductNo.Text = "**";
+
+            ParentForm.ProductChange(productNumber);
+        }
+
+        /// <summary>
+        /// Shows how often the product change has been resent. UpdateCurrentProductDisplay hides
+        /// the count again.
+        /// </summary>
+        public void UpdateDisplayProductChangeInfo(int cnt)
+        {
+            labelTimeroutCount.Visible = true;
+            labelTimeroutCount.Text = cnt.ToString();
+        }
+
+        /// <summary>
+        /// Shows the Ethernet link state. With Ethernet mode 0 both icons stay hidden, as in
+        /// DefaultSetting.
+        /// </summary>
+        public void UpdateEthernetStatusDisplay(bool status)
+        {
+            if (ParentForm.SystemConfig.EthernetMode == 0)
+            {
+                pictureBoxEthernetConnection.Visible = false;
+                pictureBoxEthernetDisconnection.Visible = false;
+                return;
+            }
+
+            pictureBoxEthernetConnection.Visible = status;
+            pictureBoxEthernetDisconnection.Visible = !status;
+        }
+
+        /// <summary>
+        /// Shows the current date and time in the title bar. Called once a second by timerClock
+        /// and by the time setting screen.
+        /// </summary>
+        public void UpdateDisplayTime()
+        {
+            string str = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+
+            if (labelTime.Text != str)
+            {
+                labelTime.Text = str;
+            }
+        }
+
+        private void timerClock_Tick(object sender, EventArgs e)
+        {
+            UpdateDisplayTime();
+        }
+
+        /// <summary>
+        /// Fills the alarm list from the alarm frame (SA0). While any alarm is set the alarm icon
+        /// is shown; the list opens by itself only on the first frame of an alarm spell, after
+        /// that the icon shows and hides it. An inverter alarm also opens alarm box 1, whose OK
+        /// button resets the alarm on the main board.
+        /// </summary>
+        public void UpdateDisplayAlarmView(AlarmList alarm)
+        {
+            bool isAlarm = false;
+
+            MainDisplayAlarmList.UpdateAlarmDisplay(alarm);
+
+            isAlarm = alarm.IsEmergencyStop || alarm.IsPressureError || alarm.IsLoadcellError || alarm.IsEntrySensorError
+                || alarm.IsServoOff || alarm.IsServoAlarm || alarm.IsServoAlarmTorque || alarm.IsInverterAlarm
+                || alarm.IsAlignError || alarm.IsPinchPoint;
+
+            if (isAlarm)
+            {
+                pictureBoxAlarm.Visible = true;
+
+                if (!IsFistAlarmView)
+                {
+                    IsFistAlarmView = true;
+                    MainDisplayAlarmList.BringToFront();
+                    MainDisplayAlarmList.Visible = true;
+                }
+            }
+            else
+            {
+                pictureBoxAlarm.Visible = false;
+                MainDisplayAlarmList.Visible = false;
+                IsFistAlarmView = false;
+            }
+
+            if (alarm.IsInverterAlarm && !panelAlarmMessageBox1.Visible)
+            {
+                panelAlarmMessageBox1.BringToFront();
+                panelAlarmMessageBox1.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Opens alarm box 3 with the lanes whose result came back as a pinch point ("#1, #3").
+        /// FormMain calls it while reading a result, once per lane after the first such lane, so
+        /// the last call carries the full list.
+        /// </summary>
+        public void UpdateDisplayPinchPointAlarm(string lanes)
+        {
+            if (labelMessage4.Text != lanes)
+            {
+                labelMessage4.Text = lanes;
+            }
+
+            if (!panelAlarmMessageBox3.Visible)
+            {
+                panelAlarmMessageBox3.BringToFront();
+                panelAlarmMessageBox3.Visible = true;
+            }
+        }
+
+        /// <summary>
+        /// Shows alarm box 4, asking for a servo origin run, while FormMain.IsServoOrigin is set
+        /// (an emergency stop came while running), and hides it once the origin run in the motor
+        /// setting screen has cleared the flag.
+        /// </summary>
+        public void UpdateDisplayAlarmMessageServoOrigin()
+        {
+            if (ParentForm.IsServoOrigin)
+            {
+                if (!panelAlarmMessageBox4.Visible)
+                {
+                    panelAlarmMessageBox4.BringToFront();
+                    panelAlarmMessageBox4.Visible = true;
+                }
+            }
+            else
+            {
+                panelAlarmMessageBox4.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Automatic logout. The user manager raises this on its own thread while the main display
+        /// is the current form; when no time remains, the logged-in user is logged out as with
+        /// the user button.
+        /// </summary>
+        public void CallBackUserListLoginTimeoutDataEvent(UserManager.UserMgr_login_timeout_t info)
+        {
+            ThreadStart handler = () =>
+            {
+                if (info.remainder_time > 0)
+                {
+                    return;
+                }
+
+                if (ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level1 ||
+                    ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level2 ||
+                    ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level3 ||
+                    ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Admin ||
+                    ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Developer)
+                {
+                    this.Logout();
+                }
+            };
+            UI_Invoke(handler);
+        }
+
+        /// <summary>
+        /// Brings the main display up to date. The menu's back button calls it before showing this
+        /// screen again, and Logout calls it after changing the group. Coming back from another
+        /// screen, it records this screen as the current form, so that FormMain sends it the
+        /// weights, product and timeout updates again, puts the main board back into normal mode
+        /// and shows what the menu may have changed. The user display comes last in every case,
+        /// because UpdateCurrentProductDisplay enables buttons whatever the level permissions say.
+        /// </summary>
+        public void DisplayRefresh()
+        {
+            // A logout happens on this screen, possibly while running; it only needs the user
+            // display below.
+            if (ParentForm.SystemConfig.CurrentForm != FormStore.FormMainDisplay)
+            {
+                ParentForm.SystemConfig.CurrentForm = FormStore.FormMainDisplay;
+                ParentForm.TransferData(CommunicationCommand.ModeNormal, CommunicationID.MainBoard);
+
+                // The menu button images depend on the login option, which the menu can change.
+                this.InitializeDesign();
+
+                pictureBoxUSBBackOn.Visible = ParentForm.SystemConfig.IsDataBackup;
+                pictureBoxBypass.Visible = ParentForm.SystemConfig.IsBypassMode;
+                pictureBoxCH3.Visible = ParentForm.SystemConfig.Serial3Mode != 0;
+                if (ParentForm.SystemConfig.EthernetMode == 0)
+                {
+                    pictureBoxEthernetConnection.Visible = false;
+                    pictureBoxEthernetDisconnection.Visible = false;
+                }
+                else if (!pictureBoxEthernetConnection.Visible)
+                {
+                    pictureBoxEthernetDisconnection.Visible = true;
+                }
+                if (ParentForm.SystemConfig.IsWeightLimitEnable)
+                {
+                    buttonOnOff.ButtonDown();
+                }
+                else
+                {
+                    buttonOnOff.ButtonUp();
+                }
+
+                // The product, its timings and the lane bypass settings may have been changed in
+                // the menu.
+                this.UpdateCurrentProductDisplay(ParentForm.EquipmentStatus, ParentForm.CurrentProductItem, ParentForm.CurrentJudgmentSetItem, ParentForm.CollectionWeightData);
+                this.UpdateBypassDisplay(ParentForm.CollectionWeightData);
+                this.SetTotalCount();
+            }
+
+            // As in DefaultSetting: without login the user controls are hidden and the group is
+            // NotLogin, which enables every button.
+            if (ParentForm.SystemConfig.IsLogin)
+            {
+                buttonUser.Visible = true;
+                labelUserID.Visible = true;
+                labelUserLevel.Visible = true;
+            }
+            else
+            {
+                buttonUser.Visible = false;
+                labelUserID.Visible = false;
+                labelUserLevel.Visible = false;
+                ParentForm.SystemConfig.CurrentUser.Group = DataStore.UserGroup.NotLogin;
+            }
+            this.UpdateDisplayUser(ParentForm.SystemConfig.CurrentUser);
         }
     }
 }

@@ -1,17 +1,49 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using INT63DC_6CH.DataStore;
+using static INT63DC_6CH.DataStore;
+using UserGroup = INT63DC_6CH.DataStore.UserGroup;
 using INT63DC_6CH.In_UserManager;
-using INT63DC_6CH.Helper;
 using INT63DC_6CH.DialogForms;
-using INT63DC_6CH_ImageClass;
 
 namespace INT63DC_6CH.Forms
 {
     public partial class FormMainDisplay : Form
     {
         #region Form Button Click Event
+
+        /// <summary>
+        /// Asks for a product number (1 to 1000) and requests the change from the main board
+        /// through ProductChange. The button is disabled while the machine runs, so this only
+        /// happens in stop mode.
+        /// </summary>
+        private void buttonProductNo_Click(object sender, EventArgs e)
+        {
+            string commandprevalue = "";
+            string commandpostvalue = "";
+
+            if (ParentForm.SystemConfig.IsOptPart11)
+            {
+                this.Part11AutomaticLogoutReset();
+            }
+
+            commandprevalue = buttonProductNo.Text;
+            DialogFormNumKeyPad NumKeyPad = new DialogFormNumKeyPad(buttonProductNo.Text, 4, 0, false, ParentForm.SystemConfig.Language);
+
+            if (NumKeyPad.ShowDialog() == DialogResult.OK)
+            {
+                if (NumKeyPad.doubleValue < 1 || NumKeyPad.doubleValue > 1000)
+                {
+                    DialogFormMessage formMessage = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    formMessage.ShowDialog();
+                    return;
+                }
+
+                commandpostvalue = NumKeyPad.StringValue;
+                this.ProductChange(NumKeyPad.IntValue);
+                ParentForm.SetTrackingHistoryData(TrackingParameter.ProductNumber, "", commandprevalue, commandpostvalue);
+            }
+        }
 
         /// <summary>
         /// Sets the over weight limit of the current product. Order: check it against the pass
@@ -43,7 +75,7 @@ namespace INT63DC_6CH.Forms
                 // The over limit may not be set below the current pass value. PassRange is turned
                 // into a weight with the same decimal places before the two are compared. A
                 // rejected value changes nothing.
-                if (NumKeyPad.doubleValue < Helper.Helper.StringToWeight(ParentForm.CurrentProductItem.PassRange, ParentForm.SystemConfig.DecimalPlaces))
+                if (NumKeyPad.doubleValue < Helper.StringToWeight(ParentForm.CurrentProductItem.PassRange, ParentForm.SystemConfig.DecimalPlaces))
                 {
                     ParentForm.Refresh();
 
@@ -64,7 +96,7 @@ namespace INT63DC_6CH.Forms
                 // ProductNumber counts from 1 and product files are indexed from 0. For example,
                 // product 1 is saved at index 0.
                 ParentForm.SaveProductFile(ParentForm.CurrentProductItem, (ParentForm.SystemConfig.ProductNumber - 1));
-                DataStr = Helper.Helper.StringZeroFillDigits7(ParentForm.CurrentProductItem.OverRange);
+                DataStr = Helper.StringZeroFillDigits7(ParentForm.CurrentProductItem.OverRange);
                 ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._2004_OverRange, DataStr);
                 // Both values are parsed from the stored digit strings, which have no decimal
                 // point, so the comparison uses the same scaled integers. int.Parse throws if
@@ -79,7 +111,7 @@ namespace INT63DC_6CH.Forms
                 if (tGap > tLimit)
                 {
                     ParentForm.CurrentProductItem.OverRangeLimit = "99999";
-                    this.labelOverRangeLimit.Text = Helper.Helper.StringToDecimalPlaces(ParentForm.CurrentProductItem.OverRangeLimit, 
+                    this.labelOverRangeLimit.Text = Helper.StringToDecimalPlaces(ParentForm.CurrentProductItem.OverRangeLimit, 
                         ParentForm.SystemConfig.DecimalPlaces);
 
                     // The product file was already saved once above, before the limit changed.
@@ -100,6 +132,130 @@ namespace INT63DC_6CH.Forms
                 }
 
                 ParentForm.SetTrackingHistoryData(TrackingParameter.WeightOverRange, "", commandprevalue, commandpostvalue);
+            }
+        }
+
+        /// <summary>
+        /// Sets the under value of the current product, the mirror of buttonOver_Click: the value
+        /// may not be above the pass value, and an under-range limit left above the new value is
+        /// lowered to 0.
+        /// </summary>
+        private void buttonUnder_Click(object sender, EventArgs e)
+        {
+            string commandprevalue = "";
+            string commandpostvalue = "";
+            string DataStr = "";
+            int tLimit = 0;
+            int tGap = 0;
+
+            if (ParentForm.SystemConfig.IsOptPart11)
+            {
+                this.Part11AutomaticLogoutReset();
+            }
+
+            commandprevalue = buttonUnder.Text;
+            DialogFormNumKeyPad NumKeyPad = new DialogFormNumKeyPad(buttonUnder.Text, 5, ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
+
+            if (NumKeyPad.ShowDialog() == DialogResult.OK)
+            {
+                // The under value may not be set above the current pass value. A rejected value
+                // changes nothing.
+                if (NumKeyPad.doubleValue > Helper.StringToWeight(ParentForm.CurrentProductItem.PassRange, ParentForm.SystemConfig.DecimalPlaces))
+                {
+                    ParentForm.Refresh();
+
+                    DialogFormMessage formMessage = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    formMessage.ShowDialog();
+                    return;
+                }
+
+                ParentForm.CurrentProductItem.UnderRange = NumKeyPad.StringValue.Replace(".", "");
+                buttonUnder.Text = NumKeyPad.StringValue;
+                labelUnderRange.Text = NumKeyPad.StringValue;
+                commandpostvalue = NumKeyPad.StringValue;
+                RescaleControl();
+
+                ParentForm.SaveProductFile(ParentForm.CurrentProductItem, (ParentForm.SystemConfig.ProductNumber - 1));
+                DataStr = Helper.StringZeroFillDigits7(ParentForm.CurrentProductItem.UnderRange);
+                ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._2002_UnderRange, DataStr);
+                tLimit = int.Parse(ParentForm.CurrentProductItem.UnderRangeLimit);
+                tGap = int.Parse(ParentForm.CurrentProductItem.UnderRange);
+
+                // If the new under value is below the under-range limit, the limit is lowered to
+                // 0, the smallest value the keypad can produce, so it can no longer sit above the
+                // under value.
+                if (tGap < tLimit)
+                {
+                    ParentForm.CurrentProductItem.UnderRangeLimit = "0";
+                    this.labelUnderRangeLimit.Text = Helper.StringToDecimalPlaces(ParentForm.CurrentProductItem.UnderRangeLimit,
+                        ParentForm.SystemConfig.DecimalPlaces);
+
+                    ParentForm.SaveProductFile(ParentForm.CurrentProductItem, ParentForm.SystemConfig.ProductNumber - 1);
+
+                    DialogFormMessage DialgSetLimit = new DialogFormMessage(11, ParentForm.SystemConfig.Language);
+                    DialgSetLimit.ShowDialog();
+                }
+
+                // Modbus
+                if (ParentForm.SystemConfig.IsModbusUse)
+                {
+                    ParentForm.Update30000ModbusData();
+                    ParentForm.ModbusCommonDataSend();
+                }
+
+                ParentForm.SetTrackingHistoryData(TrackingParameter.WeightUnderRange, "", commandprevalue, commandpostvalue);
+            }
+        }
+
+        /// <summary>
+        /// Sets the pass value of the current product. It must lie between the under and the over
+        /// values; the range limits are not touched.
+        /// </summary>
+        private void buttonPass_Click(object sender, EventArgs e)
+        {
+            string commandprevalue = "";
+            string commandpostvalue = "";
+            string DataStr = "";
+
+            if (ParentForm.SystemConfig.IsOptPart11)
+            {
+                this.Part11AutomaticLogoutReset();
+            }
+
+            commandprevalue = buttonPass.Text;
+            DialogFormNumKeyPad NumKeyPad = new DialogFormNumKeyPad(buttonPass.Text, 5, ParentForm.SystemConfig.DecimalPlaces, false, ParentForm.SystemConfig.Language);
+
+            if (NumKeyPad.ShowDialog() == DialogResult.OK)
+            {
+                // The pass value may not be set below the under value or above the over value.
+                if (NumKeyPad.doubleValue < Helper.StringToWeight(ParentForm.CurrentProductItem.UnderRange, ParentForm.SystemConfig.DecimalPlaces)
+                    || NumKeyPad.doubleValue > Helper.StringToWeight(ParentForm.CurrentProductItem.OverRange, ParentForm.SystemConfig.DecimalPlaces))
+                {
+                    ParentForm.Refresh();
+
+                    DialogFormMessage formMessage = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
+                    formMessage.ShowDialog();
+                    return;
+                }
+
+                ParentForm.CurrentProductItem.PassRange = NumKeyPad.StringValue.Replace(".", "");
+                buttonPass.Text = NumKeyPad.StringValue;
+                labelPassRange.Text = NumKeyPad.StringValue;
+                commandpostvalue = NumKeyPad.StringValue;
+                RescaleControl();
+
+                ParentForm.SaveProductFile(ParentForm.CurrentProductItem, (ParentForm.SystemConfig.ProductNumber - 1));
+                DataStr = Helper.StringZeroFillDigits7(ParentForm.CurrentProductItem.PassRange);
+                ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._2003_PassRange, DataStr);
+
+                // Modbus
+                if (ParentForm.SystemConfig.IsModbusUse)
+                {
+                    ParentForm.Update30000ModbusData();
+                    ParentForm.ModbusCommonDataSend();
+                }
+
+                ParentForm.SetTrackingHistoryData(TrackingParameter.WeightPassRange, "", commandprevalue, commandpostvalue);
             }
         }
 
@@ -134,7 +290,7 @@ namespace INT63DC_6CH.Forms
                 // Here the save comes before the board write. The sorter and judgment handlers
                 // below send first and save afterwards.
                 ParentForm.SaveProductFile(ParentForm.CurrentProductItem, ParentForm.SystemConfig.ProductNumber - 1);
-                DataStr = Helper.Helper.StringZeroFillDigits7(ParentForm.CurrentProductItem.TareRange);
+                DataStr = Helper.StringZeroFillDigits7(ParentForm.CurrentProductItem.TareRange);
                 ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._2005_TareRange, DataStr);
 
                 // Modbus Common Data Send
@@ -155,7 +311,7 @@ namespace INT63DC_6CH.Forms
                 this.Part11AutomaticLogoutReset();
             }
 
-            DialogFormYesNo Dialg = new DialogFormYesNo(ParentForm.SystemConfig.Language, MessageQuestion.CLEAR);
+            DialogFormYesNo Dialg = new DialogFormYesNo(ParentForm.SystemConfig.Language, 8);
 
             if (Dialg.ShowDialog() == DialogResult.Yes)
             {
@@ -170,7 +326,7 @@ namespace INT63DC_6CH.Forms
         {
             // The full menu opens only in stop mode. While the machine runs, only the settings
             // panel is shown.
-            if (ParentForm.EquipmentStatus == INT63DC_6CH.DataStore.EquipmentStatus.StopMode)
+            if (ParentForm.EquipmentStatus == INT63DC_6CH.DataStore.EquipmentStatus.Stop)
             {
                 // The auto-logout timer is paused rather than reset, because control passes to the
                 // menu form.
@@ -180,7 +336,7 @@ namespace INT63DC_6CH.Forms
                 }
 
                 ParentForm.ChildFormMenu.DisplayRefresh();
-                ((FormMain)base.Owner).smartForm.Show((int)FormIndex.FORM_MENU);
+                ((FormMain)base.Owner).smartForm.Show((int)FormStore.FormMenu);
             }
             else
             {
@@ -257,7 +413,7 @@ namespace INT63DC_6CH.Forms
             }
 
             // Zero is sent to every sub board in a single command, not channel by channel.
-            ParentForm.TransferData(INT63DC_6CH.DataStore.CommunicationCommand.Zero, INT63DC_6CH.DataStore.CommunicationID.SubBoardAll);
+            ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoardAll);
             ParentForm.SetTrackingHistoryData(TrackingOperation.Zero, "");
         }
 
@@ -323,6 +479,54 @@ namespace INT63DC_6CH.Forms
             panelAlarmMessageBox4.Visible = false;
         }
 
+        /// <summary>
+        /// The start picture is shown only while running, so clicking it sends Stop. The pictures
+        /// swap when UpdateEquipmentStatusDisplay receives the new status.
+        /// </summary>
+        private void pictureBoxStart_Click(object sender, EventArgs e)
+        {
+            if (ParentForm.SystemConfig.IsOptPart11)
+            {
+                this.Part11AutomaticLogoutReset();
+            }
+
+            ParentForm.TransferData(CommunicationCommand.Stop, CommunicationID.MainBoard);
+        }
+
+        /// <summary>
+        /// The stop picture is shown while stopped, so clicking it sends Start.
+        /// </summary>
+        private void pictureBoxStop_Click(object sender, EventArgs e)
+        {
+            if (ParentForm.SystemConfig.IsOptPart11)
+            {
+                this.Part11AutomaticLogoutReset();
+            }
+
+            ParentForm.TransferData(CommunicationCommand.Start, CommunicationID.MainBoard);
+        }
+
+        /// <summary>
+        /// The alarm icon only shows or hides the alarm list. It does not clear alarms.
+        /// </summary>
+        private void pictureBoxAlarm_Click(object sender, EventArgs e)
+        {
+            if (ParentForm.SystemConfig.IsOptPart11)
+            {
+                this.Part11AutomaticLogoutReset();
+            }
+
+            if (!MainDisplayAlarmList.Visible)
+            {
+                MainDisplayAlarmList.BringToFront();
+                MainDisplayAlarmList.Visible = true;
+            }
+            else
+            {
+                MainDisplayAlarmList.Visible = false;
+            }
+        }
+
         private void buttonUser_Click(object sender, EventArgs e)
         {
             if (ParentForm.SystemConfig.IsOptPart11)
@@ -338,7 +542,7 @@ namespace INT63DC_6CH.Forms
             }
             else
             {
-                DialogFormYesNo diag = new DialogFormYesNo(ParentForm.SystemConfig.Language, MessageQuestion.LOG_OUT);
+                DialogFormYesNo diag = new DialogFormYesNo(ParentForm.SystemConfig.Language, 12);
 
                 if (diag.ShowDialog() == DialogResult.Yes)
                 {
@@ -551,7 +755,7 @@ namespace INT63DC_6CH.Forms
                 commandpostvalue = NumKeyPad.StringValue;
                 // DataStr is built from the label that was just updated, so the label and the
                 // board value are always the same text.
-                DataStr = Helper.Helper.StringZeroFillDigits4(labelSorter1DelayTime.Text);
+                DataStr = Helper.StringZeroFillDigits4(labelSorter1DelayTime.Text);
                 ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._5102_Sorter1DelayTime, DataStr);
                 ParentForm.SaveJudgmentSetFile(ParentForm.CurrentJudgmentSetItem, ParentForm.SystemConfig.ProductNumber - 1);
                 ParentForm.SetTrackingHistoryData(TrackingParameter.Sorter1DelayTime, "", commandprevalue, commandpostvalue);
@@ -584,7 +788,7 @@ namespace INT63DC_6CH.Forms
                 labelSorter1RunTime.Text = NumKeyPad.StringValue;
                 ParentForm.CurrentJudgmentSetItem.Sorter1RunTime = NumKeyPad.IntValue;
                 commandpostvalue = NumKeyPad.StringValue;
-                DataStr = Helper.Helper.StringZeroFillDigits4(labelSorter1RunTime.Text);
+                DataStr = Helper.StringZeroFillDigits4(labelSorter1RunTime.Text);
                 ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._5103_Sorter1RunTime, DataStr);
                 ParentForm.SaveJudgmentSetFile(ParentForm.CurrentJudgmentSetItem, ParentForm.SystemConfig.ProductNumber - 1);
                 ParentForm.SetTrackingHistoryData(TrackingParameter.Sorter1RunTime, "", commandprevalue, commandpostvalue);
@@ -617,7 +821,7 @@ namespace INT63DC_6CH.Forms
                 labelSorter2DelayTime.Text = NumKeyPad.StringValue;
                 ParentForm.CurrentJudgmentSetItem.Sorter2DelayTime = NumKeyPad.IntValue;
                 commandpostvalue = NumKeyPad.StringValue;
-                DataStr = Helper.Helper.StringZeroFillDigits4(labelSorter2DelayTime.Text);
+                DataStr = Helper.StringZeroFillDigits4(labelSorter2DelayTime.Text);
                 ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._5105_Sorter2DelayTime, DataStr);
                 ParentForm.SaveJudgmentSetFile(ParentForm.CurrentJudgmentSetItem, ParentForm.SystemConfig.ProductNumber - 1);
                 ParentForm.SetTrackingHistoryData(TrackingParameter.Sorter2DelayTime, "", commandprevalue, commandpostvalue);
@@ -650,7 +854,7 @@ namespace INT63DC_6CH.Forms
                 labelSorter2RunTime.Text = NumKeyPad.StringValue;
                 ParentForm.CurrentJudgmentSetItem.Sorter2RunTime = NumKeyPad.IntValue;
                 commandpostvalue = NumKeyPad.StringValue;
-                DataStr = Helper.Helper.StringZeroFillDigits4(labelSorter2RunTime.Text);
+                DataStr = Helper.StringZeroFillDigits4(labelSorter2RunTime.Text);
                 ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._5106_Sorter2RunTime, DataStr);
                 ParentForm.SaveJudgmentSetFile(ParentForm.CurrentJudgmentSetItem, ParentForm.SystemConfig.ProductNumber - 1);
                 ParentForm.SetTrackingHistoryData(TrackingParameter.Sorter2RunTime, "", commandprevalue, commandpostvalue);
@@ -758,7 +962,7 @@ namespace INT63DC_6CH.Forms
                 labelJudgmentDelayTime.Text = NumKeyPad.StringValue;
                 ParentForm.CurrentJudgmentSetItem.JudgmentDelayTime = NumKeyPad.IntValue;
                 commandpostvalue = NumKeyPad.StringValue;
-                DataStr = Helper.Helper.StringZeroFillDigits4(labelJudgmentDelayTime.Text);
+                DataStr = Helper.StringZeroFillDigits4(labelJudgmentDelayTime.Text);
                 // Judgment timing goes to all sub boards at once. Sorter and discharge timings go
                 // to the main board.
                 ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.SubBoardAll, CommunicationAddress._5002_JudgmentDelayTime, DataStr);
@@ -795,10 +999,10 @@ namespace INT63DC_6CH.Forms
                 labelJudgmentCount.Text = NumKeyPad.StringValue;
                 ParentForm.CurrentJudgmentSetItem.JudgmentCount = NumKeyPad.IntValue;
                 commandpostvalue = NumKeyPad.StringValue;
-                DataStr = Helper.Helper.StringZeroFillDigits4(labelJudgmentCount.Text);
+                DataStr = Helper.StringZeroFillDigits4(labelJudgmentCount.Text);
                 ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.SubBoardAll, CommunicationAddress._5004_JudgmentCount, DataStr);
                 ParentForm.SaveJudgmentSetFile(ParentForm.CurrentJudgmentSetItem, ParentForm.SystemConfig.ProductNumber - 1);
-                ParentForm.SetTrackingHistoryData(TrackingParameter.JudgmentDelayTime, "", commandprevalue, commandpostvalue);
+                ParentForm.SetTrackingHistoryData(TrackingParameter.JudgmentCount, "", commandprevalue, commandpostvalue);
             }
         }
 
@@ -828,7 +1032,7 @@ namespace INT63DC_6CH.Forms
                 labelDischargeStopperDelayTime.Text = NumKeyPad.StringValue;
                 ParentForm.CurrentJudgmentSetItem.DischargeStopperDelayTime = NumKeyPad.IntValue;
                 commandpostvalue = NumKeyPad.StringValue;
-                DataStr = Helper.Helper.StringZeroFillDigits4(labelDischargeStopperDelayTime.Text);
+                DataStr = Helper.StringZeroFillDigits4(labelDischargeStopperDelayTime.Text);
                 // Discharge stopper delay is written to the main board and saved in the judgment
                 // set file, not the product file.
                 ParentForm.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._5034_DischargeStopperDelayTime, DataStr);

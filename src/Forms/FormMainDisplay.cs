@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 
 using INT63DC_6CH.Controls;
-using DataStore;
+using static INT63DC_6CH.DataStore;
 using SmartX;
 using System.Threading;
 using INT63DC_6CH.Forms;
@@ -142,6 +142,11 @@ namespace INT63DC_6CH.Forms
         /// directly, but a long handler will stall the screen.
         /// </summary>
         private System.Windows.Forms.Timer timerCutSignal;
+        /// <summary>
+        /// Drives the clock in the title bar once a second (UpdateDisplayTime); created and started
+        /// in DefaultSetting.
+        /// </summary>
+        private System.Windows.Forms.Timer timerClock;
         private SmartX.SmartButton buttonCut;
         private SmartX.SmartLabel labelCutSignalInterval;
         public SmartX.SmartLabel labelSorter2DelayTime;

@@ -885,7 +885,7 @@ namespace INT63DC_6CH.Forms
 
                 // Factory initialization and update ask for confirmation first. Any answer other
                 // than Yes does nothing and writes no history entry.
-                DialogFormYesNo dialog = new DialogFormYesNo(ParentForm.SystemConfig.Language, (int)DialogFormYesNo.SELECTMODE.FactoryInitialize);
+                DialogFormYesNo dialog = new DialogFormYesNo(ParentForm.SystemConfig.Language, 5);
                 if (dialog.ShowDialog() == DialogResult.Yes)
                 {
                     // The history entry is written as soon as the user confirms, before the screen
@@ -901,7 +901,7 @@ namespace INT63DC_6CH.Forms
             }
             else if(pButton==this.buttonUpdate)
             {
-                DialogFormYesNo dialog = new DialogFormYesNo(ParentForm.SystemConfig.Language, (int)DialogFormYesNo.SELECTMODE.Update);
+                DialogFormYesNo dialog = new DialogFormYesNo(ParentForm.SystemConfig.Language, 3);
 
                 if (dialog.ShowDialog() == DialogResult.Yes)
                 {

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 
 using SmartX;
 
-using INT63DC_6CH.DataStore;
+using static INT63DC_6CH.DataStore;
 using INT63DC_6CH.DialogForms;
 
 namespace INT63DC_6CH.Forms
@@ -208,7 +208,7 @@ namespace INT63DC_6CH.Forms
         {
             if (!ParentForm.smartModbus.IsOpen)
             {
-                DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.ModusPortCloseFail, ParentForm.SystemConfig.Language);
+                DialogFormMessage dlgMsg = new DialogFormMessage(23, ParentForm.SystemConfig.Language);
                 dlgMsg.ShowDialog();
                 return;
             }
@@ -456,7 +456,7 @@ namespace INT63DC_6CH.Forms
         {
             if (!ParentForm.smartModbus.IsOpen)
             {
-                DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.ModusPortCloseFail, ParentForm.SystemConfig.Language);
+                DialogFormMessage dlgMsg = new DialogFormMessage(23, ParentForm.SystemConfig.Language);
                 dlgMsg.ShowDialog();
                 return;
             }
@@ -529,7 +529,7 @@ namespace INT63DC_6CH.Forms
 
             if (!ParentForm.smartModbus.IsOpen)
             {
-                DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.ModusPortCloseFail, ParentForm.SystemConfig.Language);
+                DialogFormMessage dlgMsg = new DialogFormMessage(23, ParentForm.SystemConfig.Language);
                 dlgMsg.ShowDialog();
                 return;
             }
@@ -549,7 +549,7 @@ namespace INT63DC_6CH.Forms
                     // fields, which have a range check.
                     if (keyPad.doubleValue == 0)
                     {
-                        DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.InputValueInvaild, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dlgMsg = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                         dlgMsg.ShowDialog();
                         return;
                     }
@@ -571,7 +571,7 @@ namespace INT63DC_6CH.Forms
                     // what gets written.
                     if (keyPad.doubleValue < 1 || keyPad.doubleValue > 20000)
                     {
-                        DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.InputValueInvaild, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dlgMsg = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                         dlgMsg.ShowDialog();
                         return;
                     }
@@ -590,7 +590,7 @@ namespace INT63DC_6CH.Forms
                 {
                     if (keyPad.doubleValue < 1 || keyPad.doubleValue > 20000)
                     {
-                        DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.InputValueInvaild, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dlgMsg = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                         dlgMsg.ShowDialog();
                         return;
                     }
@@ -615,7 +615,7 @@ namespace INT63DC_6CH.Forms
                 {
                     if (keyPad.doubleValue < 1 || keyPad.doubleValue > 10000)
                     {
-                        DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.InputValueInvaild, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dlgMsg = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                         dlgMsg.ShowDialog();
                         return;
                     }
@@ -634,7 +634,7 @@ namespace INT63DC_6CH.Forms
                 {
                     if (keyPad.doubleValue < 1 || keyPad.doubleValue > 10000)
                     {
-                        DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.InputValueInvaild, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dlgMsg = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                         dlgMsg.ShowDialog();
                         return;
                     }
@@ -654,7 +654,7 @@ namespace INT63DC_6CH.Forms
                 {
                     if (keyPad.doubleValue == 0)
                     {
-                        DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.InputValueInvaild, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dlgMsg = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                         dlgMsg.ShowDialog();
                         return;
                     }
@@ -673,7 +673,7 @@ namespace INT63DC_6CH.Forms
                 {
                     if (keyPad.doubleValue == 0)
                     {
-                        DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.InputValueInvaild, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dlgMsg = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                         dlgMsg.ShowDialog();
                         return;
                     }
@@ -692,7 +692,7 @@ namespace INT63DC_6CH.Forms
                 {
                     if (keyPad.doubleValue == 0)
                     {
-                        DialogFormMessage dlgMsg = new DialogFormMessage((int)DialogFormMessage.MessageID.InputValueInvaild, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dlgMsg = new DialogFormMessage(1, ParentForm.SystemConfig.Language);
                         dlgMsg.ShowDialog();
                         return;
                     }

@@ -1,8 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using SmartX.Common;
-using INT63DC_6CH.DataStore;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.Forms
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using INT63DC_6CH.DataStore;
+using static INT63DC_6CH.DataStore;
 using SmartX;
 using INT63DC_6CH.DialogForms;
 using System.Reflection;
@@ -125,21 +125,21 @@ namespace INT63DC_6CH.Forms
                     files = updateDisk.GetFiles();
                     if (files.Length == 0)
                     {
-                        DialogFormMessage dialog1 = new DialogFormMessage(DialogFormMessage.MessageNumber.UpdateFileNotExist, ParentForm.SystemConfig.Language);
+                        DialogFormMessage dialog1 = new DialogFormMessage(7, ParentForm.SystemConfig.Language);
                         dialog1.ShowDialog();
                     }
                     else
-                        ((FormMain)base.Owner).smartForm.Show(FormMain.DISPLAYMODE.PROGRAMUPDATE);
+                        ((FormMain)base.Owner).smartForm.Show((int)FormStore.FormProgramUpdate);
                 }
                 else
                 {
-                    DialogFormMessage dialog1 = new DialogFormMessage(DialogFormMessage.MessageNumber.NoUpdateFile, ParentForm.SystemConfig.Language);
+                    DialogFormMessage dialog1 = new DialogFormMessage(9, ParentForm.SystemConfig.Language);
                     dialog1.ShowDialog();
                 }
             }
             else
             {
-                DialogFormMessage dialog3 = new DialogFormMessage(DialogFormMessage.MessageNumber.NoUSBFlashDisk, ParentForm.SystemConfig.Language);
+                DialogFormMessage dialog3 = new DialogFormMessage(5, ParentForm.SystemConfig.Language);
                 dialog3.ShowDialog();
             }
         }

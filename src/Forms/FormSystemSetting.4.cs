@@ -239,7 +239,7 @@ namespace INT63DC_6CH.Forms
         {
             // The menu is refreshed before it is shown so it reflects changes made here.
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)Owner).smartForm.Show((int)FormMain.FormName.FormMenu);
+            ((FormMain)Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
 
         private void buttonCutSignal_Click(object sender, EventArgs e)

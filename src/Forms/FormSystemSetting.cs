@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using INT63DC_6CH.Module;
 using SmartX;
 
 namespace INT63DC_6CH.Forms

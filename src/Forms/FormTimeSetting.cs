@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using SmartX;
 using System.Drawing;
 
-using DataStore;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.Forms
 {

@@ -9,8 +9,9 @@ using SmartX;
 using INT63DC_6CH.In_UserManager;
 using INT63DC_6CH.DialogForms;
 using INT63DC_6CH.Controls;
-using DataStore;
-using MessageBoxIcon = DataStore.MessageBoxIcon;
+using static INT63DC_6CH.DataStore;
+using MessageBoxIcon = INT63DC_6CH.DataStore.MessageBoxIcon;
+using UserGroup = INT63DC_6CH.DataStore.UserGroup;
 
 namespace INT63DC_6CH.Forms
 {
@@ -53,9 +54,9 @@ namespace INT63DC_6CH.Forms
         {
             INT63DC_ImageDll.ImageDll imagedll = new INT63DC_ImageDll.ImageDll();
 
-            // With None, Korean or any unlisted language, the designer's texts and images stay in
+            // With Korean or any unlisted language, the designer's texts and images stay in
             // place.
-            if (ParentForm.SystemConfig.Language == LanguageID.None)
+            if (ParentForm.SystemConfig.Language == LanguageID.Korean)
             {
                 return;
             }

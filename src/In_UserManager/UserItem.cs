@@ -1,6 +1,6 @@
 using System;
 
-using DataStore;
+using static INT63DC_6CH.DataStore;
 
 namespace INT63DC_6CH.In_UserManager
 {

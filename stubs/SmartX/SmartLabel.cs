@@ -1,0 +1,38 @@
+// Stand-in for the outside library SmartX: SmartX.SmartLabel, the panel's text label, here a
+// Windows Forms Label whose horizontal and vertical alignment settings map to TextAlign.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SmartX
+{
+    public class SmartLabel : Label
+    {
+        // Several spellings of one alignment are all used by the program, so they share values.
+        public enum TextHorAlign { Left = 0, LEFT = 0, Center = 1, Middle = 1, CENTER = 1, Right = 2, RIGHT = 2 }
+
+        public enum TextVerAlign { Top = 0, TOP = 0, Center = 1, Middle = 1, CENTER = 1, MIDDLE = 1, BOTTOM = 2 }
+
+        private TextHorAlign m_HAlign = TextHorAlign.Left;
+        private TextVerAlign m_VAlign = TextVerAlign.Top;
+
+        public TextHorAlign TextHAlign
+        {
+            get { return m_HAlign; }
+            set { m_HAlign = value; TextAlign = Align.Map((int)m_HAlign, (int)m_VAlign); }
+        }
+
+        public TextVerAlign TextVAlign
+        {
+            get { return m_VAlign; }
+            set { m_VAlign = value; TextAlign = Align.Map((int)m_HAlign, (int)m_VAlign); }
+        }
+
+        public SmartGroupBox BackPictureBox2 { get; set; }
+        public SmartInnerForm BackPictureBox1 { get; set; }
+        public PictureBox BackPictureBox { get; set; }
+        public Color BorderColor { get; set; } = Color.Black;
+        public bool InitVisible { get; set; } = true;
+        public bool Wordwrap { get; set; } = true;
+        public float LineSpacing { get; set; }
+    }
+}
