@@ -609,6 +609,7 @@ namespace INT63DC_6CH.Forms
             SerialMgrComm.IntializeSerialManager();
             SerialMgrComm.SerialPortMessageReceive += SerialPort_MessageReceive;
             SerialMgrComm.SerialPortErrMessageReceive += SerialPort_ErrMessageReceive;
+            SerialMgrComm.SerialPortGetVersionDataEvent += Serialport_GetVersionDataEvent;
         }
 
         /// <summary>

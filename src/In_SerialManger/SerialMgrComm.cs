@@ -97,6 +97,7 @@ namespace INT63DC_6CH.In_SerialManger
         /// </summary>
         public static event ObjectEventHandler SerialPortMessageReceive;
         public static event ObjectEventHandler SerialPortErrMessageReceive;
+        public static event ObjectEventHandler SerialPortGetVersionDataEvent;
 
         /// <summary>
         /// Delegates are kept in static fields so the garbage collector cannot reclaim them while
@@ -139,6 +140,7 @@ namespace INT63DC_6CH.In_SerialManger
         //Serial Version Callback
         private static void serialVersionCallback(StringBuilder versionInfo)
         {
+            SerialPortGetVersionDataEvent?.Invoke(versionInfo.ToString());
         }
 
         //Serial connected port event callback
