@@ -105,9 +105,16 @@ namespace SmartX
             ShowChild(m_Children[number - 1]);
         }
 
-        /// <summary>Shows the screen set: the current one, or the first one at start.</summary>
+        /// <summary>Fills the screen with the main form and shows the screen set: the current one, or the first one at start.</summary>
         public void Show(SmartFormState state)
         {
+            Form host = Host;
+            if (host != null && host.TopLevel)
+            {
+                host.FormBorderStyle = FormBorderStyle.None;        // maximized: the panel's whole screen
+                host.Bounds = Screen.FromControl(host).Bounds;
+            }
+
             if (m_Current != null)
             {
                 ShowChild(m_Current);
