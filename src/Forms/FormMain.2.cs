@@ -42,7 +42,14 @@ namespace INT63DC_6CH.Forms
         }
         public void CloseSmartUartLink()
         {
-
+            if (FlagDllSerial)
+            {
+                SerialMgrComm.serialPortClose(ComPortMainToLCD);
+            }
+            else if (this.smartSerialPortLink.IsOpen)
+            {
+                this.smartSerialPortLink.Close();
+            }
         }
         #region Private Method
         /// <summary>
@@ -336,7 +343,7 @@ namespace INT63DC_6CH.Forms
             {
                 return;
             }
-            if (retValue == SmartSerialPort.FRAMEDATAREADSTATUS.READ_OK || retValue == SmartSerialPort.FRAMEDATAREADSTATUS.CHKSUM_ERROR)
+            if (retValue != SmartSerialPort.FRAMEDATAREADSTATUS.READ_OK)
             {
                 return;
             }

@@ -696,7 +696,7 @@ namespace INT63DC_6CH.Forms
             }
 
             // The product parameters are resent on every tick until the timer is stopped.
-            TransferProductParameter1(SystemConfig.ProductNumber);                       // re - try
+            TransferProductParameter1(ProductChangNumber);                       // re - try
 
             FlagTimeoutCount++;
         }

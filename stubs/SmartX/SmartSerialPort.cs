@@ -111,6 +111,12 @@ namespace SmartX
             reader.Start();
         }
 
+        /// <summary>Disconnects from the port's stand-in; frames already queued stay readable.</summary>
+        public void Close()
+        {
+            Shutdown();
+        }
+
         /// <summary>Sends STXCode, the ASCII bytes of text, then ETXCode.</summary>
         public void WriteFrame(string text)
         {
