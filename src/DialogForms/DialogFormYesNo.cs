@@ -44,7 +44,7 @@ namespace INT63DC_6CH.DialogForms
             this.labelMessage1.Text = "";
             this.labelMessage2.Text = "";
 
-            // Only codes 1, 2, 3, 5, 8, 9, 11, 12, 13 and 14 set text. Any other code leaves all
+            // Only codes 1, 2, 3, 5, 8, 9 and 11 to 16 set text. Any other code leaves all
             // three labels empty. The Japanese table has no 9 or 11, so those codes show a blank
             // dialog in Japanese.
             switch (language)
@@ -73,6 +73,10 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "유저 등록 하시겠습니까?"; break;
                         case 14: this.labelErrorCode.Text = "로그인";
                             this.labelMessage1.Text = "유저 삭제 하시겠습니까?"; break;
+                        case 15: this.labelErrorCode.Text = "IP 설정";
+                            this.labelMessage1.Text = "고정 IP로 변경하시겠습니까?"; break;
+                        case 16: this.labelErrorCode.Text = "IP 설정";
+                            this.labelMessage1.Text = "DHCP로 변경하시겠습니까?"; break;
                     }
                     break;
 				}
@@ -100,6 +104,10 @@ namespace INT63DC_6CH.DialogForms
                             labelMessage1.Text = "Do you want to register the user?"; break;
                         case 14: labelErrorCode.Text = "Login";
                             labelMessage1.Text = "Do you want to Delete the user?"; break;
+                        case 15: labelErrorCode.Text = "IP configuration";
+                            labelMessage1.Text = "Do you want to change to static IP?"; break;
+                        case 16: labelErrorCode.Text = "IP configuration";
+                            labelMessage1.Text = "Do you want to change to DHCP?"; break;
                     }
                     break;
 				}
@@ -131,6 +139,10 @@ namespace INT63DC_6CH.DialogForms
                             labelMessage1.Text = "你想注册用户吗？"; break;
                         case 14: labelErrorCode.Text = "登录";
                             labelMessage1.Text = "要删除用户吗？"; break;
+                        case 15: labelErrorCode.Text = "IP配置";
+                            labelMessage1.Text = "要更改为静态IP吗？"; break;
+                        case 16: labelErrorCode.Text = "IP配置";
+                            labelMessage1.Text = "要更改为DHCP吗？"; break;
 					}
 					break;
 				}
@@ -160,6 +172,10 @@ namespace INT63DC_6CH.DialogForms
                             labelMessage1.Text = "Chcete zaregistrovat uživatele?"; break;
                         case 14: labelErrorCode.Text = "Přihlásit se";
                             labelMessage1.Text = "Chcete smazat uživatele?"; break;
+                        case 15: labelErrorCode.Text = "Konfigurace IP";
+                            labelMessage1.Text = "Chcete změnit na statickou IP?"; break;
+                        case 16: labelErrorCode.Text = "Konfigurace IP";
+                            labelMessage1.Text = "Chcete změnit na DHCP?"; break;
 					}
 					break;
 				}
@@ -192,6 +208,10 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "Möchten Sie den Benutzer registrieren?"; break;
                         case 14: this.labelErrorCode.Text = "Einloggen";
                             this.labelMessage1.Text = "Möchten Sie einen Benutzer löschen?"; break;
+                        case 15: this.labelErrorCode.Text = "IP-Konfiguration";
+                            this.labelMessage1.Text = "Möchten Sie auf statische IP umstellen?"; break;
+                        case 16: this.labelErrorCode.Text = "IP-Konfiguration";
+                            this.labelMessage1.Text = "Möchten Sie auf DHCP umstellen?"; break;
                     }
                     break;
 				}
@@ -217,6 +237,10 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "ユㅡザㅡ登録しますか?"; break;
                         case 14: this.labelErrorCode.Text = "ログイン";
                             this.labelMessage1.Text = "このユㅡザㅡを削除しますか?"; break;
+                        case 15: this.labelErrorCode.Text = "IP設定";
+                            this.labelMessage1.Text = "固定IPに変更しますか?"; break;
+                        case 16: this.labelErrorCode.Text = "IP設定";
+                            this.labelMessage1.Text = "DHCPに変更しますか?"; break;
                     }
 					break;
 				}

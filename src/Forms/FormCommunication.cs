@@ -2035,11 +2035,11 @@ namespace INT63DC_6CH.Forms
         /// <param name="index"></param>
         private void UpdateDisplaySettingData(int index)
         {
-            // Index 3 shows the start address field with the stored value. Every other index hides
-            // it.
+            // Index 4 (Modbus) shows the start address field with the stored value. Every other
+            // index hides it.
             switch (index)
             {
-                case 3:
+                case 4:
                     this.labelTitleStartAddress.Visible = true;
                     this.labelStartAddress.Visible = true;
                     this.labelStartAddress.Text = ParentForm.SystemConfig.ModbusTcpStartAddress.ToString();
@@ -2120,7 +2120,7 @@ namespace INT63DC_6CH.Forms
             {
                 this.labelProtocolDescriptionCOM3_1.Text = "STX[1],ID[5],NO[4],UNDER[6],PASS[6],OVER[6],TARE[6],{GRD[1],WEIGHT[6]} * n,ETX[1]";
             }
-            else if (this.comboBoxSerial3Mode.SelectedIndex == 5)
+            else if (this.comboBoxSerial3Mode.SelectedIndex == 3)
             {
                 this.labelProtocolDescriptionCOM3_1.Text = "STX[1],ID[5],NO[4],UNDER[6],PASS[6],OVER[6],TARE[6],PASS CNT[7],NG CNT[7],TOTAL CNT[9],{GRD[1],WEIGHT[6]} * n,ETX[1]";
             }
@@ -2160,7 +2160,7 @@ namespace INT63DC_6CH.Forms
             this.labelHostPort.Text = ParentForm.SystemConfig.EthernetServerPort.ToString();
             this.labelLocalPort.Text = ParentForm.SystemConfig.EthernetLocalPort.ToString();
 
-            if (this.comboBoxMode.SelectedIndex == 3)
+            if (this.comboBoxMode.SelectedIndex == 4)
             {
                 this.buttonDataSend.Visible = true;
                 this.button1LaneSend.Visible = true;
@@ -2264,7 +2264,7 @@ namespace INT63DC_6CH.Forms
         //Data Send
         private void buttonSend_Click(object sender, EventArgs e)
         {
-            if (ParentForm.SystemConfig.EthernetMode != 3)
+            if (ParentForm.SystemConfig.EthernetMode != 4)
             {
                 EthernetDataTestSend();
             }
@@ -2987,11 +2987,11 @@ namespace INT63DC_6CH.Forms
             {
                 ParentForm.SerialCH3STD1(ParentForm.CollectionWeightData);
             }
-            else if (ParentForm.SystemConfig.Serial3Mode == 3)
+            else if (ParentForm.SystemConfig.Serial3Mode == 2)
             {
                 ParentForm.SerialCH3STD2(ParentForm.CollectionWeightData);
             }
-            else if (ParentForm.SystemConfig.Serial3Mode == 4)
+            else if (ParentForm.SystemConfig.Serial3Mode == 3)
             {
                 ParentForm.SerialCH3STD3(ParentForm.CollectionWeightData);
             }

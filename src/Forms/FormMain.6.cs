@@ -652,11 +652,11 @@ namespace INT63DC_6CH.Forms
 
             if (SystemConfig.EthernetOperationMode == 1)
             {
-                // Lane blocks are 50 registers apart, so lane 0 starts at 1150 and lane 5 at 1400,
-                // while the 32-byte frame fills only 16 of them. 1150 is 1010 + 140, the same 140
-                // offset mode 2 adds to its start address, so in both modes the lane blocks begin
-                // 140 registers after the common block.
-                queryWrite = Modbus.WriteMultipleRegisterTCP(Protocol_Modbus_Client_Write_Lane_Test_Data(lane), 1150 + (lane * 50));
+                // lane is the lane number (1 to EquipmentColumns) and its data index is lane - 1.
+                // Lane blocks are 50 registers apart, so lane 1 starts at 1200 and lane 6 at 1450,
+                // as in the read map, while the 32-byte frame fills only 16 of them. 1150 is 1010
+                // + 140, the same 140 offset mode 2 adds to its start address.
+                queryWrite = Modbus.WriteMultipleRegisterTCP(Protocol_Modbus_Client_Write_Lane_Test_Data(lane - 1), 1150 + (lane * 50));
 
                 if (smartTCPMultiServer.ClientInfoList != null)
                 {
@@ -670,7 +670,7 @@ namespace INT63DC_6CH.Forms
             {
                 // Mode 2 places the same lane blocks relative to ModbusTcpStartAddress instead of
                 // the fixed 1010.
-                queryWriteUdp = Modbus.WriteMultipleRegisterTCP(Protocol_Modbus_Client_Write_Lane_Test_Data(lane), SystemConfig.ModbusTcpStartAddress + 140 + (lane * 50));
+                queryWriteUdp = Modbus.WriteMultipleRegisterTCP(Protocol_Modbus_Client_Write_Lane_Test_Data(lane - 1), SystemConfig.ModbusTcpStartAddress + 140 + (lane * 50));
                 EthernetWeightDataForModbus(queryWriteUdp);
             }
         }

@@ -26,6 +26,69 @@ namespace INT63DC_6CH.Forms
         #region Method
 
         /// <summary>
+        /// Takes a Modbus TCP request that smartTCPMultiServer received, in Modbus mode only, and
+        /// answers the client. The function code at byte 7 picks the handler: 03 and 04 are
+        /// answered with the registers of the read map, 16 goes to the write manager and is
+        /// answered with its start address and count. Any other function code gets exception 01
+        /// (illegal function), and a read count the map rejects (0 or over 125) gets exception 03
+        /// (illegal data value). The reply keeps the request's transaction id and unit id.
+        /// </summary>
+        private void smartTCPMultiServer_OnReceive(SmartX.SmartTCPMultiServer.CLIENTSINFOS client, byte[] readByte)
+        {
+            byte[] sendByte = null;
+            int exceptionCode = 0;
+
+            if (SystemConfig.IsModbusUse == false || readByte == null || readByte.Length < 12)
+            {
+                return;
+            }
+
+            if (readByte[7] == ModbusFunctionCode.FunctionCode_03 || readByte[7] == ModbusFunctionCode.FunctionCode_04)
+            {
+                byte[] data = Protocol_Modbus_Server_Read_Lane_Data(readByte);
+                if (data.Length == 0)
+                {
+                    exceptionCode = 3;
+                }
+                else
+                {
+                    // byte count, then the register data
+                    sendByte = new byte[9 + data.Length];
+                    sendByte[8] = (byte)data.Length;
+                    Buffer.BlockCopy(data, 0, sendByte, 9, data.Length);
+                }
+            }
+            else if (readByte[7] == 16)
+            {
+                ReceiveModbusTCPWriteManager(readByte);
+                // start address and register count, as in the request
+                sendByte = new byte[12];
+                Buffer.BlockCopy(readByte, 8, sendByte, 8, 4);
+            }
+            else
+            {
+                exceptionCode = 1;
+            }
+
+            if (exceptionCode != 0)
+            {
+                sendByte = new byte[9];
+                sendByte[8] = (byte)exceptionCode;
+            }
+
+            // MBAP header and function code from the request; the length counts the bytes after it
+            Buffer.BlockCopy(readByte, 0, sendByte, 0, 8);
+            sendByte[4] = (byte)((sendByte.Length - 6) >> 8);
+            sendByte[5] = (byte)(sendByte.Length - 6);
+            if (exceptionCode != 0)
+            {
+                sendByte[7] |= 0x80;
+            }
+
+            EthernetServerSendMessage(client, sendByte);
+        }
+
+        /// <summary>
         /// Method to receive modbustcp's write manager
         /// </summary>
         /// <param name="readByte">Byte of readable</param>

@@ -245,6 +245,7 @@ namespace INT63DC_6CH.Forms
             smartTCPMultiServer.MaxReceiveBufferSize = 1000;
             smartTCPMultiServer.Port = 5001;
             smartTCPMultiServer.ReceiveTimeout = 3000;
+            smartTCPMultiServer.OnReceive += new SmartTCPMultiServer.ReceiveHandler(smartTCPMultiServer_OnReceive);
 
             // timerUserList
             timerUserList.Interval = 1000;
@@ -542,6 +543,9 @@ namespace INT63DC_6CH.Forms
             CurrentUserGroup = new In_UserManager.UserGroup();
             CurrentComRespone = new CommunicationRespone();
             CurrentDataViewerFilter = new DataViewerFilter();
+            Current30000ModbusData = new _30000_ModbusData();
+            Current40000ModbusData = new _40000_ModbusData();
+            Modbus = new Modbus();
             ListDllUserName = new List<string>();
 
             
