@@ -1122,6 +1122,31 @@ namespace INT63DC_6CH.Forms
                                 {
                                     this.SerialCH3STD2(this.CollectionWeightData);
                                 }
+                                else if (this.SystemConfig.Serial3Mode == 3)
+                                {
+                                    this.SerialCH3STD3(this.CollectionWeightData);
+                                }
+
+                                // Ethernet: the STD telegram of the mode, or the lane registers in Modbus mode
+                                if (this.SystemConfig.EthernetMode == 1)
+                                {
+                                    this.SendEthernetData(this.Protocol_STD1(this.SystemConfig, this.CollectionWeightData));
+                                }
+                                else if (this.SystemConfig.EthernetMode == 2)
+                                {
+                                    this.SendEthernetData(this.Protocol_STD2(this.SystemConfig, this.CollectionWeightData, this.CurrentProductItem));
+                                }
+                                else if (this.SystemConfig.EthernetMode == 3)
+                                {
+                                    this.SendEthernetData(this.Protocol_STD3(this.SystemConfig, this.CollectionWeightData, this.CurrentProductItem));
+                                }
+                                else if (this.SystemConfig.IsModbusUse)
+                                {
+                                    for (int i = 0; i < this.SystemConfig.EquipmentColumns; i++)
+                                    {
+                                        this.Update30000ModbusData(i);
+                                    }
+                                }
 
                                 this.DataBackup(this.CollectionWeightData);
 

@@ -635,6 +635,12 @@ namespace INT63DC_6CH.Forms
             // displays.
             SerialCH3Open();
             ModbusOpen();
+            // In server mode the Ethernet server listens from start-up (labelHelp on the
+            // communication screen: the link comes up after rebooting).
+            if (SystemConfig.EthernetOperationMode == 1)
+            {
+                EthernetServerStart();
+            }
 
             TrasferSystemParameter(SystemConfig);
         }
