@@ -227,7 +227,7 @@ namespace INT63DC_6CH.Controls
         }
 
         /// <summary>
-        /// Only results whose JudgmentStatus is neither Empty nor Normal add a point, so the trend
+        /// Only results whose JudgmentStatus is neither Empty nor None add a point, so the trend
         /// advances only for those pieces.
         /// </summary>
         void UpdateDraw(SmartDraw draw, WeightData weightData)

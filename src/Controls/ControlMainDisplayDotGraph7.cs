@@ -301,7 +301,6 @@ namespace INT63DC_6CH.Controls
            UpdateStartWeightDisplay5(status, weightDatas[4]);
            UpdateStartWeightDisplay6(status, weightDatas[5]);
            UpdateStartWeightDisplay7(status, weightDatas[6]);
-           UpdateStartWeightDisplay8(status, weightDatas[7]);
         }
         
         public void UpdateStartWeightDisplay1(EquipmentStatus status, WeightData weightData)

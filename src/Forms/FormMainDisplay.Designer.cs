@@ -346,6 +346,11 @@ namespace INT63DC_6CH.Forms
             {
                 components.Dispose();
             }
+            // The clock timer is made in DefaultSetting, outside components.
+            if (disposing && (timerClock != null))
+            {
+                timerClock.Dispose();
+            }
             base.Dispose(disposing);
         }
     }
