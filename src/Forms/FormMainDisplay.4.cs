@@ -1308,7 +1308,7 @@ namespace INT63DC_6CH.Forms
         /// </summary>
         public void UpdateDisplayTime()
         {
-            string str = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            string str = SmartConfigs.CONTROLPANEL.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
             if (labelTime.Text != str)
             {

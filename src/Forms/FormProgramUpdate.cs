@@ -159,7 +159,7 @@ namespace INT63DC_6CH.Forms
 
             TreatmentCopyNewFile(files);
 
-            progressBarUpdateBar.Value += 100;
+            progressBarUpdateBar.Value += 30;
         }
 
         private void TreatmentRemoveOldFile()
@@ -206,6 +206,7 @@ namespace INT63DC_6CH.Forms
 
             InitializeDesign();
 
+            UpdateFilePath = USBPath + "UpdateFiles\\";
             DirectoryInfo updateDisk = new DirectoryInfo(@UpdateFilePath);
             if (updateDisk.Exists == false)
             {
@@ -214,8 +215,7 @@ namespace INT63DC_6CH.Forms
 
             Check = 0;
 
-            UpdateFilePath = USBPath + "UpdateFiles\\";
-            OldFilePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\";
+            OldFilePath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath) + "\\";
             if (OldFilePath.StartsWith("\\F"))
             {
                 RemoveFolderPath = "Flash Disk\\RemoveFile\\";

@@ -781,6 +781,7 @@ namespace INT63DC_6CH.Forms
             this.labelDischargeStopperRunTime.TextHAlign = SmartX.SmartLabel.TextHorAlign.RIGHT;
             this.labelDischargeStopperRunTime.TextVAlign = SmartX.SmartLabel.TextVerAlign.MIDDLE;
             this.labelDischargeStopperRunTime.Wordwrap = false;
+            this.labelDischargeStopperRunTime.Click += new System.EventHandler(this.labelDischargeStopperRunTime_Click);
             // 
             // labelStaticDischargeStopperRunTime
             // 
@@ -821,6 +822,7 @@ namespace INT63DC_6CH.Forms
             this.labelDischargeStopperDelayTime.TextHAlign = SmartX.SmartLabel.TextHorAlign.RIGHT;
             this.labelDischargeStopperDelayTime.TextVAlign = SmartX.SmartLabel.TextVerAlign.MIDDLE;
             this.labelDischargeStopperDelayTime.Wordwrap = false;
+            this.labelDischargeStopperDelayTime.Click += new System.EventHandler(this.labelDischargeStopperDelayTime_Click);
             // 
             // labelStaticDischargeStopperDelayTime
             // 
@@ -861,6 +863,7 @@ namespace INT63DC_6CH.Forms
             this.labelEntryGateRunTime.TextHAlign = SmartX.SmartLabel.TextHorAlign.RIGHT;
             this.labelEntryGateRunTime.TextVAlign = SmartX.SmartLabel.TextVerAlign.MIDDLE;
             this.labelEntryGateRunTime.Wordwrap = false;
+            this.labelEntryGateRunTime.Click += new System.EventHandler(this.labelEntryGateRunTime_Click);
             // 
             // labelStaticEntryGateRunTime
             // 
@@ -901,6 +904,7 @@ namespace INT63DC_6CH.Forms
             this.labelEntryGateDelayTime.TextHAlign = SmartX.SmartLabel.TextHorAlign.RIGHT;
             this.labelEntryGateDelayTime.TextVAlign = SmartX.SmartLabel.TextVerAlign.MIDDLE;
             this.labelEntryGateDelayTime.Wordwrap = false;
+            this.labelEntryGateDelayTime.Click += new System.EventHandler(this.labelEntryGateDelayTime_Click);
             // 
             // labelStaticEntryGateDelayTime
             // 

@@ -227,6 +227,10 @@ namespace INT63DC_6CH.Forms
             {
                 labelSorter2RunTime.Text = displayString;
             }
+            labelEntryGateDelayTime.Text = item.EntryGateDelayTime.ToString();
+            labelEntryGateRunTime.Text = item.EntryGateRunTime.ToString();
+            labelDischargeStopperDelayTime.Text = item.DischargeStopperDelayTime.ToString();
+            labelDischargeStopperRunTime.Text = item.DischargeStopperRunTime.ToString();
 
             // Redrawn last so the judgment-count marker uses the label just updated above.
             GraphBackRedraw();

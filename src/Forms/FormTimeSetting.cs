@@ -127,7 +127,7 @@ namespace INT63DC_6CH.Forms
         /// </summary>
         public void DisplayRefresh()
         {
-            CurrentTime = DateTime.Now;
+            CurrentTime = SmartConfigs.CONTROLPANEL.Now;
 
             labelCurrentTime.Text = CurrentTime.ToString("yyyy-MM-dd HH:mm:ss");
 
@@ -175,7 +175,7 @@ namespace INT63DC_6CH.Forms
         {
                 // This local hides the CurrentTime field, so the field keeps the value from the
                 // last DisplayRefresh.
-                DateTime CurrentTime = DateTime.Now;
+                DateTime CurrentTime = SmartConfigs.CONTROLPANEL.Now;
 
                 labelCurrentTime.Text = CurrentTime.ToString("yyyy-MM-dd HH:mm:ss");
 
@@ -201,7 +201,7 @@ namespace INT63DC_6CH.Forms
             string strTime = "";
 
             // Update the date of system to the value set on the UpDown controls
-            strOldTime = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+            strOldTime = SmartConfigs.CONTROLPANEL.Now.ToString("yyyy-MM-dd HH:mm");
 
             DateTime dt;
             try
