@@ -288,7 +288,7 @@ namespace INT63DC_6CH.Controls
 
             // Each row is "name,value" in the same order as the panel groups. A comma inside a
             // label text would split that value into an extra column.
-            this.ParentForm.ParentForm.smartFileIO.WriteString("자동영점 시간," + this.labelZeroParameterTime.Text, count);
+            this.ParentForm.ParentForm.smartFileIO.WriteString("자동영점 시간," + this.labelZeroParameterTime.Text, count++);
             this.ParentForm.ParentForm.smartFileIO.WriteString("자동영점 범위," + this.labelZeroParameterRange.Text, count++);
             this.ParentForm.ParentForm.smartFileIO.WriteString("자동영점 변량," + this.labelZeroParameterVariate.Text, count++);
             this.ParentForm.ParentForm.smartFileIO.WriteString("통신설정 CH3-속도," + this.labelCH3Baudrate.Text, count++);

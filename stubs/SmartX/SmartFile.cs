@@ -16,6 +16,7 @@ namespace SmartX
         private List<string> m_Lines = new List<string>();
         private bool m_LastLoadWasText;
         private int m_RecordSize;
+        private int m_LineBase = -1;
 
         /// <summary>The file; backslashes work on every system (they are turned into '/' where needed).</summary>
         public string FilePathName { get; set; }
@@ -36,6 +37,7 @@ namespace SmartX
                 Directory.CreateDirectory(folder);
             }
 
+            m_LineBase = -1;
             int size = Math.Max(4096, Math.Min(bufferSize, 1 << 16));
             m_Stream = new FileStream(path, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite, size);
         }
@@ -138,7 +140,8 @@ namespace SmartX
             stream.Flush();
         }
 
-        /// <summary>Writes text as line index (0-based), replacing that line; missing lines before it are added empty.</summary>
+        /// <summary>Writes text as line index (0-based) of the block the indexed writes since Open add at the end of the
+        /// file (line 0 follows what the file held at the first of them), replacing that line; missing lines before it are added empty.</summary>
         public void WriteString(string text, int index)
         {
             if (index < 0)
@@ -147,6 +150,12 @@ namespace SmartX
             }
 
             List<string> lines = SplitLines(ReadAll());
+            if (m_LineBase < 0)
+            {
+                m_LineBase = lines.Count;
+            }
+
+            index += m_LineBase;
             while (lines.Count <= index)
             {
                 lines.Add("");
