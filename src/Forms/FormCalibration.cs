@@ -166,6 +166,7 @@ namespace INT63DC_6CH.Forms
         /// </summary>
         private void InitializeControl()
         {
+            // Each lane view is brought in front of the background smartForm1, which covers the form.
             switch (ParentForm.SystemConfig.EquipmentColumns)
             {
                 case 6: // 6 CH Model
@@ -173,26 +174,31 @@ namespace INT63DC_6CH.Forms
                     // Six to eight lanes sit at y = 80. Ten and twelve lanes sit at y = 70.
                     Calibration6.Location = new Point(0, 80);
                     this.Controls.Add(Calibration6);
+                    Calibration6.BringToFront();
                     break;
                 case 7: // 7 CH Model
                     Calibration7 = new ControlCalibration7(this);
                     Calibration7.Location = new Point(0, 80);
                     this.Controls.Add(Calibration7);
+                    Calibration7.BringToFront();
                     break;
                 case 8: // 8 CH Model
                     Calibration8 = new ControlCalibration8(this);
                     Calibration8.Location = new Point(0, 80);
                     this.Controls.Add(Calibration8);
+                    Calibration8.BringToFront();
                     break;
                 case 10: // 10 CH Model
                     Calibration10 = new ControlCalibration10(this);
                     Calibration10.Location = new Point(0, 70);
                     this.Controls.Add(Calibration10);
+                    Calibration10.BringToFront();
                     break;
                 case 12: // 12 CH Model
                     Calibration12 = new ControlCalibration12(this);
                     Calibration12.Location = new Point(0, 70);
                     this.Controls.Add(Calibration12);
+                    Calibration12.BringToFront();
                     break;
             }
             // Shows the lane-selection prompt once the lane view exists.
