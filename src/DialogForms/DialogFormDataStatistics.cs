@@ -186,7 +186,9 @@ namespace INT63DC_6CH.DialogForms
             {
                 directory.Create();
             }
-            FileInfo[] files = directory.GetFiles();
+            // Only the result files ("yyyyMMdd-P_U.csv") are listed; the logs, captures and
+            // statistics files kept in the same folder have no '_' and are left out.
+            FileInfo[] files = directory.GetFiles("*_*.csv");
             if (files.Length != 0)
             {
                 vs = DayInspectionDirectorySort(files);

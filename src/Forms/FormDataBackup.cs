@@ -189,9 +189,9 @@ namespace INT63DC_6CH.Forms
 
         }
         /// <summary>
-        /// Copies a file to fileName. If the copy throws, for any reason, it retries with "_N"
-        /// inserted before the last four characters and N raised by one each time. For example,
-        /// with FileIndex 2, "data.csv" becomes "data_2.csv".
+        /// Copies a file to fileName. If the target name is taken, it retries with "_N" inserted
+        /// before the last four characters and N raised by one each time. For example, with
+        /// FileIndex 2, "data.csv" becomes "data_2.csv". Any other failure goes to the caller.
         /// </summary>
         private void FileCopy(FileInfo file, string fileName)
         {
@@ -216,8 +216,13 @@ namespace INT63DC_6CH.Forms
 
             catch
             {
-                // Any exception leads to another attempt with the next suffix. A name clash and
-                // any other copy failure take the same path.
+                // Only a name clash leads to another attempt with the next suffix. Any other copy
+                // failure, such as a missing USB folder, is thrown on to the caller.
+                if (!File.Exists(FileIndex == 0 ? fileName : fileName.Insert(fileName.Length - 4, "_" + FileIndex.ToString())))
+                {
+                    FileIndex = 0;
+                    throw;
+                }
                 FileIndex++;
                 FileCopy(file, fileName);
             }

@@ -116,10 +116,22 @@ namespace INT63DC_6CH.Forms
         {
             // Each row holds one weight/judgment pair per lane, starting at index 9: lane n reads
             // weight from 9+2n and judgment from 10+2n, so lane 0 uses 9 and 10 and lane 6 uses 21
-            // and 22. Any EquipmentColumns other than 7, 8 or 10 falls to the 12-lane branch,
+            // and 22. Any EquipmentColumns other than 6, 7, 8 or 10 falls to the 12-lane branch,
             // which needs 33 fields per row and 12 lane collectors. A shorter row throws, and
             // DataRead turns that into -1.
-            if (ParentForm.SystemConfig.EquipmentColumns == 7) // 7채널 데이터 계산
+            if (ParentForm.SystemConfig.EquipmentColumns == 6) // 6채널 데이터 계산
+            {
+                for (int i = 0; i < CollectionWeightData.Count; i++)
+                {
+                    SetData(CollectionLaneData[0], CollectionWeightData[i][9], Helper.StringToJudgmentStatusStatistics(CollectionWeightData[i][10]));
+                    SetData(CollectionLaneData[1], CollectionWeightData[i][11], Helper.StringToJudgmentStatusStatistics(CollectionWeightData[i][12]));
+                    SetData(CollectionLaneData[2], CollectionWeightData[i][13], Helper.StringToJudgmentStatusStatistics(CollectionWeightData[i][14]));
+                    SetData(CollectionLaneData[3], CollectionWeightData[i][15], Helper.StringToJudgmentStatusStatistics(CollectionWeightData[i][16]));
+                    SetData(CollectionLaneData[4], CollectionWeightData[i][17], Helper.StringToJudgmentStatusStatistics(CollectionWeightData[i][18]));
+                    SetData(CollectionLaneData[5], CollectionWeightData[i][19], Helper.StringToJudgmentStatusStatistics(CollectionWeightData[i][20]));
+                }
+            }
+            else if (ParentForm.SystemConfig.EquipmentColumns == 7) // 7채널 데이터 계산
             {
                 for (int i = 0; i < CollectionWeightData.Count; i++)
                 {
@@ -297,8 +309,8 @@ namespace INT63DC_6CH.Forms
 
             ParentForm.smartFileIO.FilePathName = backupFilePath;           
 
-            // 파일을 개행하고 텍스트를 입력받을수 있는 상태로 StreamWriter 오픈
-            StreamWriter sw = new StreamWriter(backupFilePath, true, System.Text.Encoding.UTF8);
+            // Existence is checked before the StreamWriter opens, because opening creates the
+            // file.
             FileInfo fi = new FileInfo(backupFilePath);
             Duplication = fi.Exists;
             if (Duplication)
@@ -310,6 +322,9 @@ namespace INT63DC_6CH.Forms
                 }
                 ParentForm.smartFileIO.Close();
             }
+
+            // 파일을 개행하고 텍스트를 입력받을수 있는 상태로 StreamWriter 오픈
+            StreamWriter sw = new StreamWriter(backupFilePath, true, System.Text.Encoding.UTF8);
 
             sw.WriteLine(string.Format("Product Name,{0}", commonList.ProductName));
             sw.WriteLine(string.Format("Lot,{0}", commonList.Lot));
@@ -477,8 +492,8 @@ namespace INT63DC_6CH.Forms
 
             ParentForm.smartFileIO.FilePathName = backupFilePath;            
 
-            // 파일을 개행하고 텍스트를 입력받을수 있는 상태로 StreamWriter 오픈
-            StreamWriter sw = new StreamWriter(backupFilePath, true, System.Text.Encoding.UTF8);
+            // Existence is checked before the StreamWriter opens, because opening creates the
+            // file.
             FileInfo fi = new FileInfo(backupFilePath);
             Duplication = fi.Exists;
             if (Duplication)
@@ -490,6 +505,9 @@ namespace INT63DC_6CH.Forms
                 }
                 ParentForm.smartFileIO.Close();
             }
+
+            // 파일을 개행하고 텍스트를 입력받을수 있는 상태로 StreamWriter 오픈
+            StreamWriter sw = new StreamWriter(backupFilePath, true, System.Text.Encoding.UTF8);
 
             // Indexes datas by EquipmentColumns, so datas must hold at least that many lane
             // collectors.
@@ -608,8 +626,9 @@ namespace INT63DC_6CH.Forms
         /// <summary>
         /// With FileIndex 0 the plain name is used. Otherwise "_" and the index go before the last
         /// four characters, so "report.csv" with index 2 becomes "report_2.csv", which assumes a
-        /// three-letter extension. Any failure, including an existing target, raises FileIndex and
-        /// retries with the next suffix, and FileIndex goes back to 0 after a copy succeeds.
+        /// three-letter extension. An existing target raises FileIndex and retries with the next
+        /// suffix; any other failure (such as a missing USB folder) goes to the caller. FileIndex
+        /// goes back to 0 after a copy succeeds or fails.
         /// </summary>
         private void FileCopy(FileInfo file, string fileName)
         {
@@ -628,6 +647,11 @@ namespace INT63DC_6CH.Forms
             }
             catch
             {
+                if (!File.Exists(FileIndex == 0 ? fileName : fileName.Insert(fileName.Length - 4, "_" + FileIndex)))
+                {
+                    FileIndex = 0;
+                    throw;
+                }
                 FileIndex++;
                 FileCopy(file, fileName);
             }

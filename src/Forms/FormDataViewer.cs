@@ -474,7 +474,7 @@ namespace INT63DC_6CH.Forms
                 for (int i = 0; i < LineCount; i++)
                 {
                     // Returns 0 on success and -1 when splitting, filtering or the first page
-                    // fails. CollectionHistoryData ends empty either way.
+                    // fails. CollectionHistoryData ends empty on failure.
                     if (DelayCNT == 100)
                     {
                         System.Threading.Thread.Sleep(5);
@@ -506,9 +506,7 @@ namespace INT63DC_6CH.Forms
                 this.UpdateDisplay();
                 this.smartTimer1.StopWatch();
                 this.labelDisplayUpdateElapsedTime.Text = this.smartTimer1.StopWatchElapsedMicrosecond.ToString();
-                // The raw split rows are dropped once the filtered lists are built. From here on
-                // only the seven lists hold the file's data.
-                this.CollectionHistoryData.Clear();
+                // The raw split rows are kept, so the filter can build the lists from them again.
                 Value = 0;
                 ws.Finish();
             }
@@ -531,8 +529,7 @@ namespace INT63DC_6CH.Forms
         public void ClearData()
         {
             // The counters are not touched here. They reset the next time ListBoxItemsCount sees
-            // an empty listBoxTime.
-            this.CollectionHistoryData.Clear();
+            // an empty listBoxTime. The rows read from the file stay for the filter.
             this.listBoxTime.ClearAll();
             this.listBoxLoginID.ClearAll();
             this.listBoxEvent.ClearAll();

@@ -1124,6 +1124,7 @@ namespace INT63DC_6CH.Forms
                                 }
 
                                 this.DataBackup(this.CollectionWeightData);
+                                this.InspectionData(this.CollectionWeightData);
 
                                 if (this.ChildFormMainDisplay != null)
                                 {

@@ -496,6 +496,68 @@ namespace INT63DC_6CH.Forms
             file.Close();
         }
 
+        /// <summary> Part 11 inspection record (Inspection\yyyy\M\Iyyyymmdd_제품번호.csv) </summary>
+        /// <param name="items"> 중량정보 </param>
+        private void InspectionData(Collection<WeightData> items)
+        {
+            if (SystemConfig.IsOptPart11 == false) return;
+
+            bool isExist = false;
+            DateTime time = DateTime.Now;
+
+            // Same folders as the history file, and the same columns as the daily result file,
+            // which is the layout the statistics screen reads.
+            string tmpPath = string.Format("{0}{1}\\{2}\\", PathDataInspectionFolder, time.Year, time.Month);
+            string tmpFilePathName = string.Format("{0}I{1:yyyyMMdd}_{2}.csv", tmpPath, time, SystemConfig.ProductNumber);
+
+            //폴더 생성
+            System.IO.DirectoryInfo di = new System.IO.DirectoryInfo(tmpPath);
+            if (!di.Exists)
+            {
+                di.Create();
+            }
+
+            isExist = new System.IO.FileInfo(tmpFilePathName).Exists;
+
+            //파일 열기
+            System.IO.StreamWriter file = new System.IO.StreamWriter(tmpFilePathName, true, System.Text.Encoding.UTF8);
+            if (isExist == false)
+            {
+                file.Write("Date,Time,P_No,Name,Lot,UnderRange,PassRange,OverRange,TareRange");
+                for (int columnIndex = 0; columnIndex < SystemConfig.EquipmentColumns; columnIndex++)
+                {
+                    file.Write(string.Format(",#{0}_Weight,Grade", columnIndex + 1));
+                }
+                file.WriteLine();
+            }
+            file.Write(string.Format("{0:yyyy-MM-dd},{0:HH:mm:ss}", time));
+            file.Write(",");
+            file.Write(CurrentProductItem.Number);
+            file.Write(",");
+            file.Write(CurrentProductItem.Name);
+            file.Write(",");
+            file.Write(CurrentProductItem.LotNo);
+            file.Write(",");
+            file.Write(Helper.StringToDecimalPlaces(CurrentProductItem.UnderRange, SystemConfig.DecimalPlaces));
+            file.Write(",");
+            file.Write(Helper.StringToDecimalPlaces(CurrentProductItem.PassRange, SystemConfig.DecimalPlaces));
+            file.Write(",");
+            file.Write(Helper.StringToDecimalPlaces(CurrentProductItem.OverRange, SystemConfig.DecimalPlaces));
+            file.Write(",");
+            file.Write(Helper.StringToDecimalPlaces(CurrentProductItem.TareRange, SystemConfig.DecimalPlaces));
+            for (int columnIndex = 0; columnIndex < SystemConfig.EquipmentColumns; columnIndex++)
+            {
+                file.Write(",");
+                file.Write(Helper.DoubleToString(items[columnIndex].Weight, SystemConfig.DecimalPlaces));
+                file.Write(",");
+                file.Write(items[columnIndex].JudgmentStatus);
+            }
+            file.WriteLine();
+
+            //파일 닫기
+            file.Close();
+        }
+
         /// <summary> 보관 기간이 지난 history 데이터를 삭제한다. </summary>
         private void RemoveHistoryDataFile()
         {
