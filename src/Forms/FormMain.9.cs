@@ -65,7 +65,8 @@ namespace INT63DC_6CH.Forms
         public void SerialCH3STD1(Collection<WeightData> datas)
         {
             string sData = "";
-            sData = Protocol_STD1(SystemConfig, datas);
+            // serialPortMessage puts the telegram between STX and ETX
+            sData = Protocol_STD1_NotStxEtx(SystemConfig, datas);
             In_SerialManger.SerialMgrComm.serialPortMessage("COM3:", sData);
             if (IsCom3LogOpen)
             {
@@ -76,7 +77,7 @@ namespace INT63DC_6CH.Forms
         public void SerialCH3STD2(Collection<WeightData> datas)
         {
             string sData = "";
-            sData = Protocol_STD2(SystemConfig, datas, CurrentProductItem);
+            sData = Protocol_STD2_NotStxEtx(SystemConfig, datas, CurrentProductItem);
             In_SerialManger.SerialMgrComm.serialPortMessage("COM3:", sData);
             if (IsCom3LogOpen)
             {
@@ -87,7 +88,7 @@ namespace INT63DC_6CH.Forms
         public void SerialCH3STD3(Collection<WeightData> datas)
         {
             string sData = "";
-            sData = Protocol_STD3(SystemConfig, datas, CurrentProductItem);
+            sData = Protocol_STD3_NotStxEtx(SystemConfig, datas, CurrentProductItem);
             In_SerialManger.SerialMgrComm.serialPortMessage("COM3:", sData);
             if (IsCom3LogOpen)
             {
