@@ -660,7 +660,7 @@ namespace INT63DC_6CH.Forms
         private void buttonZero_Click(object sender, EventArgs e)
         {
             // Only SmartButton senders are handled; anything else returns without sending.
-            // buttonZero1 to buttonZero5 send Zero to SubBoard1 to SubBoard5 in turn.
+            // buttonZero1 to buttonZero12 send Zero to SubBoard1 to SubBoard12 in turn.
             SmartX.SmartButton control = sender as SmartX.SmartButton;
 
             if (control == null)
@@ -688,9 +688,33 @@ namespace INT63DC_6CH.Forms
             {
                 this.ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard5);
             }
-            else
+            else if (control == buttonZero6)
             {
                 this.ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard6);
+            }
+            else if (control == buttonZero7)
+            {
+                this.ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard7);
+            }
+            else if (control == buttonZero8)
+            {
+                this.ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard8);
+            }
+            else if (control == buttonZero9)
+            {
+                this.ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard9);
+            }
+            else if (control == buttonZero10)
+            {
+                this.ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard10);
+            }
+            else if (control == buttonZero11)
+            {
+                this.ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard11);
+            }
+            else
+            {
+                this.ParentForm.TransferData(CommunicationCommand.Zero, CommunicationID.SubBoard12);
             }
         }
 
