@@ -82,7 +82,7 @@ namespace INT63DC_6CH.DialogForms
 			// 
 			this.textBoxPassword.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Regular);
 			this.textBoxPassword.Location = new System.Drawing.Point(260, 121);
-			this.textBoxPassword.MaxLength = 10;
+			this.textBoxPassword.MaxLength = 20;
 			this.textBoxPassword.Name = "textBoxPassword";
 			this.textBoxPassword.PasswordChar = '*';
 			this.textBoxPassword.Size = new System.Drawing.Size(248, 34);
@@ -94,7 +94,7 @@ namespace INT63DC_6CH.DialogForms
 			// 
 			this.textBoxID.Font = new System.Drawing.Font("Arial", 18F, System.Drawing.FontStyle.Regular);
 			this.textBoxID.Location = new System.Drawing.Point(260, 76);
-			this.textBoxID.MaxLength = 10;
+			this.textBoxID.MaxLength = 20;
 			this.textBoxID.Name = "textBoxID";
 			this.textBoxID.Size = new System.Drawing.Size(248, 34);
 			this.textBoxID.TabIndex = 6;

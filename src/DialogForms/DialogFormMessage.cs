@@ -88,8 +88,9 @@ namespace INT63DC_6CH.DialogForms
 
         /// <summary>
         /// General message table keyed by code. Every case that fills the labels returns at once.
-        /// The break statements are reached only by the codes grouped as blank (12–16, 19 and 20,
-        /// plus 11 for Chinese, Czech and German), and those codes leave all three labels empty.
+        /// The break statements are reached only by the codes grouped as blank (12, 14–16, 19 and
+        /// 20, plus 11 for Chinese, Czech and German), and those codes leave all three labels
+        /// empty. Code 13 reports a file that could not be read.
         /// Any other code without a case falls to the default and shows 99 with a
         /// contact-the-manufacturer line. That includes 0, negative values, 21, 22, 24–30 and
         /// anything from 36 up.
@@ -172,11 +173,15 @@ namespace INT63DC_6CH.DialogForms
                         // These codes fill nothing. They break out to the end of the constructor
                         // with all labels still empty.
                         case 12:
-                        case 13:
                         case 14:
                         case 15:
                         case 16:
                             break;
+
+                        case 13:
+                            this.labelErrorCode.Text = "Error 13";
+                            this.labelMessage1.Text = "파일을 읽을 수 없습니다";
+                            return;
 
                         case 17:
                             this.labelErrorCode.Text = "Error 17";
@@ -300,11 +305,15 @@ namespace INT63DC_6CH.DialogForms
                             return;
 
                         case 12:
-                        case 13:
                         case 14:
                         case 15:
                         case 16:
                             break;
+
+                        case 13:
+                            this.labelErrorCode.Text = "Error 13";
+                            this.labelMessage1.Text = "The file cannot be read";
+                            return;
 
                         case 17:
                             this.labelErrorCode.Text = "Error 17";
@@ -373,7 +382,6 @@ namespace INT63DC_6CH.DialogForms
                         // blank group.
                         case 11:
                         case 12:
-                        case 13:
                         case 14:
                         case 15:
                         case 16:
@@ -400,6 +408,8 @@ namespace INT63DC_6CH.DialogForms
                         case 9: this.labelErrorCode.Text = "錯誤 09"; this.labelMessage1.Text = "USB没有文件夹需要更新文件다"; return;
 
                         case 10: this.labelErrorCode.Text = "錯誤 10"; this.labelMessage1.Text = "无存储"; return;
+
+                        case 13: this.labelErrorCode.Text = "錯誤 13"; this.labelMessage1.Text = "无法读取文件"; return;
 
                         case 17: this.labelErrorCode.Text = "錯誤 17"; this.labelMessage1.Text = "运行初始化"; return;
 
@@ -429,7 +439,6 @@ namespace INT63DC_6CH.DialogForms
                     {
                         case 11:
                         case 12:
-                        case 13:
                         case 14:
                         case 15:
                         case 16:
@@ -495,6 +504,12 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "Chybí paměť";
                             this.labelMessage2.Text = ""; return;
 
+                        case 13:
+                            this.labelErrorCode.Text = "Chyba 13";
+                            this.labelMessage1.Text = "Soubor nelze přečíst";
+                            this.labelMessage2.Text = "";
+                            return;
+
                         case 17:
                             this.labelErrorCode.Text = "Chybě 17";
                             this.labelMessage1.Text = "Prosím proveďte spuštění";
@@ -550,7 +565,6 @@ namespace INT63DC_6CH.DialogForms
                     {
                         case 11:
                         case 12:
-                        case 13:
                         case 14:
                         case 15:
                         case 16:
@@ -611,6 +625,11 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "Speicher/ Datenspeicher fehlt";
                             return;
 
+                        case 13:
+                            this.labelErrorCode.Text = "Fehler 13";
+                            this.labelMessage1.Text = "Die Datei kann nicht gelesen werden";
+                            return;
+
                         case 17:
                             this.labelErrorCode.Text = "Fehler 17";
                             this.labelMessage1.Text = "Bitte starten";
@@ -658,12 +677,11 @@ namespace INT63DC_6CH.DialogForms
                     }
                     break;
 
-                // Japanese gives code 11 its own notice, so only 12–16, 19 and 20 are blank here.
+                // Japanese gives code 11 its own notice, so only 12, 14–16, 19 and 20 are blank here.
                 case DataStore.LanguageID.Japanese:
                     switch (code)
                     {
                         case 12:
-                        case 13:
                         case 14:
                         case 15:
                         case 16:
@@ -724,6 +742,11 @@ namespace INT63DC_6CH.DialogForms
                         case 11:
                             this.labelErrorCode.Text = "注意 11";
                             this.labelMessage1.Text = "重量制限設定を確認してください！";
+                            return;
+
+                        case 13:
+                            this.labelErrorCode.Text = "エラㅡ 13";
+                            this.labelMessage1.Text = "ファイルを読み込めない";
                             return;
 
                         case 17:

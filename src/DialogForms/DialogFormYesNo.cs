@@ -44,7 +44,7 @@ namespace INT63DC_6CH.DialogForms
             this.labelMessage1.Text = "";
             this.labelMessage2.Text = "";
 
-            // Only codes 1, 2, 3, 5, 8, 9, 11, 12, 13 and 14 set text. Any other code leaves all
+            // Only codes 1, 2, 3, 5, 8, 9, 11, 12, 13, 14 and 17 (reset the password) set text. Any other code leaves all
             // three labels empty. The Japanese table has no 9 or 11, so those codes show a blank
             // dialog in Japanese.
             switch (language)
@@ -73,6 +73,8 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "유저 등록 하시겠습니까?"; break;
                         case 14: this.labelErrorCode.Text = "로그인";
                             this.labelMessage1.Text = "유저 삭제 하시겠습니까?"; break;
+                        case 17: this.labelErrorCode.Text = "로그인";
+                            this.labelMessage1.Text = "비밀번호를 초기화 하시겠습니까?"; break;
                     }
                     break;
 				}
@@ -100,6 +102,8 @@ namespace INT63DC_6CH.DialogForms
                             labelMessage1.Text = "Do you want to register the user?"; break;
                         case 14: labelErrorCode.Text = "Login";
                             labelMessage1.Text = "Do you want to Delete the user?"; break;
+                        case 17: labelErrorCode.Text = "Login";
+                            labelMessage1.Text = "Do you want to reset the password?"; break;
                     }
                     break;
 				}
@@ -131,6 +135,8 @@ namespace INT63DC_6CH.DialogForms
                             labelMessage1.Text = "你想注册用户吗？"; break;
                         case 14: labelErrorCode.Text = "登录";
                             labelMessage1.Text = "要删除用户吗？"; break;
+                        case 17: labelErrorCode.Text = "登录";
+                            labelMessage1.Text = "要重置密码吗？"; break;
 					}
 					break;
 				}
@@ -160,6 +166,8 @@ namespace INT63DC_6CH.DialogForms
                             labelMessage1.Text = "Chcete zaregistrovat uživatele?"; break;
                         case 14: labelErrorCode.Text = "Přihlásit se";
                             labelMessage1.Text = "Chcete smazat uživatele?"; break;
+                        case 17: labelErrorCode.Text = "Přihlásit se";
+                            labelMessage1.Text = "Chcete obnovit heslo?"; break;
 					}
 					break;
 				}
@@ -192,6 +200,8 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "Möchten Sie den Benutzer registrieren?"; break;
                         case 14: this.labelErrorCode.Text = "Einloggen";
                             this.labelMessage1.Text = "Möchten Sie einen Benutzer löschen?"; break;
+                        case 17: this.labelErrorCode.Text = "Einloggen";
+                            this.labelMessage1.Text = "Möchten Sie das Passwort zurücksetzen?"; break;
                     }
                     break;
 				}
@@ -217,6 +227,8 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "ユㅡザㅡ登録しますか?"; break;
                         case 14: this.labelErrorCode.Text = "ログイン";
                             this.labelMessage1.Text = "このユㅡザㅡを削除しますか?"; break;
+                        case 17: this.labelErrorCode.Text = "ログイン";
+                            this.labelMessage1.Text = "パスワㅡドをリセットしますか?"; break;
                     }
 					break;
 				}

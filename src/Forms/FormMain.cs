@@ -699,6 +699,9 @@ namespace INT63DC_6CH.Forms
             }
 
             UserManager.UserManager_AutoLogoutSetTimeout(SystemConfig.AutoLogoutTime, FlagAutomaticLogoutWarningTime);
+
+            // The user names are asked for once, a second after start (timerUserList_Tick).
+            timerUserList.Enabled = true;
         }
 
         private void InitializeAES()

@@ -338,7 +338,9 @@ namespace INT63DC_6CH.Forms
                 }
 
                 item.ID = labelID.Text;
-                item.Password = labelPassword.Text;
+                // A stored password shows as its mask; unless it was typed again, the stored one
+                // is saved.
+                item.Password = labelPassword.Text == PasswordToAsterisk(SelectedUserItem.Password) ? SelectedUserItem.Password : labelPassword.Text;
 
                 // The labels only ever take keypad values within 0..180 and 0..90, or "0" for
                 // Admin, so the text is a plain integer.
@@ -943,7 +945,7 @@ namespace INT63DC_6CH.Forms
             }
 
             // Status 0 means success. Any other value is passed to DialogFormMessage as a message
-            // number. The failure dialog is shown on the calling thread, without UI_Invoke.
+            // number.
             if (user.status == 0)
             {
                 UI_Invoke(() =>
@@ -974,8 +976,11 @@ namespace INT63DC_6CH.Forms
             }
             else
             {
-                DialogFormMessage DialogMessage = new DialogFormMessage(null, user.status, ParentForm.SystemConfig.Language);
-                DialogMessage.ShowDialog();
+                UI_Invoke(() =>
+                {
+                    DialogFormMessage DialogMessage = new DialogFormMessage(null, user.status, ParentForm.SystemConfig.Language);
+                    DialogMessage.ShowDialog();
+                });
             }
         }
         public void CallBackUserModifyUserData(UserManager.UserMgr_user_modify_t user)
@@ -1034,8 +1039,11 @@ namespace INT63DC_6CH.Forms
             }
             else
             {
-                DialogFormMessage DialogMessage = new DialogFormMessage(null, user.status, ParentForm.SystemConfig.Language);
-                DialogMessage.ShowDialog();
+                UI_Invoke(() =>
+                {
+                    DialogFormMessage DialogMessage = new DialogFormMessage(null, user.status, ParentForm.SystemConfig.Language);
+                    DialogMessage.ShowDialog();
+                });
             }
         }
         public void CallBackUserListLockDataEvent(UserManager.UserMgr_user_lock_t user)
@@ -1120,8 +1128,11 @@ namespace INT63DC_6CH.Forms
             }
             else
             {
-                DialogFormMessage DialogMessage = new DialogFormMessage(null, user.status, ParentForm.SystemConfig.Language);
-                DialogMessage.ShowDialog();
+                UI_Invoke(() =>
+                {
+                    DialogFormMessage DialogMessage = new DialogFormMessage(null, user.status, ParentForm.SystemConfig.Language);
+                    DialogMessage.ShowDialog();
+                });
             }
         }
         public void CallBackUserListModifyInfoDataEvent(UserManager.UserMgr_user_info_t user)
