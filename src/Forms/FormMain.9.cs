@@ -635,6 +635,12 @@ namespace INT63DC_6CH.Forms
             // displays.
             SerialCH3Open();
             ModbusOpen();
+            // In server mode the Ethernet server listens from start-up (labelHelp on the
+            // communication screen: the link comes up after rebooting).
+            if (SystemConfig.EthernetOperationMode == 1)
+            {
+                EthernetServerStart();
+            }
 
             TrasferSystemParameter(SystemConfig);
         }
@@ -696,7 +702,7 @@ namespace INT63DC_6CH.Forms
             }
 
             // The product parameters are resent on every tick until the timer is stopped.
-            TransferProductParameter1(SystemConfig.ProductNumber);                       // re - try
+            TransferProductParameter1(ProductChangNumber);                       // re - try
 
             FlagTimeoutCount++;
         }
