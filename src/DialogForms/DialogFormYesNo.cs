@@ -44,7 +44,7 @@ namespace INT63DC_6CH.DialogForms
             this.labelMessage1.Text = "";
             this.labelMessage2.Text = "";
 
-            // Only codes 1, 2, 3, 5, 8, 9 and 11 to 16 set text. Any other code leaves all
+            // Only codes 1, 2, 3, 5, 8, 9 and 11 to 17 set text. Any other code leaves all
             // three labels empty. The Japanese table has no 9 or 11, so those codes show a blank
             // dialog in Japanese.
             switch (language)
@@ -77,6 +77,8 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "고정 IP로 변경하시겠습니까?"; break;
                         case 16: this.labelErrorCode.Text = "IP 설정";
                             this.labelMessage1.Text = "DHCP로 변경하시겠습니까?"; break;
+                        case 17: this.labelErrorCode.Text = "로그인";
+                            this.labelMessage1.Text = "비밀번호를 초기화 하시겠습니까?"; break;
                     }
                     break;
 				}
@@ -108,6 +110,8 @@ namespace INT63DC_6CH.DialogForms
                             labelMessage1.Text = "Do you want to change to static IP?"; break;
                         case 16: labelErrorCode.Text = "IP configuration";
                             labelMessage1.Text = "Do you want to change to DHCP?"; break;
+                        case 17: labelErrorCode.Text = "Login";
+                            labelMessage1.Text = "Do you want to reset the password?"; break;
                     }
                     break;
 				}
@@ -143,6 +147,8 @@ namespace INT63DC_6CH.DialogForms
                             labelMessage1.Text = "要更改为静态IP吗？"; break;
                         case 16: labelErrorCode.Text = "IP配置";
                             labelMessage1.Text = "要更改为DHCP吗？"; break;
+                        case 17: labelErrorCode.Text = "登录";
+                            labelMessage1.Text = "要重置密码吗？"; break;
 					}
 					break;
 				}
@@ -176,6 +182,8 @@ namespace INT63DC_6CH.DialogForms
                             labelMessage1.Text = "Chcete změnit na statickou IP?"; break;
                         case 16: labelErrorCode.Text = "Konfigurace IP";
                             labelMessage1.Text = "Chcete změnit na DHCP?"; break;
+                        case 17: labelErrorCode.Text = "Přihlásit se";
+                            labelMessage1.Text = "Chcete obnovit heslo?"; break;
 					}
 					break;
 				}
@@ -212,6 +220,8 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "Möchten Sie auf statische IP umstellen?"; break;
                         case 16: this.labelErrorCode.Text = "IP-Konfiguration";
                             this.labelMessage1.Text = "Möchten Sie auf DHCP umstellen?"; break;
+                        case 17: this.labelErrorCode.Text = "Einloggen";
+                            this.labelMessage1.Text = "Möchten Sie das Passwort zurücksetzen?"; break;
                     }
                     break;
 				}
@@ -241,6 +251,8 @@ namespace INT63DC_6CH.DialogForms
                             this.labelMessage1.Text = "固定IPに変更しますか?"; break;
                         case 16: this.labelErrorCode.Text = "IP設定";
                             this.labelMessage1.Text = "DHCPに変更しますか?"; break;
+                        case 17: this.labelErrorCode.Text = "ログイン";
+                            this.labelMessage1.Text = "パスワㅡドをリセットしますか?"; break;
                     }
 					break;
 				}
