@@ -121,6 +121,11 @@ namespace INT63DC_6CH.Tests
             }
             Main = null;
 
+            // The program is left from its main display, where the exit button is: disposing it
+            // with the focus on another screen loops in Mono's focus search.
+            main.smartForm.Show((int)DataStore.FormStore.FormMainDisplay);
+            main.ActiveControl = main.ChildFormMainDisplay;
+
             List<object> parts = Parts(main);
             main.CloseSmartUartLink();
             foreach (object part in parts)
