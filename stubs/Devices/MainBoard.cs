@@ -97,6 +97,7 @@ namespace Devices
         private Thread m_AcceptThread;
         private Thread m_TickThread;
         private volatile bool m_Stopping;
+        private readonly ManualResetEvent m_Wake = new ManualResetEvent(false);
         private int m_Row;
         private int m_TransactionId;
         private string m_Alarm = "00000000";
@@ -166,6 +167,12 @@ namespace Devices
 
         public bool IsRunning { get; private set; }
 
+        /// <summary>Whether a program is connected.</summary>
+        public bool IsConnected
+        {
+            get { return m_Stream != null; }
+        }
+
         /// <summary>The mode set by the last mode command (first three characters), and the id it was sent to.</summary>
         public string Mode { get; private set; }
         public string ModeId { get; private set; }
@@ -213,6 +220,7 @@ namespace Devices
         public void Dispose()
         {
             m_Stopping = true;
+            m_Wake.Set();
             if (m_Listener != null)
             {
                 m_Listener.Stop();
@@ -289,9 +297,14 @@ namespace Devices
         }
 
         /// <summary>Sends a frame body with its checksum between STX and ETX; false when no program is connected.</summary>
-        protected bool Send(string body, bool log = true)
+        public bool Send(string body, bool log = true)
         {
-            string text = body + Checksum(body);
+            return SendText(body + Checksum(body), log);
+        }
+
+        /// <summary>Sends text as it is (checksum included) between STX and ETX.</summary>
+        public bool SendText(string text, bool log = true)
+        {
             byte[] ascii = Encoding.ASCII.GetBytes(text);
             byte[] frame = new byte[ascii.Length + 2];
             frame[0] = STX;
@@ -526,9 +539,8 @@ namespace Devices
 
         private void TickLoop()
         {
-            while (!m_Stopping)
+            while (!m_Wake.WaitOne(Math.Max(10, Interval)))
             {
-                Thread.Sleep(Math.Max(10, Interval));
                 try
                 {
                     Tick();

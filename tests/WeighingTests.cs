@@ -1,0 +1,309 @@
+// The weighing loop with the main board (issue 3): the program started as Program.Main starts
+// it, the board stand-in (stubs/Devices) run in-process on a free port.
+using System;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Windows.Forms;
+using Devices;
+using INT63DC_6CH.Forms;
+using Xunit;
+
+namespace INT63DC_6CH.Tests
+{
+    public class WeighingTests : IDisposable
+    {
+        private readonly string m_OldDirectory = Environment.CurrentDirectory;
+        private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "weighing-" + Guid.NewGuid().ToString("N"));
+        private readonly MainBoard m_Board = new MainBoard(IPAddress.Loopback, 0) { Interval = 100 };
+        private FormMain m_Main;
+
+        public WeighingTests()
+        {
+            Directory.CreateDirectory(m_Folder);
+            Environment.CurrentDirectory = m_Folder;
+            m_Board.Start();
+        }
+
+        public void Dispose()
+        {
+            Stop();
+            m_Board.Dispose();
+            Environment.CurrentDirectory = m_OldDirectory;
+            try { Directory.Delete(m_Folder, true); } catch (IOException) { }
+        }
+
+        #region Helpers
+
+        private FormMain Start()
+        {
+            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ports.cfg"),
+                string.Format("COM1=127.0.0.1:{0}\nCOM2=127.0.0.1:{1}\nCOM3=127.0.0.1:{0}\n", FreePort(), m_Board.Port));
+            m_Main = new FormMain();
+            m_Main.Show();
+            PumpUntil(() => m_Board.Lanes > 0);
+            return m_Main;
+        }
+
+        private void Stop()
+        {
+            if (m_Main == null)
+            {
+                return;
+            }
+            foreach (FieldInfo f in typeof(FormMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+            {
+                (f.GetValue(m_Main) as Timer)?.Dispose();
+            }
+            m_Main.CloseSmartUartLink();
+            m_Main.Dispose();
+            m_Main = null;
+            Application.DoEvents();
+        }
+
+        private static int FreePort()
+        {
+            var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        private static void PumpUntil(Func<bool> done, int milliseconds = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!done())
+            {
+                Assert.True(DateTime.Now < end, "timed out");
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        private static void Pump(int milliseconds)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        private static void Click(object form, string control)
+        {
+            object c = form.GetType().GetField(control, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        #endregion
+
+        [Fact]
+        public void LaneWeightsAndJudgmentsFollowTheBoard()
+        {
+            m_Board.Weights = new[] { 50.0, 120.5, 12.25, 0, 99.999, 100.0 };
+            FormMain main = Start();
+            // The recipe of product 1 (limits 0 .. 99.999, weight limit on) reaches the board.
+            PumpUntil(() => m_Board.Value("2004") != null);
+
+            PumpUntil(() => main.CollectionWeightData[2].Weight == 12.25);
+            Assert.Equal(DataStore.WeightStatus.WeightZero, main.CollectionWeightData[3].Status);
+
+            Click(main.ChildFormMainDisplay, "pictureBoxStop");
+            PumpUntil(() => main.CollectionWeightData[0].PassCount > 0);
+            Assert.Equal(new[] { 50.0, 120.5, 12.25, 0, 99.999, 100.0 }, main.CollectionWeightData.Select(w => w.Weight));
+            Assert.Equal("Pass OverLimit Pass Pass Pass OverLimit", string.Join(" ", main.CollectionWeightData.Select(w => w.JudgmentStatus)));
+            Assert.Equal(600, main.CollectionWeightData[0].ProductionSpeed);
+        }
+
+        [Fact]
+        public void StartAndStopFromTheMainScreenRunTheBoard()
+        {
+            FormMain main = Start();
+
+            Click(main.ChildFormMainDisplay, "pictureBoxStop");
+            PumpUntil(() => main.EquipmentStatus == DataStore.EquipmentStatus.Start);
+            Assert.True(m_Board.IsRunning);
+
+            Click(main.ChildFormMainDisplay, "pictureBoxStart");
+            PumpUntil(() => main.EquipmentStatus == DataStore.EquipmentStatus.Stop);
+            Assert.False(m_Board.IsRunning);
+        }
+
+        [Fact]
+        public void ExitClosesTheBoardLink()
+        {
+            FormMain main = Start();
+
+            Click(main.ChildFormMainDisplay, "buttonExit");
+
+            PumpUntil(() => !m_Board.IsConnected);
+        }
+
+        [Fact]
+        public void ProductChangeSendsTheNewRecipeAndTakesTheBoardsNumber()
+        {
+            FormMain main = Start();
+            PumpUntil(() => main.IsBootingComplete);          // product 1 taken from the board
+            ProductItem second = new ProductItem { Number = 2, Name = "Second", LotNo = "L2", UnderRange = "95000", PassRange = "100000", OverRange = "105000", TareRange = "500", UnderRangeLimit = "1000", OverRangeLimit = "99999" };
+            main.SaveProductFile(second, 1);
+
+            main.ProductChange(2);
+            PumpUntil(() => main.SystemConfig.ProductNumber == 2);
+
+            Assert.Equal("0002", m_Board.Value("2001"));
+            Assert.Equal("0095000", m_Board.Value("2002"));
+            Assert.Equal("0105000", m_Board.Value("2004"));
+            Assert.Equal("0000500", m_Board.Value("2005"));
+            Assert.Equal("Second", main.CurrentProductItem.Name);
+        }
+
+        [Fact]
+        public void ProductRecordIsSavedAndLoadedBack()
+        {
+            FormMain main = Start();
+            ProductItem item = new ProductItem { Number = 7, Name = "Seven", LotNo = "L7", UnderRange = "1500", PassRange = "2000", OverRange = "2500", TareRange = "30", UnderRangeLimit = "1000", OverRangeLimit = "3000" };
+
+            main.SaveProductFile(item, 6);
+            ProductItem loaded = new ProductItem();
+            main.LoadProductFile(ref loaded, 6);
+            ProductItem other = new ProductItem();
+            main.LoadProductFile(ref other, 5);
+
+            Assert.Equal(new object[] { 7, "Seven", "L7", "1500", "2000", "2500", "30", "1000", "3000" },
+                new object[] { loaded.Number, loaded.Name, loaded.LotNo, loaded.UnderRange, loaded.PassRange, loaded.OverRange, loaded.TareRange, loaded.UnderRangeLimit, loaded.OverRangeLimit });
+            Assert.Equal("Product 6", other.Name);
+        }
+
+        [Fact]
+        public void SettingsJudgmentTimesAndCountersWrittenOnOneRunAreReadOnTheNext()
+        {
+            FormMain main = Start();
+            main.SystemConfig.UsbID = 7;
+            main.SystemConfig.EmptyWeight = "150";
+            main.SaveSystemConfigurationFile(main.SystemConfig);
+            JudgmentSetItem times = main.CurrentJudgmentSetItem;
+            times.JudgmentDelayTime = 321;
+            main.SaveJudgmentSetFile(times, 0);
+            main.CollectionWeightData[5].PassCount = 11;
+            main.CollectionWeightData[5].OverCount = 4;
+            main.SaveCounterFile1(main.CollectionWeightData, 0);
+            Stop();
+
+            main = Start();
+
+            Assert.Equal(7, main.SystemConfig.UsbID);
+            PumpUntil(() => m_Board.Value("1021") == "0000150");
+            Assert.Equal(321, main.CurrentJudgmentSetItem.JudgmentDelayTime);
+            Assert.Equal(11, main.CollectionWeightData[5].PassCount);
+            Assert.Equal(4, main.CollectionWeightData[5].OverCount);
+        }
+
+        [Fact]
+        public void CountersOfLanes13To16AreSavedAndLoadedBack()
+        {
+            FormMain main = Start();
+            Collection<WeightData> lanes = new Collection<WeightData>();
+            for (int i = 0; i < 16; i++)
+            {
+                lanes.Add(new WeightData { PassCount = i, UnderCount = 100 + i });
+            }
+
+            main.SaveCounterFile2(lanes, 3);
+            Collection<WeightData> loaded = new Collection<WeightData>();
+            for (int i = 0; i < 16; i++)
+            {
+                loaded.Add(new WeightData());
+            }
+            main.LoadCounterFile2(ref loaded, 3);
+
+            Assert.Equal(new[] { 12, 13, 14, 15 }, loaded.Skip(12).Select(w => w.PassCount));
+            Assert.Equal(new[] { 112, 113, 114, 115 }, loaded.Skip(12).Select(w => w.UnderCount));
+        }
+
+        [Fact]
+        public void RunningResultsAreWrittenToTheDailyFile()
+        {
+            m_Board.Weights = new[] { 50.0, 60.5 };
+            FormMain main = Start();
+            main.SystemConfig.IsDataBackup = true;
+
+            Click(main.ChildFormMainDisplay, "pictureBoxStop");
+            string file = Path.Combine(m_Folder, "SD Card", "DataBackup", string.Format("{0:yyyyMMdd}-1_1.csv", DateTime.Now));
+            PumpUntil(() => File.Exists(file) && File.ReadAllLines(file).Length > 1);
+            Stop();
+
+            string[] lines = File.ReadAllLines(file);
+            Assert.StartsWith("Date,Time,P_No,Name,Lot,UnderRange,PassRange,OverRange,TareRange,#1_Weight,Grade,#2_Weight,Grade", lines[0]);
+            Assert.Contains(",1,Product 1,Lot 1,0.000,2.000,99.999,0.000,50.000,", lines[1]);
+            Assert.Contains(",60.500,", lines[1]);
+        }
+
+        [Fact]
+        public void CommunicationLogRecordsWhatIsSentAndReceived()
+        {
+            FormMain main = Start();
+            Click(main.ChildFormEquipmentTest, "buttonLogOpen");
+
+            Click(main.ChildFormMainDisplay, "pictureBoxStop");
+            PumpUntil(() => main.EquipmentStatus == DataStore.EquipmentStatus.Start);
+            Click(main.ChildFormEquipmentTest, "buttonLogClose");
+
+            string log = File.ReadAllText(Path.Combine(m_Folder, "SD Card", "DataBackup", "Communicationlog.txt"));
+            Assert.Contains("): Cbs000A8", log);
+            Assert.Contains("Receive (", log);
+            Assert.Contains("): CBS00068", log);
+        }
+
+        [Fact]
+        public void AlarmBitsFromTheBoardReachTheAlarmList()
+        {
+            FormMain main = Start();
+
+            m_Board.Alarm = "08000000";
+
+            PumpUntil(() => main.CurrentAlarmList.IsEmergencyStop);
+            Assert.False(main.CurrentAlarmList.IsLoadcellError);
+        }
+
+        [Fact]
+        public void LaneGraphFollowsTheProductOfTheChosenLane()
+        {
+            m_Board.Weights = new[] { 10.0, 20.0, 30.0 };
+            FormMain main = Start();
+            Click(main.ChildFormMainDisplay, "pictureBoxStop");
+            main.ChildFormSystemSetting.DisplayRefresh();
+            PumpUntil(() => m_Board.Mode == "Csg");
+
+            Collection<int> graph = (Collection<int>)typeof(FormMain).GetField("CollectionGraphData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            PumpUntil(() => graph.Max() > 0);
+
+            Assert.Equal(10000, graph.Max());
+            Assert.Equal(0, graph[0]);
+        }
+
+        [Theory]
+        [InlineData("SN000Z0009021234567", true)]        // checksum appended below: taken
+        [InlineData("SN000Z0009021234567FF", false)]     // wrong checksum
+        [InlineData("SN000Z0008021234567", false)]       // length field does not match the data
+        public void LiveWeightFramesAreCheckedBeforeUse(string frame, bool taken)
+        {
+            m_Board.Interval = 3600000;                 // no periodic frames: only the one below
+            FormMain main = Start();
+            main.SystemConfig.EquipmentColumns = 1;
+            if (frame.Length == 19)
+            {
+                frame += MainBoard.Checksum(frame);
+            }
+            main.CollectionWeightData[0].Weight = -1;
+
+            m_Board.SendText(frame);
+            Pump(300);
+
+            Assert.Equal(taken ? 1234.567 : -1, main.CollectionWeightData[0].Weight);
+        }
+    }
+}
