@@ -269,6 +269,20 @@ namespace INT63DC_6CH.Tests
             Assert.False(main.CurrentAlarmList.IsLoadcellError);
         }
 
+        [Theory]
+        [InlineData("ST0", "CollectionIOTest_InputData")]
+        [InlineData("ST1", "CollectionIOTest_InputData1")]
+        public void InputFramesFillTheInputStates(string head, string inputs)
+        {
+            FormMain main = Start();
+
+            m_Board.Send(MainBoard.StatusFrame(head, "00", "0", "1000000000000011"));
+
+            Collection<string> states = (Collection<string>)typeof(FormMain).GetField(inputs, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            PumpUntil(() => states[0] == "1");
+            Assert.Equal("1000000000000011", string.Concat(states));
+        }
+
         [Fact]
         public void LaneGraphFollowsTheProductOfTheChosenLane()
         {
