@@ -15,82 +15,34 @@ namespace INT63DC_6CH.Tests
 {
     public class WeighingTests : IDisposable
     {
-        private readonly string m_OldDirectory = Environment.CurrentDirectory;
-        private readonly string m_Folder = Path.Combine(Path.GetTempPath(), "weighing-" + Guid.NewGuid().ToString("N"));
-        private readonly MainBoard m_Board = new MainBoard(IPAddress.Loopback, 0) { Interval = 100 };
-        private FormMain m_Main;
+        private readonly TestProgram m_Program = new TestProgram();
+        private readonly MainBoard m_Board;
 
         public WeighingTests()
         {
-            Directory.CreateDirectory(m_Folder);
-            Environment.CurrentDirectory = m_Folder;
+            m_Board = new MainBoard(IPAddress.Loopback, m_Program.Com2Port) { Interval = 100 };
             m_Board.Start();
         }
 
         public void Dispose()
         {
-            Stop();
+            m_Program.Dispose();
             m_Board.Dispose();
-            Environment.CurrentDirectory = m_OldDirectory;
-            try { Directory.Delete(m_Folder, true); } catch (IOException) { }
         }
 
         #region Helpers
 
+        /// <summary>Starts the program and waits for its system parameters to reach the board.</summary>
         private FormMain Start()
         {
-            File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ports.cfg"),
-                string.Format("COM1=127.0.0.1:{0}\nCOM2=127.0.0.1:{1}\nCOM3=127.0.0.1:{0}\n", FreePort(), m_Board.Port));
-            m_Main = new FormMain();
-            m_Main.Show();
+            FormMain main = m_Program.Start();
             PumpUntil(() => m_Board.Lanes > 0);
-            return m_Main;
+            return main;
         }
 
-        private void Stop()
+        private void PumpUntil(Func<bool> done)
         {
-            if (m_Main == null)
-            {
-                return;
-            }
-            foreach (FieldInfo f in typeof(FormMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
-            {
-                (f.GetValue(m_Main) as Timer)?.Dispose();
-            }
-            m_Main.CloseSmartUartLink();
-            m_Main.Dispose();
-            m_Main = null;
-            Application.DoEvents();
-        }
-
-        private static int FreePort()
-        {
-            var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
-
-        private static void PumpUntil(Func<bool> done, int milliseconds = 10000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (!done())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-        }
-
-        private static void Pump(int milliseconds)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
+            Assert.True(m_Program.PumpUntil(done, 10000), "timed out");
         }
 
         private static void Click(object form, string control)
@@ -191,9 +143,7 @@ namespace INT63DC_6CH.Tests
             main.CollectionWeightData[5].PassCount = 11;
             main.CollectionWeightData[5].OverCount = 4;
             main.SaveCounterFile1(main.CollectionWeightData, 0);
-            Stop();
-
-            main = Start();
+            main = m_Program.Restart();
 
             Assert.Equal(7, main.SystemConfig.UsbID);
             PumpUntil(() => m_Board.Value("1021") == "0000150");
@@ -232,9 +182,9 @@ namespace INT63DC_6CH.Tests
             main.SystemConfig.IsDataBackup = true;
 
             Click(main.ChildFormMainDisplay, "pictureBoxStop");
-            string file = Path.Combine(m_Folder, "SD Card", "DataBackup", string.Format("{0:yyyyMMdd}-1_1.csv", DateTime.Now));
+            string file = Path.Combine(m_Program.Folder, "SD Card", "DataBackup", string.Format("{0:yyyyMMdd}-1_1.csv", DateTime.Now));
             PumpUntil(() => File.Exists(file) && File.ReadAllLines(file).Length > 1);
-            Stop();
+            m_Program.Stop();
 
             string[] lines = File.ReadAllLines(file);
             Assert.StartsWith("Date,Time,P_No,Name,Lot,UnderRange,PassRange,OverRange,TareRange,#1_Weight,Grade,#2_Weight,Grade", lines[0]);
@@ -252,7 +202,7 @@ namespace INT63DC_6CH.Tests
             PumpUntil(() => main.EquipmentStatus == DataStore.EquipmentStatus.Start);
             Click(main.ChildFormEquipmentTest, "buttonLogClose");
 
-            string log = File.ReadAllText(Path.Combine(m_Folder, "SD Card", "DataBackup", "Communicationlog.txt"));
+            string log = File.ReadAllText(Path.Combine(m_Program.Folder, "SD Card", "DataBackup", "Communicationlog.txt"));
             Assert.Contains("): Cbs000A8", log);
             Assert.Contains("Receive (", log);
             Assert.Contains("): CBS00068", log);
@@ -315,7 +265,7 @@ namespace INT63DC_6CH.Tests
             main.CollectionWeightData[0].Weight = -1;
 
             m_Board.SendText(frame);
-            Pump(300);
+            m_Program.Pump(300);
 
             Assert.Equal(taken ? 1234.567 : -1, main.CollectionWeightData[0].Weight);
         }
