@@ -119,6 +119,33 @@ namespace INT63DC_6CH.Tests
         }
 
         [Fact]
+        public void CommunicationScreenTestSendsUseTheChosenProtocols()
+        {
+            int port = FreePort();
+            using (var program = new TestProgram())
+            using (var com3 = new Peer(program.Com3Port))
+            {
+                FormMain main = program.Start(c => { c.EquipmentColumns = 12; c.EthernetMode = 4; c.EthernetOperationMode = 1; c.EthernetLocalPort = port; c.Serial3Mode = 3; });
+                Click(main.ChildFormMenu, "buttonCommunication");
+                FormCommunication screen = main.ChildFormCommunication;
+                Assert.True(Get<Control>(screen, "labelStartAddress").Visible);
+                using (var plc = new TcpClient("127.0.0.1", port))
+                {
+                    program.Pump(200);
+                    Click(screen, "buttonSend");            // Modbus: the common block to 1010
+                    Assert.Equal(new byte[] { 1, 16, 1010 >> 8, 1010 & 0xFF, 0, 8, 16 }, Receive(program, plc).Skip(6).Take(7).ToArray());
+                    Click(screen, "button1LaneSend");       // lane 1's block to 1200
+                    Assert.Equal(new byte[] { 1, 16, 1200 >> 8, 1200 & 0xFF, 0, 16, 32 }, Receive(program, plc).Skip(6).Take(7).ToArray());
+                    Click(screen, "button10LaneSend");      // the last lane's block: lane 12 to 1750
+                    Assert.Equal(new byte[] { 1, 16, 1750 >> 8, 1750 & 0xFF, 0, 16, 32 }, Receive(program, plc).Skip(6).Take(7).ToArray());
+                }
+                Click(screen, "buttonSerialSend");          // COM3 in STD3: pass, NG and total counts before the lanes
+                Assert.True(com3.WaitFor(program, "      0      0        0E 0.000"));
+                main.smartForm.Show(1);
+            }
+        }
+
+        [Fact]
         public void MotorScreenWritesAndReadsTheServoDrive()
         {
             using (var program = new TestProgram())
@@ -146,6 +173,7 @@ namespace INT63DC_6CH.Tests
                 Click(screen, "buttonEEPROM");
                 Assert.True(program.PumpUntil(() => File.Exists(servo.EepromFile), 3000));
                 Assert.Contains("17921=1500", File.ReadAllLines(servo.EepromFile));
+                main.smartForm.Show(1);     // Mono loops in its focus handling when the program closes on another screen
             }
         }
 

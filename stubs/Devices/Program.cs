@@ -79,11 +79,23 @@ namespace Devices
             Console.WriteLine("Main board (COM2) listening on {0}:{1}", host, board.Port);
 
             // COM1: the servo drive stand-in (Modbus RTU) starts here, from its own file.
+            ServoDrive servo = null;
+            string servoHost;
+            int servoPort;
+            if (PortMap.Lookup(portsFile, "COM1", out servoHost, out servoPort))
+            {
+                servo = new ServoDrive(IPAddress.TryParse(servoHost, out address) ? address : IPAddress.Loopback, servoPort);
+                servo.EepromFile = "servo-eeprom.cfg";
+                servo.Log = board.Log;
+                servo.Start();
+                Console.WriteLine("Servo drive (COM1) listening on {0}:{1}", servoHost, servo.Port);
+            }
 
             ManualResetEvent stop = new ManualResetEvent(false);
             Console.CancelKeyPress += (s, e) => { e.Cancel = true; stop.Set(); };
             stop.WaitOne();
             board.Dispose();
+            servo?.Dispose();
             return 0;
         }
 
