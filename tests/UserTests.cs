@@ -1,0 +1,506 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using INT63DC_6CH.Controls;
+using INT63DC_6CH.DialogForms;
+using INT63DC_6CH.Forms;
+using INT63DC_6CH.In_UserManager;
+using Xunit;
+
+namespace INT63DC_6CH.Tests
+{
+    /// <summary>
+    /// Users, login and user groups with the user manager stand-in (libDllUserMgr.so) loaded: the
+    /// program runs with login and Part 11 on, and a test answers the dialogs it opens as an
+    /// operator would.
+    /// </summary>
+    public class UserTests
+    {
+        private const string Builtin = "admin00";
+        private const string ResetPassword = "Password12!";
+        private const string AdminPassword = "Admin12!x";
+
+        [Fact]
+        public void AddModifyAndDeleteUsers()
+        {
+            using (var program = new TestProgram())
+            using (var dialogs = new Dialogs())
+            {
+                FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
+
+                AddUser(editor, dialogs, "oper01");
+                AddUser(editor, dialogs, "oper02");
+                Assert.Equal(new[] { "oper01", "oper02" }, Get<ListBox>(editor, "listBoxUserList").Items.Cast<string>());
+
+                // oper02 has chosen a password of its own; a change of level keeps it.
+                Assert.Equal(0, UserManager.UserManager_UserModifyPWDirect("oper02", "Oper12!x"));
+                Get<ListBox>(editor, "listBoxUserList").SelectedIndex = 1;
+                Assert.Equal("********", Get<Control>(editor, "labelPassword").Text);
+                Get<ComboBox>(editor, "comboBoxAccessRight").SelectedIndex = 1;
+                dialogs.On<DialogFormYesNo>(Yes);
+                Click(editor, "buttonSave");
+                Assert.Contains("User information modified!", dialogs.Messages);
+                UserManager.UserMgr_user_info_t info = LoginDirect("oper02", "Oper12!x");
+                Assert.Equal(0, info.status);
+                Assert.Equal(2, info.active_level);
+
+                dialogs.On<DialogFormYesNo>(Yes);
+                Click(editor, "buttonDelete");
+                Assert.Contains("oper02 User deletion complete!", dialogs.Messages);
+                Assert.Equal(new[] { "oper01" }, Get<ListBox>(editor, "listBoxUserList").Items.Cast<string>());
+                Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_NOT_FOUND, LoginDirect("oper02", "Oper12!x").status);
+
+                string history = History();
+                Assert.Contains("Add : oper01", history);
+                Assert.Contains("Modify : oper02", history);
+                Assert.Contains("Delete : oper02", history);
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void LoginFromTheMainScreenRefusesAWrongPasswordAndForcesTheFirstChange()
+        {
+            using (var program = new TestProgram())
+            using (var dialogs = new Dialogs())
+            {
+                StartWithLogin(program);
+                FormMainDisplay display = program.Main.ChildFormMainDisplay;
+
+                dialogs.On<DialogFormLogOn>(d => Enter(d, Builtin, "Wrong12!x")).On<DialogFormLogOn>(d => Click(d, "buttonCancel"));
+                Click(display, "buttonUser");
+                Assert.Equal(new[] { "Error 04_14 Check your password" }, dialogs.Messages);
+                Assert.Equal(DataStore.UserGroup.LogOut, program.Main.SystemConfig.CurrentUser.Group);
+
+                // The built-in account still has its first password, which must be changed.
+                LogIn(program, dialogs, Builtin, ResetPassword, AdminPassword);
+                Assert.Equal(DataStore.UserGroup.Admin, program.Main.SystemConfig.CurrentUser.Group);
+                Assert.Equal(Builtin, program.Main.SystemConfig.CurrentUser.ID);
+                Assert.Equal(0, LoginDirect(Builtin, AdminPassword).fFirstPW);
+
+                dialogs.On<DialogFormYesNo>(Yes);
+                Click(display, "buttonUser");
+                Assert.Equal(DataStore.UserGroup.LogOut, program.Main.SystemConfig.CurrentUser.Group);
+
+                string history = History();
+                Assert.Contains("Login,Fail : PW_Incorrect", history);
+                Assert.Contains("Login,First login", history);
+                Assert.Contains("Login,Success", history);
+                Assert.Contains("Logout", history);
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void AccountLocksAfterWrongPasswordsUntilReleased()
+        {
+            using (var program = new TestProgram())
+            using (var dialogs = new Dialogs())
+            {
+                FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
+                AddUser(editor, dialogs, "oper01");
+                AddUser(editor, dialogs, "oper02");
+
+                for (int i = 0; i < 5; i++)
+                {
+                    Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_NOT_SAME, LoginDirect("oper02", "Wrong12!x").status);
+                }
+                Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_ACCOUNT_LOCK, LoginDirect("oper02", ResetPassword).status);
+
+                Get<ListBox>(editor, "listBoxUserList").SelectedIndex = 1;
+                Assert.True(Get<Control>(editor, "labelStatusExpiryAccount").Visible);
+                dialogs.On<DialogFormYesNo>(Yes);
+                Click(editor, "labelStatusExpiryAccount");
+                Assert.False(Get<Control>(editor, "labelStatusExpiryAccount").Visible);
+                Assert.Equal(0, LoginDirect("oper02", ResetPassword).status);
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void ResetPasswordForcesAChangeAtTheNextLogin()
+        {
+            using (var program = new TestProgram())
+            using (var dialogs = new Dialogs())
+            {
+                FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
+                AddUser(editor, dialogs, "oper01");
+                AddUser(editor, dialogs, "oper02");
+                Assert.Equal(0, UserManager.UserManager_UserModifyPWDirect("oper02", "Oper12!x"));
+
+                Get<ListBox>(editor, "listBoxUserList").SelectedIndex = 1;
+                dialogs.On<DialogFormYesNo>(d =>
+                {
+                    Assert.Equal("Do you want to reset the password?", Get<Control>(d, "labelMessage1").Text);
+                    Yes(d);
+                });
+                Click(editor, "buttonResetPW");
+                Assert.Equal(ResetPassword, Get<Control>(editor, "labelPassword").Text);
+
+                LogOut(program, dialogs);
+                LogIn(program, dialogs, "oper02", ResetPassword, "Oper34!y");
+                Assert.Equal("oper02", program.Main.SystemConfig.CurrentUser.ID);
+                Assert.Equal(DataStore.UserGroup.Level1, program.Main.SystemConfig.CurrentUser.Group);
+                Assert.Equal(0, LoginDirect("oper02", "Oper34!y").fFirstPW);
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void LevelOneUserChangesOwnPassword()
+        {
+            using (var program = new TestProgram())
+            using (var dialogs = new Dialogs())
+            {
+                FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
+                AddUser(editor, dialogs, "oper01");
+                LogOut(program, dialogs);
+                LogIn(program, dialogs, "oper01", ResetPassword, "Oper12!x");
+                Assert.Equal(DataStore.UserGroup.Level1, program.Main.SystemConfig.CurrentUser.Group);
+
+                OpenEditor(program);
+                ControlUserSetting panel = Get<ControlUserSetting>(editor, "ChildControlUserSet");
+                Assert.True(panel.Visible);
+                dialogs.On<DialogFormUserEditorKeyboard>(k => Type(k, "Oper12!x"))
+                       .On<DialogFormUserEditorKeyboard>(k => Type(k, "Oper34!y"))
+                       .On<DialogFormUserEditorKeyboard>(k => Type(k, "Oper34!y"))
+                       .On<DialogFormYesNo>(Yes);
+                Click(panel, "labelCurrentPassword");
+                Click(panel, "labelNewPassword");
+                Click(panel, "labelConfirmPassword");
+                Click(panel, "buttonSave");
+
+                Assert.Contains("Password change complete!", dialogs.Messages);
+                Assert.Equal("Oper34!y", program.Main.SystemConfig.CurrentUser.Password);
+                Assert.Equal(0, LoginDirect("oper01", "Oper34!y").status);
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void AutomaticLogoutWarnsThenLogsOut()
+        {
+            using (var program = new TestProgram())
+            using (var dialogs = new Dialogs())
+            {
+                FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
+                dialogs.On<DialogFormNumKeyPad>(k =>
+                {
+                    Get<Control>(k, "labelScreen").Text = "1";
+                    Call(k, "buttonEnter_Click");
+                });
+                Click(editor, "labelAutomaticLogoutTime");
+                Assert.Equal(1, program.Main.SystemConfig.AutoLogoutTime);
+
+                var left = new List<int>();
+                UserManager.ObjectEventHandler record = data => { lock (left) left.Add(((UserManager.UserMgr_login_timeout_t)data).remainder_time); };
+                UserManager.UserListLoginTimeoutDataEvent += record;
+                try
+                {
+                    // Back on the main screen a touch starts the count again.
+                    BackToMain(program);
+                    Click(program.Main.ChildFormMainDisplay, "buttonDisplay");
+
+                    Assert.True(program.PumpUntil(() => program.Main.SystemConfig.CurrentUser.Group == DataStore.UserGroup.LogOut, 70000));
+                }
+                finally
+                {
+                    UserManager.UserListLoginTimeoutDataEvent -= record;
+                }
+                lock (left)
+                {
+                    // A one-minute timeout warns during its last 30 seconds.
+                    Assert.Equal(30, left.First());
+                    Assert.Equal(0, left.Last());
+                }
+                Stop(program);
+            }
+        }
+
+        [Fact]
+        public void GroupRightIsSavedAndAppliedByTheMenu()
+        {
+            using (var program = new TestProgram())
+            using (var dialogs = new Dialogs())
+            {
+                FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
+                AddUser(editor, dialogs, "oper01");
+                Click(editor, "buttonGroupEditor");
+                FormUserGroupEditor groups = program.Main.ChildFormUserGroupEditor;
+                CheckBox information = Get<CheckBox>(groups, "checkBoxL1MenuInformation");
+                Assert.True(information.Checked);
+                Click(groups, "checkBoxL1MenuInformation");
+                Click(groups, "buttonSave");
+                Assert.False(program.Main.CurrentUserGroup.Level1.IsMenuInformation);
+
+                // The next start reads the right from UserGroup.int.
+                program.Restart();
+                Assert.False(program.Main.CurrentUserGroup.Level1.IsMenuInformation);
+                LogIn(program, dialogs, "oper01", ResetPassword, "Oper12!x");
+                Click(program.Main.ChildFormMainDisplay, "buttonMenu");
+                Assert.False(Get<Control>(program.Main.ChildFormMenu, "buttonInformation").Enabled);
+                Assert.True(Get<Control>(program.Main.ChildFormMenu, "buttonConfiguration").Enabled);
+                Stop(program);
+            }
+        }
+
+        /// <summary>IDs and passwords of new users, and a changed password, against the rules.</summary>
+        [Theory]
+        [InlineData(false, "oper01", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_OK)]
+        [InlineData(false, Builtin, ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_DUPLICATE)]
+        [InlineData(false, "oper1", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_LENGTH_UNDER)]
+        [InlineData(false, "oper0102030405060708", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_OK)]
+        [InlineData(false, "oper01020304050607080", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_LENGTH_OVER)]
+        [InlineData(false, "oper123", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_CONT_LETTER)]
+        [InlineData(false, "operaaa", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_CONT_LETTER)]
+        [InlineData(false, "oper_01", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_INVALID_CHAR)]
+        [InlineData(false, "oper01", "Pw1!x", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_LENGTH_UNDER)]
+        [InlineData(false, "oper01", "Password12!Password1x", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_LENGTH_OVER)]
+        [InlineData(false, "oper01", "Pass321!", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_CONT_LETTER)]
+        [InlineData(false, "oper01", "Password12?", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_INVALID_CHAR)]
+        [InlineData(false, "oper01", "Password12", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_EACH_MIN_CHAR)]
+        [InlineData(true, Builtin, "Admin12!x", UserManager.E_user_mgr_status.USER_MGR_STATUS_OK)]
+        [InlineData(true, Builtin, ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_DUPLICATE_HISTORY)]
+        [InlineData(true, Builtin, "Admin345!", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_CONT_LETTER)]
+        public void AccountRules(bool change, string id, string password, UserManager.E_user_mgr_status expected)
+        {
+            using (new TestProgram())
+            {
+                Directory.CreateDirectory(Path.Combine("SD Card", "SystemFile"));
+                UserManager.IntializeUserManager("SD Card\\SystemFile\\");
+                int status = -1;
+                UserManager.ObjectEventHandler answer = data => status = ((UserManager.UserMgr_user_info_t)data).status;
+                UserManager.UserListNewDataEvent += answer;
+                try
+                {
+                    // Either the password of an existing user changes or a new user is added.
+                    if (change)
+                    {
+                        status = UserManager.UserManager_UserModifyPWDirect(id, password);
+                    }
+                    else
+                    {
+                        UserManager.UserManager_UserNew(id, password, 0, 90, 180, 1, new UserManager.MenuID_t { fMenu = new bool[UserManager.USER_MENU_ID_MAX] });
+                    }
+                }
+                finally
+                {
+                    UserManager.UserListNewDataEvent -= answer;
+                    Deactivate();
+                }
+                Assert.Equal((int)expected, status);
+            }
+        }
+
+        // ---- the program as an operator uses it ------------------------------------------------
+
+        private static void StartWithLogin(TestProgram program)
+        {
+            program.Start(config =>
+            {
+                config.IsLogin = true;
+                config.IsOptPart11 = true;
+                config.Language = DataStore.LanguageID.English;
+            });
+            // The user names arrive a second after start.
+            Assert.True(program.PumpUntil(() => program.Main.ListDllUserName.Count > 0, 5000));
+        }
+
+        private static FormUserEditor OpenEditorAsAdmin(TestProgram program, Dialogs dialogs)
+        {
+            StartWithLogin(program);
+            LogIn(program, dialogs, Builtin, ResetPassword, AdminPassword);
+            return OpenEditor(program);
+        }
+
+        /// <summary>From the main screen through the menu to the user editor.</summary>
+        private static FormUserEditor OpenEditor(TestProgram program)
+        {
+            Click(program.Main.ChildFormMainDisplay, "buttonMenu");
+            Click(program.Main.ChildFormMenu, "buttonUser");
+            Assert.Equal(DataStore.FormStore.FormUserEditor, program.Main.SystemConfig.CurrentForm);
+            return program.Main.ChildFormUserEditor;
+        }
+
+        private static void BackToMain(TestProgram program)
+        {
+            Click(program.Main.ChildFormUserEditor, "buttonBack");
+            Click(program.Main.ChildFormMenu, "buttonBack");
+            Assert.Equal(DataStore.FormStore.FormMainDisplay, program.Main.SystemConfig.CurrentForm);
+        }
+
+        private static void LogOut(TestProgram program, Dialogs dialogs)
+        {
+            BackToMain(program);
+            dialogs.On<DialogFormYesNo>(Yes);
+            Click(program.Main.ChildFormMainDisplay, "buttonUser");
+            Assert.Equal(DataStore.UserGroup.LogOut, program.Main.SystemConfig.CurrentUser.Group);
+        }
+
+        /// <summary>The user button on the main screen, with the forced change when newPassword is given.</summary>
+        private static void LogIn(TestProgram program, Dialogs dialogs, string id, string password, string newPassword = null)
+        {
+            dialogs.On<DialogFormLogOn>(d => Enter(d, id, password));
+            if (newPassword != null)
+            {
+                dialogs.On<DialogFormLogOn>(d => Enter(d, newPassword, newPassword));
+            }
+            Click(program.Main.ChildFormMainDisplay, "buttonUser");
+            Assert.Equal(0, dialogs.Pending);
+            Assert.Equal(id, program.Main.SystemConfig.CurrentUser.ID);
+        }
+
+        private static void AddUser(FormUserEditor editor, Dialogs dialogs, string id)
+        {
+            Click(editor, "buttonNew");
+            dialogs.On<DialogFormUserEditorKeyboard>(k => Type(k, id)).On<DialogFormYesNo>(Yes);
+            Click(editor, "labelID");
+            Click(editor, "buttonSave");
+            Assert.Contains("User addition complete!", dialogs.Messages);
+        }
+
+        private static UserManager.UserMgr_user_info_t LoginDirect(string id, string password)
+        {
+            var info = new UserManager.UserMgr_user_info_t();
+            UserManager.UserManager_UserLoginDirect(id, password, ref info);
+            return info;
+        }
+
+        /// <summary>The audit entries written so far.</summary>
+        private static string History()
+        {
+            return string.Concat(Directory.GetFiles(Path.Combine("SD Card", "Data", "History"), "*.csv", SearchOption.AllDirectories).Select(File.ReadAllText));
+        }
+
+        /// <summary>Logs the user manager out and stops its timer thread before the program stops.</summary>
+        private static void Stop(TestProgram program)
+        {
+            UserManager.UserManager_UserLogout();
+            Deactivate();
+            program.Stop();
+        }
+
+        private static void Deactivate()
+        {
+            typeof(UserManager).GetMethod("DLL_UserMgr_Deactivation", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+        }
+
+        private static void Enter(DialogFormLogOn dialog, string first, string second)
+        {
+            Get<TextBox>(dialog, "textBoxID").Text = first;
+            Get<TextBox>(dialog, "textBoxPassword").Text = second;
+            Click(dialog, "buttonLogOn");
+        }
+
+        private static void Type(DialogFormUserEditorKeyboard keyboard, string text)
+        {
+            Get<TextBox>(keyboard, "textBox").Text = text;
+            Call(keyboard, "KeyActionEnter");
+        }
+
+        private static void Yes(DialogFormYesNo dialog)
+        {
+            Click(dialog, "buttonYes");
+        }
+
+        private static T Get<T>(object owner, string field)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (info != null)
+                {
+                    return (T)info.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
+        private static void Call(object owner, string method)
+        {
+            owner.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, method.EndsWith("_Click") ? new object[] { null, EventArgs.Empty } : null);
+        }
+
+        /// <summary>Clicks a visible control as a touch would.</summary>
+        private static void Click(object owner, string field)
+        {
+            Control control = Get<Control>(owner, field);
+            Assert.True(control.Visible && control.Enabled, field + " is not there to press");
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Answers the modal dialogs the program opens while a test waits in a click: each queued
+        /// step takes the next dialog of its type; message boxes are read and closed. A dialog no
+        /// step expects is cancelled after a few seconds so a test fails instead of hanging.
+        /// </summary>
+        private sealed class Dialogs : IDisposable
+        {
+            private readonly Queue<KeyValuePair<Type, Action<Form>>> m_Steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+            private readonly Timer m_Timer = new Timer { Interval = 50 };
+            private Form m_Unexpected;
+            private bool m_Posted;
+            private DateTime m_UnexpectedSince;
+
+            public Dialogs()
+            {
+                m_Timer.Tick += Tick;
+                m_Timer.Start();
+            }
+
+            public List<string> Messages { get; } = new List<string>();
+
+            public int Pending => m_Steps.Count;
+
+            public Dialogs On<T>(Action<T> step) where T : Form
+            {
+                m_Steps.Enqueue(new KeyValuePair<Type, Action<Form>>(typeof(T), form => step((T)form)));
+                return this;
+            }
+
+            private void Tick(object sender, EventArgs e)
+            {
+                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (top == null || m_Posted)
+                {
+                    return;
+                }
+                if (m_Steps.Count > 0 && m_Steps.Peek().Key == top.GetType())
+                {
+                    // Posted, so that a dialog the step opens gets its own ticks.
+                    Action<Form> step = m_Steps.Dequeue().Value;
+                    m_Posted = true;
+                    top.BeginInvoke((Action)(() =>
+                    {
+                        m_Posted = false;
+                        step(top);
+                    }));
+                }
+                else if (top is DialogFormMessage)
+                {
+                    Messages.Add((Get<Control>(top, "labelErrorCode").Text + " " + Get<Control>(top, "labelMessage1").Text).Trim());
+                    Click(top, "buttonOK");
+                }
+                else if (top != m_Unexpected)
+                {
+                    m_Unexpected = top;
+                    m_UnexpectedSince = DateTime.Now;
+                }
+                else if (DateTime.Now - m_UnexpectedSince > TimeSpan.FromSeconds(5))
+                {
+                    Messages.Add("unexpected " + top.GetType().Name);
+                    top.DialogResult = DialogResult.Cancel;
+                }
+            }
+
+            public void Dispose()
+            {
+                m_Timer.Stop();
+                m_Timer.Dispose();
+            }
+        }
+    }
+}
