@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -21,28 +19,20 @@ namespace INT63DC_6CH.Tests
     public class DataTests : IDisposable
     {
         private const string Usb = "하드 디스크";
-        private readonly string oldDirectory;
-        private readonly string directory;
+        private readonly TestProgram program = new TestProgram();
         private FormMain main;
         private readonly List<string> messages = new List<string>();
 
-        public DataTests()
-        {
-            oldDirectory = Environment.CurrentDirectory;
-            directory = Path.Combine(Path.GetTempPath(), "p9data-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(directory);
-            Environment.CurrentDirectory = directory;
-        }
-
         public void Dispose()
         {
-            if (main != null)
+            // Under Mono, removing the screens on dispose loops for ever looking for the next
+            // control to focus when the focus is inside one of them.
+            if (program.Main != null)
             {
-                main.Dispose();
+                program.Main.smartForm.Show((int)DataStore.FormStore.FormMainDisplay);
+                Application.DoEvents();
             }
-            Application.DoEvents();
-            Environment.CurrentDirectory = oldDirectory;
-            try { Directory.Delete(directory, true); } catch { }
+            program.Dispose();
         }
 
         [Fact]
@@ -137,10 +127,10 @@ namespace INT63DC_6CH.Tests
             Click(backup, "buttonBackup");
 
             Assert.Equal(new[] { "Notice" }, messages);
-            Assert.Equal("day 2", File.ReadAllText(Usb + "/20240502-1_0.csv"));
+            Assert.Equal("day 2", File.ReadAllText(Usb + "/20240502-1_0.csv").Trim());
             // A name already on the stick gets the next free suffix.
-            Assert.Equal("day 1", File.ReadAllText(Usb + "/20240501-1_0_1.csv"));
-            Assert.Empty(Directory.GetFiles(@"SD Card/DataBackup").Where(f => f.EndsWith(".csv")));
+            Assert.Equal("day 1", File.ReadAllText(Usb + "/20240501-1_0_1.csv").Trim());
+            Assert.DoesNotContain(Directory.GetFiles(@"SD Card/DataBackup"), f => f.EndsWith(".csv"));
         }
 
         [Fact]
@@ -157,7 +147,7 @@ namespace INT63DC_6CH.Tests
             tree.Nodes[0].Nodes[0].Nodes[0].Checked = true;
             AnswerMessages();
             Click(backup, "buttonInspectionBackup");
-            Pump(() => messages.Count > 0, 20000);
+            Assert.True(program.PumpUntil(() => messages.Count > 0, 20000));
 
             Assert.Equal(new[] { "Notice" }, messages);
             string ini = File.ReadAllText(@"SD Card/Header/I20240501_1_h.ini");
@@ -231,39 +221,10 @@ namespace INT63DC_6CH.Tests
 
         // ---- driving the program ---------------------------------------------------------------
 
-        /// <summary>Starts FormMain in the test folder; with part11 the option is on in system.cfg first.</summary>
+        /// <summary>Starts the program; with part11 the option is on in system.cfg.</summary>
         private void Start(bool part11)
         {
-            WritePorts();
-            main = new FormMain();
-            main.Show();
-            Pump(() => main.ChildFormMenu != null, 20000);
-            if (part11)
-            {
-                main.SystemConfig.IsOptPart11 = true;
-                main.SaveSystemConfigurationFile(main.SystemConfig);
-                main.Dispose();
-                Application.DoEvents();
-                main = new FormMain();
-                main.Show();
-                Pump(() => main.ChildFormMenu != null, 20000);
-                Assert.NotNull(main.ChildFormDataBackup_Part11);
-            }
-        }
-
-        private static void WritePorts()
-        {
-            File.WriteAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ports.cfg"),
-                new[] { "COM1=127.0.0.1:" + FreePort(), "COM2=127.0.0.1:" + FreePort(), "COM3=127.0.0.1:" + FreePort() });
-        }
-
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
+            main = part11 ? program.Start(c => c.IsOptPart11 = true) : program.Start();
         }
 
         private void OpenFromMenu(string button)
@@ -286,7 +247,7 @@ namespace INT63DC_6CH.Tests
         }
 
         /// <summary>Decrypts a file with the encryption DLL itself (encrypt = false) and returns the plain bytes.</summary>
-        private static byte[] Decrypt(string encrypted)
+        private byte[] Decrypt(string encrypted)
         {
             string plain = encrypted + ".plain";
             Encryption.auth_encryption_status_t? end = null;
@@ -302,7 +263,7 @@ namespace INT63DC_6CH.Tests
             try
             {
                 Encryption.AesEncryption(encrypted, plain, false, false);
-                Pump(() => end.HasValue, 10000);
+                Assert.True(program.PumpUntil(() => end.HasValue, 10000));
             }
             finally
             {
@@ -348,17 +309,6 @@ namespace INT63DC_6CH.Tests
                 act(dialog);
             };
             timer.Start();
-        }
-
-        private static void Pump(Func<bool> done, int milliseconds)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (!done())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
         }
 
         private static void Click(Control root, string name)

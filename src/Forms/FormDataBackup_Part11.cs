@@ -249,7 +249,8 @@ namespace INT63DC_6CH.Forms
 
                 foreach (FileInfo fi in files)
                 {
-                    FilePath = fi.FullName.Split('\\');
+                    // A full name is written with '/' where the system separates folders with it.
+                    FilePath = fi.FullName.Split('\\', '/');
                     EncFilePath = fi.FullName;
                     EncFilePath2 = string.Format("{0}{1}", DestFilepathFolder, FilePath[FilePath.Length - 1]);
 
@@ -799,7 +800,7 @@ namespace INT63DC_6CH.Forms
         //파일 암호화.
         private void EncryptionFile(string sourceFilePath)
         {
-            string[] FilePath = sourceFilePath.Split('\\');
+            string[] FilePath = sourceFilePath.Split('\\', '/');
             // The encrypted file keeps the source file name, e.g. "...\A_1.csv" encrypts to
             // PathEncryptionFolder + "A_1.csv". The folder path must therefore end with a
             // backslash.
@@ -823,7 +824,7 @@ namespace INT63DC_6CH.Forms
             // The header path is the folder plus the source name up to its first dot plus
             // "_h.ini", e.g. "...\A_1.csv" gives headerFilePath + "A_1_h.ini". Two sources with
             // the same stem share one header file.
-            string[] FilePath = sourceFilePath.Split('\\');
+            string[] FilePath = sourceFilePath.Split('\\', '/');
             string[] FilePath2 = FilePath[FilePath.Length - 1].Split('.');
             string headerFilepath = string.Format("{0}{1}_h.ini", headerFilePath, FilePath2[0]);
 
