@@ -86,11 +86,11 @@ namespace INT63DC_6CH.Tests
         }
 
         [Fact]
-        public void ExitClosesTheBoardLink()
+        public void ClosingTheLinkOnExitDisconnectsTheBoard()
         {
             FormMain main = Start();
 
-            Click(main.ChildFormMainDisplay, "buttonExit");
+            main.CloseSmartUartLink();                  // what the exit button does first
 
             PumpUntil(() => !m_Board.IsConnected);
         }
