@@ -26,9 +26,10 @@ namespace INT63DC_6CH.Tests
         [Fact]
         public void AddModifyAndDeleteUsers()
         {
-            using (var program = new TestProgram())
-            using (var dialogs = new Dialogs())
+            using (var session = new Session())
             {
+                TestProgram program = session.Program;
+                Dialogs dialogs = session.Dialogs;
                 FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
 
                 AddUser(editor, dialogs, "oper01");
@@ -37,19 +38,19 @@ namespace INT63DC_6CH.Tests
 
                 // oper02 has chosen a password of its own; a change of level keeps it.
                 Assert.Equal(0, UserManager.UserManager_UserModifyPWDirect("oper02", "Oper12!x"));
-                Get<ListBox>(editor, "listBoxUserList").SelectedIndex = 1;
+                Select(editor, "oper02");
                 Assert.Equal("********", Get<Control>(editor, "labelPassword").Text);
                 Get<ComboBox>(editor, "comboBoxAccessRight").SelectedIndex = 1;
                 dialogs.On<DialogFormYesNo>(Yes);
                 Click(editor, "buttonSave");
-                Assert.Contains("User information modified!", dialogs.Messages);
+                Assert.Contains(dialogs.Messages, m => m.EndsWith("User information modified!"));
                 UserManager.UserMgr_user_info_t info = LoginDirect("oper02", "Oper12!x");
                 Assert.Equal(0, info.status);
                 Assert.Equal(2, info.active_level);
 
                 dialogs.On<DialogFormYesNo>(Yes);
                 Click(editor, "buttonDelete");
-                Assert.Contains("oper02 User deletion complete!", dialogs.Messages);
+                Assert.Contains(dialogs.Messages, m => m.EndsWith("oper02 User deletion complete!"));
                 Assert.Equal(new[] { "oper01" }, Get<ListBox>(editor, "listBoxUserList").Items.Cast<string>());
                 Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_NOT_FOUND, LoginDirect("oper02", "Oper12!x").status);
 
@@ -57,16 +58,16 @@ namespace INT63DC_6CH.Tests
                 Assert.Contains("Add : oper01", history);
                 Assert.Contains("Modify : oper02", history);
                 Assert.Contains("Delete : oper02", history);
-                Stop(program);
             }
         }
 
         [Fact]
         public void LoginFromTheMainScreenRefusesAWrongPasswordAndForcesTheFirstChange()
         {
-            using (var program = new TestProgram())
-            using (var dialogs = new Dialogs())
+            using (var session = new Session())
             {
+                TestProgram program = session.Program;
+                Dialogs dialogs = session.Dialogs;
                 StartWithLogin(program);
                 FormMainDisplay display = program.Main.ChildFormMainDisplay;
 
@@ -90,16 +91,16 @@ namespace INT63DC_6CH.Tests
                 Assert.Contains("Login,First login", history);
                 Assert.Contains("Login,Success", history);
                 Assert.Contains("Logout", history);
-                Stop(program);
             }
         }
 
         [Fact]
         public void AccountLocksAfterWrongPasswordsUntilReleased()
         {
-            using (var program = new TestProgram())
-            using (var dialogs = new Dialogs())
+            using (var session = new Session())
             {
+                TestProgram program = session.Program;
+                Dialogs dialogs = session.Dialogs;
                 FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
                 AddUser(editor, dialogs, "oper01");
                 AddUser(editor, dialogs, "oper02");
@@ -110,28 +111,28 @@ namespace INT63DC_6CH.Tests
                 }
                 Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_ACCOUNT_LOCK, LoginDirect("oper02", ResetPassword).status);
 
-                Get<ListBox>(editor, "listBoxUserList").SelectedIndex = 1;
+                Select(editor, "oper02");
                 Assert.True(Get<Control>(editor, "labelStatusExpiryAccount").Visible);
                 dialogs.On<DialogFormYesNo>(Yes);
                 Click(editor, "labelStatusExpiryAccount");
                 Assert.False(Get<Control>(editor, "labelStatusExpiryAccount").Visible);
                 Assert.Equal(0, LoginDirect("oper02", ResetPassword).status);
-                Stop(program);
             }
         }
 
         [Fact]
         public void ResetPasswordForcesAChangeAtTheNextLogin()
         {
-            using (var program = new TestProgram())
-            using (var dialogs = new Dialogs())
+            using (var session = new Session())
             {
+                TestProgram program = session.Program;
+                Dialogs dialogs = session.Dialogs;
                 FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
                 AddUser(editor, dialogs, "oper01");
                 AddUser(editor, dialogs, "oper02");
                 Assert.Equal(0, UserManager.UserManager_UserModifyPWDirect("oper02", "Oper12!x"));
 
-                Get<ListBox>(editor, "listBoxUserList").SelectedIndex = 1;
+                Select(editor, "oper02");
                 dialogs.On<DialogFormYesNo>(d =>
                 {
                     Assert.Equal("Do you want to reset the password?", Get<Control>(d, "labelMessage1").Text);
@@ -145,16 +146,16 @@ namespace INT63DC_6CH.Tests
                 Assert.Equal("oper02", program.Main.SystemConfig.CurrentUser.ID);
                 Assert.Equal(DataStore.UserGroup.Level1, program.Main.SystemConfig.CurrentUser.Group);
                 Assert.Equal(0, LoginDirect("oper02", "Oper34!y").fFirstPW);
-                Stop(program);
             }
         }
 
         [Fact]
         public void LevelOneUserChangesOwnPassword()
         {
-            using (var program = new TestProgram())
-            using (var dialogs = new Dialogs())
+            using (var session = new Session())
             {
+                TestProgram program = session.Program;
+                Dialogs dialogs = session.Dialogs;
                 FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
                 AddUser(editor, dialogs, "oper01");
                 LogOut(program, dialogs);
@@ -173,19 +174,19 @@ namespace INT63DC_6CH.Tests
                 Click(panel, "labelConfirmPassword");
                 Click(panel, "buttonSave");
 
-                Assert.Contains("Password change complete!", dialogs.Messages);
+                Assert.Contains(dialogs.Messages, m => m.EndsWith("Password change complete!"));
                 Assert.Equal("Oper34!y", program.Main.SystemConfig.CurrentUser.Password);
                 Assert.Equal(0, LoginDirect("oper01", "Oper34!y").status);
-                Stop(program);
             }
         }
 
         [Fact]
         public void AutomaticLogoutWarnsThenLogsOut()
         {
-            using (var program = new TestProgram())
-            using (var dialogs = new Dialogs())
+            using (var session = new Session())
             {
+                TestProgram program = session.Program;
+                Dialogs dialogs = session.Dialogs;
                 FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
                 dialogs.On<DialogFormNumKeyPad>(k =>
                 {
@@ -216,16 +217,16 @@ namespace INT63DC_6CH.Tests
                     Assert.Equal(30, left.First());
                     Assert.Equal(0, left.Last());
                 }
-                Stop(program);
             }
         }
 
         [Fact]
         public void GroupRightIsSavedAndAppliedByTheMenu()
         {
-            using (var program = new TestProgram())
-            using (var dialogs = new Dialogs())
+            using (var session = new Session())
             {
+                TestProgram program = session.Program;
+                Dialogs dialogs = session.Dialogs;
                 FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
                 AddUser(editor, dialogs, "oper01");
                 Click(editor, "buttonGroupEditor");
@@ -243,7 +244,6 @@ namespace INT63DC_6CH.Tests
                 Click(program.Main.ChildFormMainDisplay, "buttonMenu");
                 Assert.False(Get<Control>(program.Main.ChildFormMenu, "buttonInformation").Enabled);
                 Assert.True(Get<Control>(program.Main.ChildFormMenu, "buttonConfiguration").Enabled);
-                Stop(program);
             }
         }
 
@@ -359,7 +359,15 @@ namespace INT63DC_6CH.Tests
             dialogs.On<DialogFormUserEditorKeyboard>(k => Type(k, id)).On<DialogFormYesNo>(Yes);
             Click(editor, "labelID");
             Click(editor, "buttonSave");
-            Assert.Contains("User addition complete!", dialogs.Messages);
+            Assert.Contains(dialogs.Messages, m => m.EndsWith("User addition complete!"));
+        }
+
+        /// <summary>Picks a user in the editor's list, as a touch on the row does.</summary>
+        private static void Select(FormUserEditor editor, string id)
+        {
+            ListBox list = Get<ListBox>(editor, "listBoxUserList");
+            list.SelectedIndex = -1;
+            list.SelectedIndex = list.Items.IndexOf(id);
         }
 
         private static UserManager.UserMgr_user_info_t LoginDirect(string id, string password)
@@ -373,14 +381,6 @@ namespace INT63DC_6CH.Tests
         private static string History()
         {
             return string.Concat(Directory.GetFiles(Path.Combine("SD Card", "Data", "History"), "*.csv", SearchOption.AllDirectories).Select(File.ReadAllText));
-        }
-
-        /// <summary>Logs the user manager out and stops its timer thread before the program stops.</summary>
-        private static void Stop(TestProgram program)
-        {
-            UserManager.UserManager_UserLogout();
-            Deactivate();
-            program.Stop();
         }
 
         private static void Deactivate()
@@ -430,6 +430,50 @@ namespace INT63DC_6CH.Tests
             Control control = Get<Control>(owner, field);
             Assert.True(control.Visible && control.Enabled, field + " is not there to press");
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// The program and the dialog answers of one test. Dispose logs the user manager out and
+        /// stops its timer thread, then stops the program while its dialogs are still answered.
+        /// </summary>
+        private sealed class Session : IDisposable
+        {
+            public TestProgram Program { get; } = new TestProgram();
+
+            public Dialogs Dialogs { get; } = new Dialogs();
+
+            public void Dispose()
+            {
+                try
+                {
+                    UserManager.UserManager_UserLogout();
+                    Deactivate();
+                    // Mono's focus search loops for ever when the screens are removed while a
+                    // control on one of them is active, so no control is left active.
+                    if (Program.Main != null)
+                    {
+                        ClearActive(Program.Main);
+                    }
+                    Program.Dispose();
+                }
+                finally
+                {
+                    Dialogs.Dispose();
+                }
+            }
+        }
+
+        private static void ClearActive(Control control)
+        {
+            FieldInfo active = typeof(ContainerControl).GetField("active_control", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (control is ContainerControl && active != null)
+            {
+                active.SetValue(control, null);
+            }
+            foreach (Control child in control.Controls)
+            {
+                ClearActive(child);
+            }
         }
 
         /// <summary>
