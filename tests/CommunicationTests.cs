@@ -101,11 +101,7 @@ namespace INT63DC_6CH.Tests
                     string std1 = "\u0002IN0070001P 1.000P 2.000O 3.000U 4.000P 5.000P 6.000\u0003";
                     if (operationMode == 1)
                     {
-                        byte[] buffer = new byte[100];
-                        peer.ReceiveTimeout = 5000;
-                        int n = 0;
-                        Assert.True(program.PumpUntil(() => (n += peer.Available > 0 ? peer.GetStream().Read(buffer, n, buffer.Length - n) : 0) >= std1.Length, 5000));
-                        Assert.Equal(std1, Latin1.GetString(buffer, 0, n));
+                        Assert.Equal(std1, Latin1.GetString(Receive(program, peer)));
                     }
                     else
                     {
@@ -141,7 +137,6 @@ namespace INT63DC_6CH.Tests
                 }
                 Click(screen, "buttonSerialSend");          // COM3 in STD3: pass, NG and total counts before the lanes
                 Assert.True(com3.WaitFor(program, "      0      0        0E 0.000"));
-                main.smartForm.Show(1);
             }
         }
 
@@ -173,7 +168,6 @@ namespace INT63DC_6CH.Tests
                 Click(screen, "buttonEEPROM");
                 Assert.True(program.PumpUntil(() => File.Exists(servo.EepromFile), 3000));
                 Assert.Contains("17921=1500", File.ReadAllLines(servo.EepromFile));
-                main.smartForm.Show(1);     // Mono loops in its focus handling when the program closes on another screen
             }
         }
 
