@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using Devices;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -111,6 +113,40 @@ namespace INT63DC_6CH.Tests
             Assert.Contains("Pass Count[ea],3,5,5,5,5,5", File.ReadAllLines(report));
             Assert.Single(Directory.GetFiles(Usb, "S*.jpg"));
             Assert.Empty(Directory.GetFiles(@"SD Card/DataStatistics"));
+        }
+
+        [Fact]
+        public void Part11Run_WritesInspectionRecord_ThatStatisticsReadsAndSavesLanePerLine()
+        {
+            using (MainBoard board = new MainBoard(IPAddress.Loopback, program.Com2Port) { Interval = 100, Weights = new[] { 50.0, 60.5 } })
+            {
+                board.Start();
+                Start(true);
+                Assert.True(program.PumpUntil(() => board.Value("2004") != null, 10000));    // the recipe is on the board
+                Click(main.ChildFormMainDisplay, "pictureBoxStop");
+                DateTime now = DateTime.Now;
+                string record = string.Format(@"SD Card/Data/Inspection/{0:yyyy}/{1}/I{0:yyyyMMdd}_1.csv", now, now.Month);
+                Assert.True(program.PumpUntil(() => File.Exists(record) && File.ReadAllLines(record).Length > 2, 10000));
+                OpenFromMenu("buttonDataStatistics");
+            }
+            string[] lines = File.ReadAllLines(string.Format(@"SD Card/Data/Inspection/{0:yyyy}/{1}/I{0:yyyyMMdd}_1.csv", DateTime.Now, DateTime.Now.Month));
+            Assert.StartsWith("Date,Time,P_No,Name,Lot,UnderRange,PassRange,OverRange,TareRange,#1_Weight,Grade,", lines[0]);
+            Assert.Contains(",1,Product 1,Lot 1,0.000,2.000,99.999,0.000,50.000,Pass,60.500,Pass,", lines[1]);
+            FormDataStatistics statistics = main.ChildFormDataStatistics;
+
+            OnDialog<DialogFormDataStatistics>(d =>
+            {
+                TreeView tree = Find<TreeView>(d, "treeView1");
+                tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+                Click(d, "buttonRead");
+            });
+            Click(statistics, "buttonFileSelect");
+            Assert.Equal((lines.Length - 1).ToString(), Find<SmartX.SmartLabel>(statistics, "labelPassCount2").Text);
+            Assert.Equal("60.500", Find<SmartX.SmartLabel>(statistics, "labelPassAverage2").Text);
+
+            Click(statistics, "buttonSave");
+            string[] report = File.ReadAllLines(Directory.GetFiles(@"SD Card/DataBackup", "S*.csv").Single());
+            Assert.Equal(new[] { "1", "2", "3", "4", "5", "6" }, report.Select(l => l.Split(',')[0]));
         }
 
         [Fact]
