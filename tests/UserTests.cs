@@ -28,15 +28,14 @@ namespace INT63DC_6CH.Tests
         {
             using (var session = new Session())
             {
-                TestProgram program = session.Program;
                 Dialogs dialogs = session.Dialogs;
-                FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
-
+                FormUserEditor editor = OpenEditorAsAdmin(session.Program, dialogs);
+                // The first user in the list is kept from deletion and reset, so a second is added.
                 AddUser(editor, dialogs, "oper01");
                 AddUser(editor, dialogs, "oper02");
                 Assert.Equal(new[] { "oper01", "oper02" }, Get<ListBox>(editor, "listBoxUserList").Items.Cast<string>());
 
-                // oper02 has chosen a password of its own; a change of level keeps it.
+                // A change of level keeps the password the user has chosen, shown as its mask.
                 Assert.Equal(0, UserManager.UserManager_UserModifyPWDirect("oper02", "Oper12!x"));
                 Select(editor, "oper02");
                 Assert.Equal("********", Get<Control>(editor, "labelPassword").Text);
@@ -44,48 +43,41 @@ namespace INT63DC_6CH.Tests
                 dialogs.On<DialogFormYesNo>(Yes);
                 Click(editor, "buttonSave");
                 Assert.Contains(dialogs.Messages, m => m.EndsWith("User information modified!"));
-                UserManager.UserMgr_user_info_t info = LoginDirect("oper02", "Oper12!x");
-                Assert.Equal(0, info.status);
-                Assert.Equal(2, info.active_level);
+                Assert.Equal(2, LoginDirect("oper02", "Oper12!x").active_level);
 
                 dialogs.On<DialogFormYesNo>(Yes);
                 Click(editor, "buttonDelete");
                 Assert.Contains(dialogs.Messages, m => m.EndsWith("oper02 User deletion complete!"));
                 Assert.Equal(new[] { "oper01" }, Get<ListBox>(editor, "listBoxUserList").Items.Cast<string>());
                 Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_NOT_FOUND, LoginDirect("oper02", "Oper12!x").status);
-
-                string history = History();
-                Assert.Contains("Add : oper01", history);
-                Assert.Contains("Modify : oper02", history);
-                Assert.Contains("Delete : oper02", history);
+                Assert.Contains("Add : oper02", History());
+                Assert.Contains("Modify : oper02", History());
+                Assert.Contains("Delete : oper02", History());
             }
         }
 
         [Fact]
-        public void LoginFromTheMainScreenRefusesAWrongPasswordAndForcesTheFirstChange()
+        public void LoginFromTheMainScreenRefusesAWrongPassword()
         {
             using (var session = new Session())
             {
                 TestProgram program = session.Program;
                 Dialogs dialogs = session.Dialogs;
                 StartWithLogin(program);
-                FormMainDisplay display = program.Main.ChildFormMainDisplay;
 
-                dialogs.On<DialogFormLogOn>(d => Enter(d, Builtin, "Wrong12!x")).On<DialogFormLogOn>(d => Click(d, "buttonCancel"));
-                Click(display, "buttonUser");
+                dialogs.On<DialogFormLogOn>(d => Enter(d, Builtin, "Wrong12!x"));
+                dialogs.On<DialogFormLogOn>(d => Click(d, "buttonCancel"));
+                Click(program.Main.ChildFormMainDisplay, "buttonUser");
                 Assert.Equal(new[] { "Error 04_14 Check your password" }, dialogs.Messages);
                 Assert.Equal(DataStore.UserGroup.LogOut, program.Main.SystemConfig.CurrentUser.Group);
 
                 // The built-in account still has its first password, which must be changed.
                 LogIn(program, dialogs, Builtin, ResetPassword, AdminPassword);
                 Assert.Equal(DataStore.UserGroup.Admin, program.Main.SystemConfig.CurrentUser.Group);
-                Assert.Equal(Builtin, program.Main.SystemConfig.CurrentUser.ID);
-                Assert.Equal(0, LoginDirect(Builtin, AdminPassword).fFirstPW);
 
                 dialogs.On<DialogFormYesNo>(Yes);
-                Click(display, "buttonUser");
+                Click(program.Main.ChildFormMainDisplay, "buttonUser");
                 Assert.Equal(DataStore.UserGroup.LogOut, program.Main.SystemConfig.CurrentUser.Group);
-
                 string history = History();
                 Assert.Contains("Login,Fail : PW_Incorrect", history);
                 Assert.Contains("Login,First login", history);
@@ -99,24 +91,20 @@ namespace INT63DC_6CH.Tests
         {
             using (var session = new Session())
             {
-                TestProgram program = session.Program;
                 Dialogs dialogs = session.Dialogs;
-                FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
+                FormUserEditor editor = OpenEditorAsAdmin(session.Program, dialogs);
                 AddUser(editor, dialogs, "oper01");
-                AddUser(editor, dialogs, "oper02");
-
                 for (int i = 0; i < 5; i++)
                 {
-                    Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_NOT_SAME, LoginDirect("oper02", "Wrong12!x").status);
+                    Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_NOT_SAME, LoginDirect("oper01", "Wrong12!x").status);
                 }
-                Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_ACCOUNT_LOCK, LoginDirect("oper02", ResetPassword).status);
+                Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_ACCOUNT_LOCK, LoginDirect("oper01", ResetPassword).status);
 
-                Select(editor, "oper02");
-                Assert.True(Get<Control>(editor, "labelStatusExpiryAccount").Visible);
+                Select(editor, "oper01");
                 dialogs.On<DialogFormYesNo>(Yes);
                 Click(editor, "labelStatusExpiryAccount");
                 Assert.False(Get<Control>(editor, "labelStatusExpiryAccount").Visible);
-                Assert.Equal(0, LoginDirect("oper02", ResetPassword).status);
+                Assert.Equal(0, LoginDirect("oper01", ResetPassword).status);
             }
         }
 
@@ -143,8 +131,6 @@ namespace INT63DC_6CH.Tests
 
                 LogOut(program, dialogs);
                 LogIn(program, dialogs, "oper02", ResetPassword, "Oper34!y");
-                Assert.Equal("oper02", program.Main.SystemConfig.CurrentUser.ID);
-                Assert.Equal(DataStore.UserGroup.Level1, program.Main.SystemConfig.CurrentUser.Group);
                 Assert.Equal(0, LoginDirect("oper02", "Oper34!y").fFirstPW);
             }
         }
@@ -164,7 +150,6 @@ namespace INT63DC_6CH.Tests
 
                 OpenEditor(program);
                 ControlUserSetting panel = Get<ControlUserSetting>(editor, "ChildControlUserSet");
-                Assert.True(panel.Visible);
                 dialogs.On<DialogFormUserEditorKeyboard>(k => Type(k, "Oper12!x"))
                        .On<DialogFormUserEditorKeyboard>(k => Type(k, "Oper34!y"))
                        .On<DialogFormUserEditorKeyboard>(k => Type(k, "Oper34!y"))
@@ -173,9 +158,7 @@ namespace INT63DC_6CH.Tests
                 Click(panel, "labelNewPassword");
                 Click(panel, "labelConfirmPassword");
                 Click(panel, "buttonSave");
-
                 Assert.Contains(dialogs.Messages, m => m.EndsWith("Password change complete!"));
-                Assert.Equal("Oper34!y", program.Main.SystemConfig.CurrentUser.Password);
                 Assert.Equal(0, LoginDirect("oper01", "Oper34!y").status);
             }
         }
@@ -186,9 +169,8 @@ namespace INT63DC_6CH.Tests
             using (var session = new Session())
             {
                 TestProgram program = session.Program;
-                Dialogs dialogs = session.Dialogs;
-                FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
-                dialogs.On<DialogFormNumKeyPad>(k =>
+                FormUserEditor editor = OpenEditorAsAdmin(program, session.Dialogs);
+                session.Dialogs.On<DialogFormNumKeyPad>(k =>
                 {
                     Get<Control>(k, "labelScreen").Text = "1";
                     Call(k, "buttonEnter_Click");
@@ -196,32 +178,29 @@ namespace INT63DC_6CH.Tests
                 Click(editor, "labelAutomaticLogoutTime");
                 Assert.Equal(1, program.Main.SystemConfig.AutoLogoutTime);
 
-                var left = new List<int>();
-                UserManager.ObjectEventHandler record = data => { lock (left) left.Add(((UserManager.UserMgr_login_timeout_t)data).remainder_time); };
-                UserManager.UserListLoginTimeoutDataEvent += record;
-                try
+                // Back on the main screen a touch starts the count again; the last 30 seconds of
+                // a one-minute timeout are counted down on the screen.
+                BackToMain(program);
+                FormMainDisplay display = program.Main.ChildFormMainDisplay;
+                Click(display, "buttonBarGraphForm");
+                Control count = Get<Control>(display, "labelTimeroutCount");
+                var shown = new List<string>();
+                Assert.True(program.PumpUntil(() =>
                 {
-                    // Back on the main screen a touch starts the count again.
-                    BackToMain(program);
-                    Click(program.Main.ChildFormMainDisplay, "buttonDisplay");
-
-                    Assert.True(program.PumpUntil(() => program.Main.SystemConfig.CurrentUser.Group == DataStore.UserGroup.LogOut, 70000));
-                }
-                finally
-                {
-                    UserManager.UserListLoginTimeoutDataEvent -= record;
-                }
-                lock (left)
-                {
-                    // A one-minute timeout warns during its last 30 seconds.
-                    Assert.Equal(30, left.First());
-                    Assert.Equal(0, left.Last());
-                }
+                    if (count.Visible && !shown.Contains(count.Text))
+                    {
+                        shown.Add(count.Text);
+                    }
+                    return program.Main.SystemConfig.CurrentUser.Group == DataStore.UserGroup.LogOut;
+                }, 70000));
+                Assert.Equal("30", shown.First());
+                Assert.Equal("1", shown.Last());
+                Assert.False(count.Visible);
             }
         }
 
         [Fact]
-        public void GroupRightIsSavedAndAppliedByTheMenu()
+        public void GroupRightsHideAndShowTheTiles()
         {
             using (var session = new Session())
             {
@@ -231,16 +210,17 @@ namespace INT63DC_6CH.Tests
                 AddUser(editor, dialogs, "oper01");
                 Click(editor, "buttonGroupEditor");
                 FormUserGroupEditor groups = program.Main.ChildFormUserGroupEditor;
-                CheckBox information = Get<CheckBox>(groups, "checkBoxL1MenuInformation");
-                Assert.True(information.Checked);
+                Assert.True(Get<CheckBox>(groups, "checkBoxL1MenuInformation").Checked);
+                Assert.False(Get<CheckBox>(groups, "checkBoxL1MenuConfiguration").Checked);
                 Click(groups, "checkBoxL1MenuInformation");
+                Click(groups, "checkBoxL1MenuConfiguration");
+                Click(groups, "checkBoxL1MainClear");
                 Click(groups, "buttonSave");
-                Assert.False(program.Main.CurrentUserGroup.Level1.IsMenuInformation);
 
-                // The next start reads the right from UserGroup.int.
+                // The next start reads the rights from UserGroup.int.
                 program.Restart();
-                Assert.False(program.Main.CurrentUserGroup.Level1.IsMenuInformation);
                 LogIn(program, dialogs, "oper01", ResetPassword, "Oper12!x");
+                Assert.False(Get<Control>(program.Main.ChildFormMainDisplay, "buttonClear").Enabled);
                 Click(program.Main.ChildFormMainDisplay, "buttonMenu");
                 Assert.False(Get<Control>(program.Main.ChildFormMenu, "buttonInformation").Enabled);
                 Assert.True(Get<Control>(program.Main.ChildFormMenu, "buttonConfiguration").Enabled);

@@ -717,6 +717,8 @@ public void Part11AutomaticLogoutReset()
 if (ParentForm.SystemConfig.IsOptPart11)
 {
 In_UserManager.UserManager.UserManager_AutoLogoutTimeoutReset();
+// A touch ends the logout warning.
+labelTimeroutCount.Visible = false;
 }
 }
 }

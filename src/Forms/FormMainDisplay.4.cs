@@ -1404,25 +1404,25 @@ namespace INT63DC_6CH.Forms
 
         /// <summary>
         /// Automatic logout. The user manager raises this on its own thread while the main display
-        /// is the current form; when no time remains, the logged-in user is logged out as with
-        /// the user button.
+        /// is the current form. During the warning time the seconds left are shown in the count
+        /// label; when no time remains, the logged-in user is logged out as with the user button.
         /// </summary>
         public void CallBackUserListLoginTimeoutDataEvent(UserManager.UserMgr_login_timeout_t info)
         {
             ThreadStart handler = () =>
             {
-                if (info.remainder_time > 0)
-                {
-                    return;
-                }
-
                 if (ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level1 ||
                     ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level2 ||
                     ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level3 ||
                     ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Admin ||
                     ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Developer)
                 {
-                    this.Logout();
+                    labelTimeroutCount.Text = info.remainder_time.ToString();
+                    labelTimeroutCount.Visible = info.remainder_time > 0;
+                    if (info.remainder_time <= 0)
+                    {
+                        this.Logout();
+                    }
                 }
             };
             UI_Invoke(handler);

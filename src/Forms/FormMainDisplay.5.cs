@@ -333,6 +333,7 @@ namespace INT63DC_6CH.Forms
                 if (ParentForm.SystemConfig.IsOptPart11)
                 {
                     UserManager.UserManager_AutoLogoutTimeoutPause();
+                    labelTimeroutCount.Visible = false;
                 }
 
                 ParentForm.ChildFormMenu.DisplayRefresh();
