@@ -1,6 +1,7 @@
 // Stand-in for the outside library SmartX: SmartX.SmartLabel, the panel's text label, here a
 // Windows Forms Label whose horizontal and vertical alignment settings map to TextAlign.
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace SmartX
@@ -14,6 +15,15 @@ namespace SmartX
 
         private TextHorAlign m_HAlign = TextHorAlign.Left;
         private TextVerAlign m_VAlign = TextVerAlign.Top;
+
+        public SmartLabel()
+        {
+            // Mono's Label draws no line taller than the label (LineLimit); the panel's label clips it.
+            if (typeof(Label).GetField("string_format", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) is StringFormat format)
+            {
+                format.FormatFlags &= ~StringFormatFlags.LineLimit;
+            }
+        }
 
         public TextHorAlign TextHAlign
         {
