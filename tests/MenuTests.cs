@@ -98,11 +98,12 @@ namespace INT63DC_6CH.Tests
         }
 
         /// <summary>
-        /// A product's judgment time (system setting) and the chattering (configuration) go to the
+        /// A product's judgment and entry gate times (system setting) and the chattering (configuration) go to the
         /// board and to their files, and the screen shows them again after a restart.
         /// </summary>
         [Theory]
         [InlineData("buttonSysConfig", nameof(FormMain.ChildFormSystemSetting), "labelJudgmentDelayTime", "5002")]
+        [InlineData("buttonSysConfig", nameof(FormMain.ChildFormSystemSetting), "labelEntryGateDelayTime", "5032")]
         [InlineData("buttonConfiguration", nameof(FormMain.ChildFormConfiguration), "labelChattering", "6006")]
         public void SettingIsSavedAndReadBack(string tile, string screen, string label, string address)
         {
