@@ -6,6 +6,9 @@ using System.Net.NetworkInformation;
 
 using SmartX;
 
+using INT63DC_6CH.Core;
+using INT63DC_6CH.Helpers;
+using INT63DC_6CH.HardwareDevices;
 
 using INT63DC_ImageDll;
 
