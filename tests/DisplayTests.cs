@@ -188,6 +188,31 @@ namespace INT63DC_6CH.Tests
             Assert.Equal(DataStore.FormStore.FormMainDisplay, main.SystemConfig.CurrentForm);
         }
 
+        /// <summary>
+        /// An alarm opens the alarm list once with its text and shows the icon, which then hides
+        /// and shows the list; the alarm's end hides both.
+        /// </summary>
+        [Fact]
+        public void AlarmFromTheBoardOpensTheListOnceAndTheIconTogglesIt()
+        {
+            FormMainDisplay display = Start();
+            Control list = Get<Control>(display, "MainDisplayAlarmList");
+            Control icon = Get<Control>(display, "pictureBoxAlarm");
+
+            m_Board.Alarm = "08000000";
+            PumpUntil(() => list.Visible && icon.Visible);
+            Assert.Equal(new[] { "Emergency Stop" }, Get<SmartListBox>(list, "listBoxAlarmMessage").Items);
+            Click(display, "pictureBoxAlarm");
+            m_Board.Alarm = "08000000";
+            m_Program.Pump(300);
+            Assert.False(list.Visible);
+            Click(display, "pictureBoxAlarm");
+            Assert.True(list.Visible);
+
+            m_Board.Alarm = "00000000";
+            PumpUntil(() => !icon.Visible && !list.Visible);
+        }
+
         [Fact]
         public void StartAndStopSwapThePicturesAndLockTheProductNumber()
         {
