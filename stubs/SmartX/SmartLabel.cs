@@ -16,13 +16,21 @@ namespace SmartX
         private TextHorAlign m_HAlign = TextHorAlign.Left;
         private TextVerAlign m_VAlign = TextVerAlign.Top;
 
+        private bool m_Wordwrap = true;
+
         public SmartLabel()
         {
             // Mono's Label draws no line taller than the label (LineLimit); the panel's label clips it.
-            if (typeof(Label).GetField("string_format", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) is StringFormat format)
+            if (Format != null)
             {
-                format.FormatFlags &= ~StringFormatFlags.LineLimit;
+                Format.FormatFlags &= ~StringFormatFlags.LineLimit;
             }
+        }
+
+        // The format Mono's Label draws its text with (null elsewhere).
+        private StringFormat Format
+        {
+            get { return typeof(Label).GetField("string_format", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) as StringFormat; }
         }
 
         public TextHorAlign TextHAlign
@@ -42,7 +50,20 @@ namespace SmartX
         public PictureBox BackPictureBox { get; set; }
         public Color BorderColor { get; set; } = Color.Black;
         public bool InitVisible { get; set; } = true;
-        public bool Wordwrap { get; set; } = true;
+        public bool Wordwrap
+        {
+            get { return m_Wordwrap; }
+            set
+            {
+                // Without word wrap the text stays on one line and is clipped at the label's edge.
+                m_Wordwrap = value;
+                if (Format != null)
+                {
+                    Format.FormatFlags = value ? Format.FormatFlags & ~StringFormatFlags.NoWrap : Format.FormatFlags | StringFormatFlags.NoWrap;
+                    Invalidate();
+                }
+            }
+        }
         public float LineSpacing { get; set; }
     }
 }
