@@ -99,8 +99,9 @@ namespace INT63DC_6CH.Tests
             Click(view, "buttonLane1");
             Click(view, "buttonLane3");
             Click(form, "buttonStart");
+            PumpUntil(() => m_Board.CalibrationStatus(2) == MainBoard.CalStandby);
+            Assert.Equal(new[] { "05", "03" }, new[] { 0, 1 }.Select(m_Board.CalibrationStatus));
             PumpUntil(() => Help(form) == "Put the balance weight.");
-            Assert.Equal(new[] { "05", "03", "05" }, new[] { 0, 1, 2 }.Select(m_Board.CalibrationStatus));
             Assert.True(Get<Control>(form, "buttonBalance").Enabled);
 
             Click(form, "buttonBalance");
@@ -129,10 +130,14 @@ namespace INT63DC_6CH.Tests
         }
 
         [Fact]
-        public void CheckPanelSavesTheChecklistWithBothFirstRowsAndACapture()
+        public void EquipmentTestZeroesItsLaneAndTheCheckPanelSavesChecklistAndCapture()
         {
             FormMain main = Start();
             FormEquipmentTest form = Open(main, main.ChildFormEquipmentTest, "buttonEquipmentTest", "Csy");
+            StringWriter log = new StringWriter();
+            m_Board.Log = log;
+            Click(form, "buttonZero7");                 // lane 7 ("G") is zeroed, not lane 6
+            PumpUntil(() => { lock (log) return log.ToString().Contains("Receive Cbz00G"); });
             Click(form, "buttonDisplay");
             Control panel = Get<Control>(form, "ChildControl1");
             Assert.True(panel.Visible);
