@@ -234,11 +234,23 @@ static int connect_to(const char *host, const char *port)
     return fd;
 }
 
+/* Set once PortClose, a reopen or Deactivation has taken the port from its slot. */
+static int is_closing(struct conn *c)
+{
+    int closing;
+    pthread_mutex_lock(&lock);
+    closing = c->closing;
+    pthread_mutex_unlock(&lock);
+    return closing;
+}
+
+/* A closed port's thread hands on nothing more: after PortClose or Deactivation has returned,
+   no callback may reach the caller, whose runtime may already be shutting down. */
 static void deliver(struct conn *c, const unsigned char *data, int length, int ok)
 {
     char name[MAX_COMMPORT_SIZE + 1];
     fnSerialMgrRcvPacketCB cb = ok ? rcv_cb : rcv_err_cb;
-    if (length <= 0 || cb == NULL)
+    if (length <= 0 || cb == NULL || is_closing(c))
         return;
     memcpy(name, c->name, sizeof(name));
     cb(name, (void *)data, length);
@@ -299,9 +311,10 @@ static void *receive_thread(void *arg)
         ports[slot] = NULL;
     pthread_mutex_unlock(&lock);
 
-    if (!closing)
+    if (!closing) {
         report(c->name, n == 0 ? SERIAL_STATUS_DISCONNECT : SERIAL_STATUS_ERROR, n == 0 ? SERIAL_ERR_NONE : SERIAL_ERR_READ);
-    debug_msg(SERIALMGR_DBG_THREAD, "%s receive thread end", c->name);
+        debug_msg(SERIALMGR_DBG_THREAD, "%s receive thread end", c->name);
+    }
     close(c->fd);
     free(c);
     return NULL;
