@@ -236,6 +236,7 @@ namespace SmartX
             IntPtr ptr = Marshal.AllocHGlobal(size);
             try
             {
+                Marshal.Copy(bytes, 0, ptr, size);      // what the structure leaves unwritten stays zero
                 Marshal.StructureToPtr(structure, ptr, false);
                 Marshal.Copy(ptr, bytes, 0, size);
             }

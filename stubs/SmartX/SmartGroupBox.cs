@@ -35,10 +35,17 @@ namespace SmartX
             set { m_FrameStyle = value; Invalidate(); }
         }
 
-        public Color TextColor
+        /// <summary>The caption's colour.</summary>
+        public Color TextColor { get; set; } = Color.Black;
+
+        /// <summary>
+        /// On the panel a container passes no colour on to the controls in it: the box's ForeColor
+        /// is its caption's colour only, and the controls in it keep their own default.
+        /// </summary>
+        public override Color ForeColor
         {
-            get { return ForeColor; }
-            set { ForeColor = value; }
+            get { return DefaultForeColor; }
+            set { TextColor = value; }
         }
 
         public SmartInnerForm BackPictureBox1 { get; set; }
