@@ -142,12 +142,15 @@ namespace INT63DC_6CH.Tests
             Control panel = Get<Control>(form, "ChildControl1");
             Assert.True(panel.Visible);
 
-            Click(panel, "buttonAllRead");
+            main.TransferDataStream(CommunicationCommand.Write, CommunicationID.MainBoard, CommunicationAddress._4002_ZeroRange, "0015");
+            PumpUntil(() => m_Board.Value("4002") == "0015");
+            Click(panel, "buttonAllRead");              // the board answers 4901 with time, range and variate
+            PumpUntil(() => Get<Control>(panel, "labelZeroParameterRange").Text != "-");
             Click(panel, "buttonFileBackup");
             Click(panel, "buttonCapture");
 
             string[] rows = File.ReadAllLines(string.Format(@"SD Card/DataBackup/{0:yyyyMMdd}_CheckList.csv", DateTime.Now));
-            Assert.Equal(new[] { "자동영점 시간,-", "자동영점 범위,-", "자동영점 변량,-" }, rows.Take(3));
+            Assert.Equal(new[] { "자동영점 시간,0000", "자동영점 범위,0015", "자동영점 변량,0000", "통신설정 CH3-속도,0", "통신설정 CH3-모드,None" }, rows.Take(5));
             Assert.Contains("장비설정 장비열,6", rows);
             string capture = Directory.GetFiles(@"SD Card/DataBackup", "*_Capture_*.jpg").Single();
             using (Image image = Image.FromFile(capture))

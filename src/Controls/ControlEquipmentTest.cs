@@ -132,6 +132,14 @@ namespace INT63DC_6CH.Controls
             }
         }
 
+        public void UpdateZeroParameterDisplay(DataStore.EquipmentStatus status, string data)
+        {
+            // The 4901 answer holds time (4001), range (4002) and variate (4003), 4 digits each.
+            this.labelZeroParameterTime.Text = data.Substring(0, 4);
+            this.labelZeroParameterRange.Text = data.Substring(4, 4);
+            this.labelZeroParameterVariate.Text = data.Substring(8, 4);
+        }
+
         void UpdateCommunicationDisplay(SystemConfigurationItem item)
         {
             string data = "";
@@ -218,8 +226,9 @@ namespace INT63DC_6CH.Controls
 
         private void buttonReadConfiguration_Click(object sender, EventArgs e)
         {
-            // This only sends the 4901 read request. No label in this group is set here.
+            // The 4901 answer fills the zero parameter labels (UpdateZeroParameterDisplay).
             this.ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Read, CommunicationID.SubBoard1, CommunicationAddress._4901_ParameterRead4901, "");        
+            UpdateCommunicationDisplay(this.ParentForm.ParentForm.SystemConfig);
         }
 
         private void buttonReadEquipmentSetting_Click(object sender, EventArgs e)
@@ -237,6 +246,7 @@ namespace INT63DC_6CH.Controls
             // The two pauses block the UI thread for 200 ms in total. The later updates use values
             // the main form already holds and do not check for the 4901 reply.
             this.ParentForm.ParentForm.TransferDataStream(CommunicationCommand.Read, CommunicationID.SubBoard1, CommunicationAddress._4901_ParameterRead4901, "");            
+            UpdateCommunicationDisplay(this.ParentForm.ParentForm.SystemConfig);
             System.Threading.Thread.Sleep(100);
             UpdateEquipmentSettingDisplay(this.ParentForm.ParentForm.SystemConfig);
             System.Threading.Thread.Sleep(100);

@@ -599,6 +599,16 @@ namespace INT63DC_6CH.Forms
         }
 
         /// <summary>
+        /// SmartCabinet 장비 검교정 폼 영점 파라메타 표시
+        /// </summary>
+        /// <param name="status">장비 상태</param>
+        /// <param name="data">값</param>
+        public void UpdateZeroParameterDisplay(DataStore.EquipmentStatus status, string data)
+        {
+            ChildControl1.UpdateZeroParameterDisplay(status, data);
+        }
+
+        /// <summary>
         /// SmartCabinet 장비 검교정 폼 화면 갱신
         /// MainBoardProcessReceivedData 에서 지정된 시간마다 호출된다
         /// </summary>

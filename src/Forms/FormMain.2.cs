@@ -693,6 +693,14 @@ namespace INT63DC_6CH.Forms
                         }
                         break;
 
+                    // automatic zero time, range and variate (equipment test)
+                    case CommunicationAddress._4901_ParameterRead4901:
+                        if (this.ChildFormEquipmentTest != null)
+                        {
+                            this.ChildFormEquipmentTest.UpdateZeroParameterDisplay(this.EquipmentStatus, receiveData);
+                        }
+                        break;
+
                     // product_number
                     case CommunicationAddress._2001_ProductNumber:
                         // A non-numeric value throws and the catch returns -1. Only 1..1000 is
