@@ -136,6 +136,28 @@ namespace INT63DC_6CH.Tests
         }
 
         [Fact]
+        public void FirstListedUserIsResetAndDeleted()
+        {
+            using (var session = new Session())
+            {
+                Dialogs dialogs = session.Dialogs;
+                FormUserEditor editor = OpenEditorAsAdmin(session.Program, dialogs);
+                AddUser(editor, dialogs, "oper01");
+                Assert.Equal(0, UserManager.UserManager_UserModifyPWDirect("oper01", "Oper12!x"));
+
+                Select(editor, "oper01");
+                dialogs.On<DialogFormYesNo>(Yes);
+                Click(editor, "buttonResetPW");
+                Assert.Equal(0, LoginDirect("oper01", ResetPassword).status);
+
+                dialogs.On<DialogFormYesNo>(Yes);
+                Click(editor, "buttonDelete");
+                Assert.Contains(dialogs.Messages, m => m.EndsWith("oper01 User deletion complete!"));
+                Assert.Empty(Get<ListBox>(editor, "listBoxUserList").Items);
+            }
+        }
+
+        [Fact]
         public void LevelOneUserChangesOwnPassword()
         {
             using (var session = new Session())

@@ -837,9 +837,8 @@ namespace INT63DC_6CH.Forms
         }
 
         /// <summary>
-        /// Index 0 of ListDllUserName is never shown, so list box index i holds ListDllUserName[i +
-        /// 1]. The delete and reset guards below rely on this offset, and so does the removal in
-        /// CallBackUserListDeleteDataEvent.
+        /// Index 0 of ListDllUserName (the built-in account) is never shown, so list box index i
+        /// holds ListDllUserName[i + 1] and the built-in account can't be deleted or reset.
         /// </summary>
         private void UpdateUserListBoxDisplay(List<string> items)
         {
@@ -1193,15 +1192,14 @@ namespace INT63DC_6CH.Forms
 
             if (FormDialog.ShowDialog() == DialogResult.Yes)
             {
-                if (listBoxUserList.Items.Count <= 1)
+                if (listBoxUserList.Items.Count < 1)
                 {
                     return;
                 }
 
-                // Index 0 can never be deleted: selection -1 (new-user mode) and index 0 both
-                // return. A list of one entry or less also returns. These checks run after the
-                // confirmation dialog, so the operator may answer Yes and nothing happens.
-                if (listBoxUserList.SelectedIndex <= 0)
+                // Selection -1 (new-user mode) returns. These checks run after the confirmation
+                // dialog, so the operator may answer Yes and nothing happens.
+                if (listBoxUserList.SelectedIndex < 0)
                 {
                     return;
                 }
@@ -1217,14 +1215,14 @@ namespace INT63DC_6CH.Forms
             int index = 0;
             string user = "", password = "";
 
-            if (listBoxUserList.Items.Count <= 1)
+            if (listBoxUserList.Items.Count < 1)
             {
                 return;
             }
 
-            // Same guards as delete, so the reset password can't be applied to index 0 or while
-            // nothing is selected. Here they run before the confirmation dialog.
-            if (listBoxUserList.SelectedIndex <= 0)
+            // Same guards as delete, so the reset password can't be applied while nothing is
+            // selected. Here they run before the confirmation dialog.
+            if (listBoxUserList.SelectedIndex < 0)
             {
                 return;
             }
@@ -1493,13 +1491,7 @@ namespace INT63DC_6CH.Forms
         {
             int nIndex = listBoxUserList.SelectedIndex;
 
-            // Index 0 is only fetched. The password field and Reset button keep their previous
-            // state.
-            if (nIndex == 0)
-            {
-                UserManager.UserManager_GetUserListID(listBoxUserList.SelectedItem.ToString());
-            }
-            else if (nIndex > 0)
+            if (nIndex >= 0)
             {
                 // Operators may edit their own password but can't reset it. For other users Reset
                 // is offered and the password field is locked.
