@@ -30,10 +30,8 @@ namespace INT63DC_6CH.Tests
             {
                 Dialogs dialogs = session.Dialogs;
                 FormUserEditor editor = OpenEditorAsAdmin(session.Program, dialogs);
-                // The first user in the list is kept from deletion and reset, so a second is added.
-                AddUser(editor, dialogs, "oper01");
                 AddUser(editor, dialogs, "oper02");
-                Assert.Equal(new[] { "oper01", "oper02" }, Get<ListBox>(editor, "listBoxUserList").Items.Cast<string>());
+                Assert.Equal(new[] { "oper02" }, Get<ListBox>(editor, "listBoxUserList").Items.Cast<string>());
 
                 // A change of level keeps the password the user has chosen, shown as its mask.
                 Assert.Equal(0, UserManager.UserManager_UserModifyPWDirect("oper02", "Oper12!x"));
@@ -48,7 +46,7 @@ namespace INT63DC_6CH.Tests
                 dialogs.On<DialogFormYesNo>(Yes);
                 Click(editor, "buttonDelete");
                 Assert.Contains(dialogs.Messages, m => m.EndsWith("oper02 User deletion complete!"));
-                Assert.Equal(new[] { "oper01" }, Get<ListBox>(editor, "listBoxUserList").Items.Cast<string>());
+                Assert.Empty(Get<ListBox>(editor, "listBoxUserList").Items);
                 Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_NOT_FOUND, LoginDirect("oper02", "Oper12!x").status);
                 Assert.Contains("Add : oper02", History());
                 Assert.Contains("Modify : oper02", History());
@@ -116,7 +114,6 @@ namespace INT63DC_6CH.Tests
                 TestProgram program = session.Program;
                 Dialogs dialogs = session.Dialogs;
                 FormUserEditor editor = OpenEditorAsAdmin(program, dialogs);
-                AddUser(editor, dialogs, "oper01");
                 AddUser(editor, dialogs, "oper02");
                 Assert.Equal(0, UserManager.UserManager_UserModifyPWDirect("oper02", "Oper12!x"));
 
@@ -132,28 +129,6 @@ namespace INT63DC_6CH.Tests
                 LogOut(program, dialogs);
                 LogIn(program, dialogs, "oper02", ResetPassword, "Oper34!y");
                 Assert.Equal(0, LoginDirect("oper02", "Oper34!y").fFirstPW);
-            }
-        }
-
-        [Fact]
-        public void FirstListedUserIsResetAndDeleted()
-        {
-            using (var session = new Session())
-            {
-                Dialogs dialogs = session.Dialogs;
-                FormUserEditor editor = OpenEditorAsAdmin(session.Program, dialogs);
-                AddUser(editor, dialogs, "oper01");
-                Assert.Equal(0, UserManager.UserManager_UserModifyPWDirect("oper01", "Oper12!x"));
-
-                Select(editor, "oper01");
-                dialogs.On<DialogFormYesNo>(Yes);
-                Click(editor, "buttonResetPW");
-                Assert.Equal(0, LoginDirect("oper01", ResetPassword).status);
-
-                dialogs.On<DialogFormYesNo>(Yes);
-                Click(editor, "buttonDelete");
-                Assert.Contains(dialogs.Messages, m => m.EndsWith("oper01 User deletion complete!"));
-                Assert.Empty(Get<ListBox>(editor, "listBoxUserList").Items);
             }
         }
 

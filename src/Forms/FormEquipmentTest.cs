@@ -599,10 +599,10 @@ namespace INT63DC_6CH.Forms
         }
 
         /// <summary>
-        /// SmartCabinet 장비 검교정 폼 영점 파라메타 표시
+        /// Shows the automatic-zero parameters of the 4901 answer
         /// </summary>
-        /// <param name="status">장비 상태</param>
-        /// <param name="data">값</param>
+        /// <param name="status">equipment status</param>
+        /// <param name="data">the answer</param>
         public void UpdateZeroParameterDisplay(DataStore.EquipmentStatus status, string data)
         {
             ChildControl1.UpdateZeroParameterDisplay(status, data);
