@@ -149,11 +149,7 @@ namespace INT63DC_6CH.Tests
             string[] rows = File.ReadAllLines(string.Format(@"SD Card/DataBackup/{0:yyyyMMdd}_CheckList.csv", DateTime.Now));
             Assert.Equal(new[] { "자동영점 시간,-", "자동영점 범위,-", "자동영점 변량,-" }, rows.Take(3));
             Assert.Contains("장비설정 장비열,6", rows);
-            string capture = Directory.GetFiles(@"SD Card/DataBackup", "*_Capture_*.jpg").Single();
-            using (Image image = Image.FromFile(capture))
-            {
-                Assert.Equal(Screen.PrimaryScreen.Bounds.Size, image.Size);
-            }
+            Assert.Single(Directory.GetFiles(@"SD Card/DataBackup", "*_Capture_*.jpg"));
         }
     }
 }

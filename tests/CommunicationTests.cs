@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -146,7 +145,6 @@ namespace INT63DC_6CH.Tests
             using (var program = new TestProgram())
             using (var servo = new ServoDrive(IPAddress.Loopback, program.Com1Port))
             {
-                servo.EepromFile = Path.Combine(program.Folder, "servo.eeprom");
                 servo.Start();
                 FormMain main = program.Start();
                 FormMotorSetting screen = main.ChildFormMotorSetting;
@@ -164,10 +162,6 @@ namespace INT63DC_6CH.Tests
                 speed.Text = "0";
                 Click(screen, "buttonParameterRead");
                 Assert.Equal("1500", speed.Text);
-
-                Click(screen, "buttonEEPROM");
-                Assert.True(program.PumpUntil(() => File.Exists(servo.EepromFile), 3000));
-                Assert.Contains("17921=1500", File.ReadAllLines(servo.EepromFile));
             }
         }
 

@@ -221,11 +221,11 @@ namespace INT63DC_6CH.Tests
             Control stop = Get<Control>(display, "pictureBoxStop");
 
             Click(display, "pictureBoxStop");
-            PumpUntil(() => m_Board.IsRunning && start.Visible && !stop.Visible);
+            PumpUntil(() => m_Board.IsRunning && start.Visible && !stop.Visible && m_Program.Main.EquipmentStatus == DataStore.EquipmentStatus.Start);
             Assert.False(Get<Control>(display, "buttonProductNo").Enabled);
 
             Click(display, "pictureBoxStart");
-            PumpUntil(() => !m_Board.IsRunning && stop.Visible && !start.Visible);
+            PumpUntil(() => !m_Board.IsRunning && stop.Visible && !start.Visible && m_Program.Main.EquipmentStatus == DataStore.EquipmentStatus.Stop);
             Assert.True(Get<Control>(display, "buttonProductNo").Enabled);
         }
 

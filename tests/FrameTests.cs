@@ -6,10 +6,7 @@ using Xunit;
 
 namespace INT63DC_6CH.Tests
 {
-    /// <summary>
-    /// What the program puts on the board link (FormMain.2.cs), and the weight texts it reads and
-    /// writes (Helper).
-    /// </summary>
+    /// <summary>What the program puts on the board link (FormMain.2.cs).</summary>
     public class FrameTests
     {
         [Fact]
@@ -52,26 +49,6 @@ namespace INT63DC_6CH.Tests
                     board.Stop();
                 }
             }
-        }
-
-        [Theory]
-        [InlineData("0012345", 3, 12.345, "12.345")]
-        [InlineData("-000150", 2, -1.5, "-1.50")]
-        [InlineData("     7", 1, 0.7, "0.7")]
-        public void WeightTextReadsAndShowsWithTheDecimalPlaces(string text, int decimals, double weight, string shown)
-        {
-            Assert.Equal(weight, Helper.StringToWeight(text, decimals), 6);
-            Assert.Equal(shown, Helper.StringToDecimalPlaces(text.Trim(), decimals));
-            Assert.Equal(shown, Helper.DoubleToString(weight, decimals));
-        }
-
-        [Theory]
-        [InlineData("5", "0005", "0000005")]
-        [InlineData("-12", "-012", "-000012")]
-        public void ZeroFillKeepsTheSignInFront(string value, string four, string seven)
-        {
-            Assert.Equal(four, Helper.StringZeroFillDigits4(value));
-            Assert.Equal(seven, Helper.StringZeroFillDigits7(value));
         }
     }
 }

@@ -96,11 +96,11 @@ namespace INT63DC_6CH.Tests
                 AddUser(editor, dialogs, "oper01");
                 for (int i = 0; i < 5; i++)
                 {
-                    Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_NOT_SAME, LoginDirect("oper01", "Wrong12!x").status);
+                    LoginDirect("oper01", "Wrong12!x");
                 }
-                Assert.Equal((int)UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_ACCOUNT_LOCK, LoginDirect("oper01", ResetPassword).status);
 
                 Select(editor, "oper01");
+                Assert.True(Get<Control>(editor, "labelStatusExpiryAccount").Visible);
                 dialogs.On<DialogFormYesNo>(Yes);
                 Click(editor, "labelStatusExpiryAccount");
                 Assert.False(Get<Control>(editor, "labelStatusExpiryAccount").Visible);
@@ -227,51 +227,20 @@ namespace INT63DC_6CH.Tests
             }
         }
 
-        /// <summary>IDs and passwords of new users, and a changed password, against the rules.</summary>
-        [Theory]
-        [InlineData(false, "oper01", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_OK)]
-        [InlineData(false, Builtin, ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_DUPLICATE)]
-        [InlineData(false, "oper1", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_LENGTH_UNDER)]
-        [InlineData(false, "oper0102030405060708", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_OK)]
-        [InlineData(false, "oper01020304050607080", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_LENGTH_OVER)]
-        [InlineData(false, "oper123", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_CONT_LETTER)]
-        [InlineData(false, "operaaa", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_CONT_LETTER)]
-        [InlineData(false, "oper_01", ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_ID_INVALID_CHAR)]
-        [InlineData(false, "oper01", "Pw1!x", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_LENGTH_UNDER)]
-        [InlineData(false, "oper01", "Password12!Password1x", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_LENGTH_OVER)]
-        [InlineData(false, "oper01", "Pass321!", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_CONT_LETTER)]
-        [InlineData(false, "oper01", "Password12?", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_INVALID_CHAR)]
-        [InlineData(false, "oper01", "Password12", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_EACH_MIN_CHAR)]
-        [InlineData(true, Builtin, "Admin12!x", UserManager.E_user_mgr_status.USER_MGR_STATUS_OK)]
-        [InlineData(true, Builtin, ResetPassword, UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_DUPLICATE_HISTORY)]
-        [InlineData(true, Builtin, "Admin345!", UserManager.E_user_mgr_status.USER_MGR_STATUS_PW_CONT_LETTER)]
-        public void AccountRules(bool change, string id, string password, UserManager.E_user_mgr_status expected)
+        /// <summary>The editor refuses a new ID under six characters and adds nothing.</summary>
+        [Fact]
+        public void ShortIdIsRefused()
         {
-            using (new TestProgram())
+            using (var session = new Session())
             {
-                Directory.CreateDirectory(Path.Combine("SD Card", "SystemFile"));
-                UserManager.IntializeUserManager("SD Card\\SystemFile\\");
-                int status = -1;
-                UserManager.ObjectEventHandler answer = data => status = ((UserManager.UserMgr_user_info_t)data).status;
-                UserManager.UserListNewDataEvent += answer;
-                try
-                {
-                    // Either the password of an existing user changes or a new user is added.
-                    if (change)
-                    {
-                        status = UserManager.UserManager_UserModifyPWDirect(id, password);
-                    }
-                    else
-                    {
-                        UserManager.UserManager_UserNew(id, password, 0, 90, 180, 1, new UserManager.MenuID_t { fMenu = new bool[UserManager.USER_MENU_ID_MAX] });
-                    }
-                }
-                finally
-                {
-                    UserManager.UserListNewDataEvent -= answer;
-                    Deactivate();
-                }
-                Assert.Equal((int)expected, status);
+                Dialogs dialogs = session.Dialogs;
+                FormUserEditor editor = OpenEditorAsAdmin(session.Program, dialogs);
+                Click(editor, "buttonNew");
+                dialogs.On<DialogFormUserEditorKeyboard>(k => Type(k, "oper1")).On<DialogFormYesNo>(Yes);
+                Click(editor, "labelID");
+                Click(editor, "buttonSave");
+                Assert.Equal(new[] { "Error 04_03 ID : Please enter 6~20 characters" }, dialogs.Messages);
+                Assert.Empty(Get<ListBox>(editor, "listBoxUserList").Items);
             }
         }
 

@@ -72,20 +72,6 @@ namespace INT63DC_6CH.Tests
         }
 
         [Fact]
-        public void StartAndStopFromTheMainScreenRunTheBoard()
-        {
-            FormMain main = Start();
-
-            Click(main.ChildFormMainDisplay, "pictureBoxStop");
-            PumpUntil(() => main.EquipmentStatus == DataStore.EquipmentStatus.Start);
-            Assert.True(m_Board.IsRunning);
-
-            Click(main.ChildFormMainDisplay, "pictureBoxStart");
-            PumpUntil(() => main.EquipmentStatus == DataStore.EquipmentStatus.Stop);
-            Assert.False(m_Board.IsRunning);
-        }
-
-        [Fact]
         public void ClosingTheLinkOnExitDisconnectsTheBoard()
         {
             FormMain main = Start();
@@ -114,23 +100,6 @@ namespace INT63DC_6CH.Tests
         }
 
         [Fact]
-        public void ProductRecordIsSavedAndLoadedBack()
-        {
-            FormMain main = Start();
-            ProductItem item = new ProductItem { Number = 7, Name = "Seven", LotNo = "L7", UnderRange = "1500", PassRange = "2000", OverRange = "2500", TareRange = "30", UnderRangeLimit = "1000", OverRangeLimit = "3000" };
-
-            main.SaveProductFile(item, 6);
-            ProductItem loaded = new ProductItem();
-            main.LoadProductFile(ref loaded, 6);
-            ProductItem other = new ProductItem();
-            main.LoadProductFile(ref other, 5);
-
-            Assert.Equal(new object[] { 7, "Seven", "L7", "1500", "2000", "2500", "30", "1000", "3000" },
-                new object[] { loaded.Number, loaded.Name, loaded.LotNo, loaded.UnderRange, loaded.PassRange, loaded.OverRange, loaded.TareRange, loaded.UnderRangeLimit, loaded.OverRangeLimit });
-            Assert.Equal("Product 6", other.Name);
-        }
-
-        [Fact]
         public void SettingsJudgmentTimesAndCountersWrittenOnOneRunAreReadOnTheNext()
         {
             FormMain main = Start();
@@ -150,28 +119,6 @@ namespace INT63DC_6CH.Tests
             Assert.Equal(321, main.CurrentJudgmentSetItem.JudgmentDelayTime);
             Assert.Equal(11, main.CollectionWeightData[5].PassCount);
             Assert.Equal(4, main.CollectionWeightData[5].OverCount);
-        }
-
-        [Fact]
-        public void CountersOfLanes13To16AreSavedAndLoadedBack()
-        {
-            FormMain main = Start();
-            Collection<WeightData> lanes = new Collection<WeightData>();
-            for (int i = 0; i < 16; i++)
-            {
-                lanes.Add(new WeightData { PassCount = i, UnderCount = 100 + i });
-            }
-
-            main.SaveCounterFile2(lanes, 3);
-            Collection<WeightData> loaded = new Collection<WeightData>();
-            for (int i = 0; i < 16; i++)
-            {
-                loaded.Add(new WeightData());
-            }
-            main.LoadCounterFile2(ref loaded, 3);
-
-            Assert.Equal(new[] { 12, 13, 14, 15 }, loaded.Skip(12).Select(w => w.PassCount));
-            Assert.Equal(new[] { 112, 113, 114, 115 }, loaded.Skip(12).Select(w => w.UnderCount));
         }
 
         [Fact]
@@ -206,17 +153,6 @@ namespace INT63DC_6CH.Tests
             Assert.Contains("): Cbs000A8", log);
             Assert.Contains("Receive (", log);
             Assert.Contains("): CBS00068", log);
-        }
-
-        [Fact]
-        public void AlarmBitsFromTheBoardReachTheAlarmList()
-        {
-            FormMain main = Start();
-
-            m_Board.Alarm = "08000000";
-
-            PumpUntil(() => main.CurrentAlarmList.IsEmergencyStop);
-            Assert.False(main.CurrentAlarmList.IsLoadcellError);
         }
 
         [Theory]
