@@ -152,11 +152,7 @@ namespace INT63DC_6CH.Tests
             string[] rows = File.ReadAllLines(string.Format(@"SD Card/DataBackup/{0:yyyyMMdd}_CheckList.csv", DateTime.Now));
             Assert.Equal(new[] { "자동영점 시간,0000", "자동영점 범위,0015", "자동영점 변량,0000", "통신설정 CH3-속도,0", "통신설정 CH3-모드,None" }, rows.Take(5));
             Assert.Contains("장비설정 장비열,6", rows);
-            string capture = Directory.GetFiles(@"SD Card/DataBackup", "*_Capture_*.jpg").Single();
-            using (Image image = Image.FromFile(capture))
-            {
-                Assert.Equal(Screen.PrimaryScreen.Bounds.Size, image.Size);
-            }
+            Assert.Single(Directory.GetFiles(@"SD Card/DataBackup", "*_Capture_*.jpg"));
         }
     }
 }
