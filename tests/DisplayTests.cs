@@ -275,6 +275,27 @@ namespace INT63DC_6CH.Tests
             Assert.Equal("0", m_Program.Main.CurrentProductItem.UnderRange);
         }
 
+        /// <summary>The keypad, the range message and the clear question each show all their controls whole.</summary>
+        [Fact]
+        public void DialogsOfTheMainScreenShowTheirButtonsWhole()
+        {
+            FormMainDisplay display = Start();
+            var shown = new List<string>();
+            Action<Form> look = d => shown.AddRange(new[] { d.Name }.Concat(d.Controls.Cast<Control>().Where(c => !d.ClientRectangle.Contains(c.Bounds)).Select(c => c.Name + " cut off")));
+            Answer<DialogFormNumKeyPad>(k =>
+            {
+                look(k);
+                Get<Control>(k, "labelScreen").Text = "3.000";
+                Press(k, "buttonEnter_Click");
+            });
+            Answer<DialogFormMessage>(m => { look(m); Press(m, "buttonOK_Click"); });
+            Click(display, "buttonUnder");
+            Answer<DialogFormYesNo>(d => { look(d); Press(d, "buttonNo_Click"); });
+            Click(display, "buttonClear");
+
+            Assert.Equal(new[] { "DialogFormNumKeyPad", "DialogFormMessage", "DialogFormYesNo" }, shown);
+        }
+
         [Fact]
         public void ClearAnsweredYesResetsTheCountsShownAndSaved()
         {

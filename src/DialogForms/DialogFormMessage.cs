@@ -1618,9 +1618,9 @@ namespace INT63DC_6CH.DialogForms
 
             this.Location = new Point(X, Y);
 
-            // This is the outer size, including border and caption. It is set after the location,
+            // This is the client size, inside border and caption. It is set after the location,
             // so the position above comes from the size the form had before this line.
-            this.Size = new Size(450, 165);
+            this.ClientSize = new Size(450, 170);
 
         }
         

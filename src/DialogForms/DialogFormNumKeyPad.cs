@@ -120,7 +120,7 @@ namespace INT63DC_6CH.DialogForms
             y = Screen.PrimaryScreen.Bounds.Height / 2 - this.Size.Height / 2;
 
             this.Location = new Point(x, y);
-            this.Size = new Size(250, 443);
+            this.ClientSize = new Size(250, 443);
         }
 
         protected override void OnLoad(EventArgs e)

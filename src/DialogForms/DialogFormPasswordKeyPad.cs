@@ -142,7 +142,7 @@ namespace INT63DC_6CH.DialogForms
 
 			this.Location = new Point(x, y);
 
-			this.Size = new Size(251, 390);
+			this.ClientSize = new Size(251, 390);
 
 			InputKey = "";
 			labelScreen.Text = "";

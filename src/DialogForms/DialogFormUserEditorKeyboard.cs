@@ -135,7 +135,7 @@ namespace INT63DC_6CH.DialogForms
             X = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width / 2 - this.Size.Width / 2;   
             Y = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height / 2 - this.Size.Height / 2;
             this.Location = new Point(X, Y);
-            this.Size = new Size(713, 473);
+            this.ClientSize = new Size(710, 470);
         }
         #endregion
 

@@ -366,7 +366,7 @@ namespace INT63DC_6CH.DialogForms
 
         /// <summary>
         /// Runs from OnLoad. It places the form in the middle of the primary screen, then fixes the
-        /// outer size.
+        /// client size.
         /// </summary>
         private void InitializeContnrol()
         {
@@ -378,7 +378,7 @@ namespace INT63DC_6CH.DialogForms
             this.Location = new Point(x, z);
             // The position above uses the size the form had before this line. If this size
             // changes, the centering is computed from the old one.
-            this.Size = new Size(450, 170);
+            this.ClientSize = new Size(450, 170);
         }
 
 		protected override void OnLoad(System.EventArgs e)
