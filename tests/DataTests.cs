@@ -49,13 +49,16 @@ namespace INT63DC_6CH.Tests
             OpenFromMenu("buttonDataViewer");
             FormDataViewer viewer = main.ChildFormDataViewer;
 
+            List<string> cut = null;
             OnDialog<DialogFormHistoryData>(d =>
             {
+                cut = d.Controls.Cast<Control>().Where(c => !d.ClientRectangle.Contains(c.Bounds)).Select(c => c.Name).ToList();
                 TreeView tree = Find<TreeView>(d, "treeView");
                 tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "2024").Nodes[0].Nodes[0];
                 Click(d, "buttonRead");
             });
             Click(viewer, "buttonFileSelect");
+            Assert.Empty(cut);
             Assert.Equal(new[] { "08:00:00", "08:01:00", "08:02:00" }, Find<SmartX.SmartListBox>(viewer, "listBoxTime").Items);
 
             OnDialog<DialogFormDataViewerFilter>(d =>
@@ -88,9 +91,10 @@ namespace INT63DC_6CH.Tests
             OpenFromMenu("buttonDataStatistics");
             FormDataStatistics statistics = main.ChildFormDataStatistics;
 
-            List<string> offered = null;
+            List<string> offered = null, cut = null;
             OnDialog<DialogFormDataStatistics>(d =>
             {
+                cut = d.Controls.Cast<Control>().Where(c => !d.ClientRectangle.Contains(c.Bounds)).Select(c => c.Name).ToList();
                 TreeView tree = Find<TreeView>(d, "treeView1");
                 offered = tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList();
                 tree.SelectedNode = tree.Nodes[0];
@@ -99,6 +103,7 @@ namespace INT63DC_6CH.Tests
             Click(statistics, "buttonFileSelect");
 
             Assert.Equal(new[] { "20240501-1_0.csv" }, offered);
+            Assert.Empty(cut);
             Assert.Equal("3", Find<SmartX.SmartLabel>(statistics, "labelPassCount1").Text);
             Assert.Equal("102.000", Find<SmartX.SmartLabel>(statistics, "labelPassAverage1").Text);
             Assert.Equal("1.63", Find<SmartX.SmartLabel>(statistics, "labelPassStandardDeviation1").Text);

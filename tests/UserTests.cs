@@ -289,13 +289,19 @@ namespace INT63DC_6CH.Tests
         /// <summary>The user button on the main screen, with the forced change when newPassword is given.</summary>
         private static void LogIn(TestProgram program, Dialogs dialogs, string id, string password, string newPassword = null)
         {
-            dialogs.On<DialogFormLogOn>(d => Enter(d, id, password));
+            List<string> cut = null;
+            dialogs.On<DialogFormLogOn>(d =>
+            {
+                cut = d.Controls.Cast<Control>().Where(c => !d.ClientRectangle.Contains(c.Bounds)).Select(c => c.Name).ToList();
+                Enter(d, id, password);
+            });
             if (newPassword != null)
             {
                 dialogs.On<DialogFormLogOn>(d => Enter(d, newPassword, newPassword));
             }
             Click(program.Main.ChildFormMainDisplay, "buttonUser");
             Assert.Equal(0, dialogs.Pending);
+            Assert.Empty(cut);
             Assert.Equal(id, program.Main.SystemConfig.CurrentUser.ID);
         }
 

@@ -59,7 +59,7 @@ namespace INT63DC_6CH.DialogForms
             left = Screen.PrimaryScreen.Bounds.Width / 2 - this.Size.Width / 2;
             top = Screen.PrimaryScreen.Bounds.Height / 2 - this.Size.Height / 2;
             Location = new Point(left, top);
-            Size = new Size(350, 470);
+            ClientSize = new Size(350, 470);
         }
 
         private void DefaultSetting()

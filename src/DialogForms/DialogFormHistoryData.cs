@@ -80,7 +80,7 @@ namespace INT63DC_6CH.DialogForms
             py = Screen.PrimaryScreen.Bounds.Height / 2 - Size.Height / 2;
 
             Location = new Point(px, py);
-            Size = new Size(350, 470);
+            ClientSize = new Size(350, 470);
         }
 
         #endregion

@@ -813,7 +813,7 @@ namespace INT63DC_6CH.DialogForms
 			y = ( System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height / 2 - this.Size.Height / 2 );
 					
 			this.Location = new System.Drawing.Point( x, y );
-			this.Size = new System.Drawing.Size(710, 470);
+			this.ClientSize = new System.Drawing.Size(710, 470);
 
 			if ( IsChangePassword == false )
 			{
