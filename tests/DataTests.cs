@@ -52,7 +52,7 @@ namespace INT63DC_6CH.Tests
             List<string> cut = null;
             OnDialog<DialogFormHistoryData>(d =>
             {
-                cut = d.Controls.Cast<Control>().Where(c => !d.ClientRectangle.Contains(c.Bounds)).Select(c => c.Name).ToList();
+                cut = TestProgram.CutOff(d);
                 TreeView tree = Find<TreeView>(d, "treeView");
                 tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "2024").Nodes[0].Nodes[0];
                 Click(d, "buttonRead");
@@ -94,7 +94,7 @@ namespace INT63DC_6CH.Tests
             List<string> offered = null, cut = null;
             OnDialog<DialogFormDataStatistics>(d =>
             {
-                cut = d.Controls.Cast<Control>().Where(c => !d.ClientRectangle.Contains(c.Bounds)).Select(c => c.Name).ToList();
+                cut = TestProgram.CutOff(d);
                 TreeView tree = Find<TreeView>(d, "treeView1");
                 offered = tree.Nodes.Cast<TreeNode>().Select(n => n.Text).ToList();
                 tree.SelectedNode = tree.Nodes[0];

@@ -281,7 +281,7 @@ namespace INT63DC_6CH.Tests
         {
             FormMainDisplay display = Start();
             var shown = new List<string>();
-            Action<Form> look = d => shown.AddRange(new[] { d.Name }.Concat(d.Controls.Cast<Control>().Where(c => !d.ClientRectangle.Contains(c.Bounds)).Select(c => c.Name + " cut off")));
+            Action<Form> look = d => shown.AddRange(new[] { d.Name }.Concat(TestProgram.CutOff(d).Select(n => n + " cut off")));
             Answer<DialogFormNumKeyPad>(k =>
             {
                 look(k);

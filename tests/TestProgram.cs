@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -84,6 +85,12 @@ namespace INT63DC_6CH.Tests
             Stop();
             Launch();
             return Main;
+        }
+
+        /// <summary>The names of the dialog's own controls that do not lie whole inside its client area.</summary>
+        public static List<string> CutOff(Form dialog)
+        {
+            return dialog.Controls.Cast<Control>().Where(c => !dialog.ClientRectangle.Contains(c.Bounds)).Select(c => c.Name).ToList();
         }
 
         /// <summary>Runs the message loop for ms milliseconds.</summary>

@@ -292,7 +292,7 @@ namespace INT63DC_6CH.Tests
             List<string> cut = null;
             dialogs.On<DialogFormLogOn>(d =>
             {
-                cut = d.Controls.Cast<Control>().Where(c => !d.ClientRectangle.Contains(c.Bounds)).Select(c => c.Name).ToList();
+                cut = TestProgram.CutOff(d);
                 Enter(d, id, password);
             });
             if (newPassword != null)
