@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Devices;
 using INT63DC_6CH.Forms;
 using Xunit;
+using static INT63DC_6CH.Tests.TestProgram;
 
 namespace INT63DC_6CH.Tests
 {
@@ -51,11 +52,6 @@ namespace INT63DC_6CH.Tests
         private void PumpUntil(Func<bool> done)
         {
             Assert.True(m_Program.PumpUntil(done, 10000), "timed out");
-        }
-
-        private static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
         private static void Click(object owner, string field)

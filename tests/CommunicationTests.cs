@@ -9,6 +9,7 @@ using INT63DC_6CH.DialogForms;
 using INT63DC_6CH.Forms;
 using Devices;
 using Xunit;
+using static INT63DC_6CH.Tests.TestProgram;
 
 namespace INT63DC_6CH.Tests
 {
@@ -199,11 +200,6 @@ namespace INT63DC_6CH.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
             return port;
-        }
-
-        private static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
         private static void Click(object owner, string control)

@@ -13,6 +13,7 @@ using INT63DC_6CH.DialogForms;
 using INT63DC_6CH.Forms;
 using SmartX;
 using Xunit;
+using static INT63DC_6CH.Tests.TestProgram;
 
 namespace INT63DC_6CH.Tests
 {
@@ -48,11 +49,6 @@ namespace INT63DC_6CH.Tests
         private void PumpUntil(Func<bool> done)
         {
             Assert.True(m_Program.PumpUntil(done, 10000), "timed out");
-        }
-
-        private static T Get<T>(object owner, string field)
-        {
-            return (T)owner.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
         }
 
         private static void Click(object owner, string control)

@@ -9,6 +9,7 @@ using Devices;
 using INT63DC_6CH.DialogForms;
 using INT63DC_6CH.Forms;
 using Xunit;
+using static INT63DC_6CH.Tests.TestProgram;
 
 namespace INT63DC_6CH.Tests
 {
@@ -280,19 +281,6 @@ namespace INT63DC_6CH.Tests
                 }
             };
             timer.Start();
-        }
-
-        private static T Get<T>(object owner, string field)
-        {
-            for (Type type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo info = type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (info != null)
-                {
-                    return (T)info.GetValue(owner);
-                }
-            }
-            throw new MissingFieldException(owner.GetType().Name, field);
         }
 
         /// <summary>Clicks a visible, enabled control as a touch would.</summary>

@@ -87,6 +87,20 @@ namespace INT63DC_6CH.Tests
             return Main;
         }
 
+        /// <summary>The value of the owner's field of that name, declared on its type or a base type.</summary>
+        public static T Get<T>(object owner, string field)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo info = type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (info != null)
+                {
+                    return (T)info.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, field);
+        }
+
         /// <summary>The names of the dialog's own controls that do not lie whole inside its client area.</summary>
         public static List<string> CutOff(Form dialog)
         {

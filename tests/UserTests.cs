@@ -9,6 +9,7 @@ using INT63DC_6CH.DialogForms;
 using INT63DC_6CH.Forms;
 using INT63DC_6CH.In_UserManager;
 using Xunit;
+using static INT63DC_6CH.Tests.TestProgram;
 
 namespace INT63DC_6CH.Tests
 {
@@ -356,19 +357,6 @@ namespace INT63DC_6CH.Tests
         private static void Yes(DialogFormYesNo dialog)
         {
             Click(dialog, "buttonYes");
-        }
-
-        private static T Get<T>(object owner, string field)
-        {
-            for (Type type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo info = type.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (info != null)
-                {
-                    return (T)info.GetValue(owner);
-                }
-            }
-            throw new MissingFieldException(owner.GetType().Name, field);
         }
 
         private static void Call(object owner, string method)
