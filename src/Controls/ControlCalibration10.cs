@@ -238,7 +238,7 @@ namespace INT63DC_6CH.Controls
             // While the equipment reports Start, the labels keep their last values.
             if (status == EquipmentStatus.Start) return;
 
-            for (int i = 0; i < weights.Count; i++)
+            for (int i = 0; i < CollLabelWeight.Count; i++)
             {
                 // Every lane's label is updated, but only a selected lane drives the help text,
                 // the command buttons and the history entries.

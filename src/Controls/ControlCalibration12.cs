@@ -207,7 +207,7 @@ namespace INT63DC_6CH.Controls
 			// INIT
 			if (this.CollLabelWeight == null || weights.Count < this.CollLabelWeight.Count || status == DataStore.EquipmentStatus.Start) return;
 
-			for (int i = 0; i < weights.Count; i++)
+			for (int i = 0; i < this.CollLabelWeight.Count; i++)
 			{
 				if (this.CollButtonLane[i].ButtonStatus == SmartButton.BUTSTATUS.DOWN)
 					UpdateLabelWeight(i, this.CollLabelWeight[i], weights[i], true);

@@ -211,7 +211,7 @@ namespace INT63DC_6CH.Controls
                 return;
             }
 
-            for( var column = 0; column < weights.Count; column++ ) {
+            for( var column = 0; column < CollLabelWeight.Count; column++ ) {
                 // 選択中のレーンかどうかを判定
                 if( CollButtonLane[column].ButtonStatus == SmartButton.BUTSTATUS.DOWN) {
                     UpdateLabelWeight(column, CollLabelWeight[column], weights[column], true);

@@ -268,7 +268,7 @@ namespace INT63DC_6CH.Controls
                 return;
             }
 
-            for (int nIndex = 0; nIndex < weights.Count; nIndex++)
+            for (int nIndex = 0; nIndex < this.CollLabelWeight.Count; nIndex++)
             {
                 if (this.CollButtonLane[nIndex].ButtonStatus == SmartButton.BUTSTATUS.Down) 
                 {

@@ -245,7 +245,7 @@ namespace INT63DC_6CH.Controls
                 return;
             }
 
-            for (int i = 0; i < weights.Count; i++)
+            for (int i = 0; i < CollLabelWeight.Count; i++)
             {
                 // Only checked lanes change the help text, the parent's buttons and the audit log.
                 // Unchecked lanes only get their label updated.
