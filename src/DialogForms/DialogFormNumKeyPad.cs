@@ -277,7 +277,7 @@ namespace INT63DC_6CH.DialogForms
             if (value == null)
                 return;
 
-            intValue = int.Parse(value);
+            intValue = value.Length == 0 ? 0 : int.Parse(value);
             if (DecimalPlaces == 0)
             {
                 // The length is taken after int.Parse, so leading zeros are dropped and do not
