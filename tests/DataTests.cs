@@ -204,6 +204,24 @@ namespace INT63DC_6CH.Tests
             Assert.Contains(",DataBackup,Inspection,", File.ReadAllText(HistoryFileOfToday()));
         }
 
+        /// <summary>Other files that are pictures only are moved unencrypted and reach the stick.</summary>
+        [Fact]
+        public void Part11OtherBackup_OfPicturesOnly_CopiesThemToUsb()
+        {
+            Start(true);
+            WriteFile(@"SD Card/DataBackup/capture.jpg", "picture");
+            Directory.CreateDirectory(Usb);
+            OpenFromMenu("buttonDataBackup");
+
+            AnswerMessages();
+            Click(main.ChildFormDataBackup_Part11, "buttonOtherBackup");
+            Assert.True(program.PumpUntil(() => messages.Count > 0, 20000));
+
+            Assert.Equal(new[] { "Notice" }, messages);
+            string folder = Directory.GetDirectories(Path.Combine(Usb, main.SystemConfig.SerialNumber ?? "", "Data", "Others")).Single();
+            Assert.Equal("picture", File.ReadAllText(Path.Combine(folder, "capture.jpg")).Trim());
+        }
+
         [Theory]
         [InlineData("backup, no USB folder", false, true, "Error 05")]
         [InlineData("backup, no data", false, false, "Error 04")]

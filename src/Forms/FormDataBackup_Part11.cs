@@ -399,7 +399,10 @@ namespace INT63DC_6CH.Forms
                 }
 
                 //첫 파일 암호화.
-                EncryptionFile(Q_FileList.Dequeue());
+                if (Q_FileList.Count == 0)
+                    timerFileCopy.Enabled = true;
+                else
+                    EncryptionFile(Q_FileList.Dequeue());
             }
             catch
             {
