@@ -451,9 +451,9 @@ namespace INT63DC_6CH.Forms
             // The initial keypad text is the current sorter 2 value.
             if (NumPadDlg.ShowDialog() == DialogResult.OK)
             {
-                // The two sorter locations must differ. An equal value shows message dialog 1 and
-                // keeps the old text.
-                if (NumPadDlg.StringValue == this.labelSorter1Location.Text)
+                // The allowed range is 1 to 9999, and the two sorter locations must differ. An
+                // invalid or equal value shows message dialog 1 and keeps the old text.
+                if (NumPadDlg.doubleValue < 1 || NumPadDlg.doubleValue > 9999 || NumPadDlg.StringValue == this.labelSorter1Location.Text)
                 {
                     DialogFormMessage MessageDlg = new DialogFormMessage(1, this.ParentForm.SystemConfig.Language);
                     MessageDlg.ShowDialog();
