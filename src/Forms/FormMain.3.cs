@@ -803,6 +803,7 @@ namespace INT63DC_6CH.Forms
         public void LoadProductFile(ref ProductItem item, int index)
         {
             bool isExist = false;
+            bool isRead = false;
             string readFile = "";
             StructProductItem structPrd;
 
@@ -861,6 +862,7 @@ namespace INT63DC_6CH.Forms
                     {
                         item.UnderRangeLimit = structPrd.UnderRangeLimit;
                     }
+                    isRead = true;
                 }
             }
             catch
@@ -874,11 +876,11 @@ namespace INT63DC_6CH.Forms
             }
 
             smartFileIO.Close();
-            // This always writes the item back to record index after closing. That keeps the
-            // filled-in limits for records that had none. It also runs when the read failed or
-            // returned false, and then writes item exactly as the caller passed it in. The Close
+            // When the read succeeded, this writes the item back to record index after closing.
+            // That keeps the filled-in limits for records that had none. The Close
             // must come first, because SaveProductFile opens the same smartFileIO again.
-            SaveProductFile(item, index);
+            if (isRead == true)
+                SaveProductFile(item, index);
         }
         #endregion
 
