@@ -116,7 +116,7 @@ namespace INT63DC_6CH.Forms
             bool exists;
             // Returns before the file is opened, so no file is created and nothing needs to be
             // closed.
-            if (items.Count < 12) { return; }
+            if (items.Count < 16) { return; }
             filename = this.PathSystemFileFolder + @"counterItem2.int";
             // The path must be set before Open, because Open and CreateCounterFile2 both work on
             // whatever FilePathName holds.
@@ -218,7 +218,7 @@ namespace INT63DC_6CH.Forms
             string filename = "";
             bool exists;
             // Returns before the file is opened. In that case items keeps its current counts.
-            if (items.Count < 12) { return; }
+            if (items.Count < 16) { return; }
             filename = this.PathSystemFileFolder + @"counterItem2.int";
             // Uses the same file name as SaveCounterFile2, so records written there are what is
             // read here.
