@@ -69,6 +69,9 @@ namespace INT63DC_6CH.Tests
                     Assert.Equal(Mbap(3, 0x84, 3), Ask(program, plc, Mbap(6, 4, 4, 0xB0, 0, 126)));  // more than 125 registers
                     Assert.Equal(Mbap(7, 4, 4, 0, 0, 0, 0), Ask(program, plc, Mbap(6, 4, 7, 0xD0, 0, 2)));   // 2000: no register there
                     Assert.Equal(Mbap(5, 3, 2, 0, 0), Ask(program, plc, Mbap(6, 3, 0, 40, 0, 1)));
+                    // 40015 Product change to 1001, past the last product: 40017 reports the failure
+                    Assert.Equal(Mbap(6, 16, 0, 14, 0, 2), Ask(program, plc, Mbap(11, 16, 0, 14, 0, 2, 4, 0, 0, 1001 >> 8, 1001 & 0xFF)));
+                    Assert.Equal(Mbap(5, 3, 2, 0, 2), Ask(program, plc, Mbap(6, 3, 0, 16, 0, 1)));
                 }
             }
         }

@@ -248,12 +248,16 @@ namespace INT63DC_6CH.Forms
                                         Current40000ModbusData._40015_ProductChange <= 1000)
                                     {
                                         ChildFormMainDisplay.ProductChange(Current40000ModbusData._40015_ProductChange);
+                                        Current40000ModbusData._40017_ProductChangeResult = 1;
+                                    }
+                                    else
+                                    {
+                                        Current40000ModbusData._40017_ProductChangeResult = 2;
                                     }
 
                                     // The register is cleared whether or not the number was in
                                     // range.
                                     Current40000ModbusData._40015_ProductChange = 0;
-                                    Current40000ModbusData._40017_ProductChangeResult = 1;
                                 }
                                 else
                                 {
