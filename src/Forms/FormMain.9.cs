@@ -170,9 +170,9 @@ namespace INT63DC_6CH.Forms
         /// </summary>
         public void EthernetClientConnect()          // client connect
         {
-            // The flag stays false while a receive thread is connected, so a second thread is
-            // never started alongside it.
-            if (IsEthernetThreadStop == false)
+            // The flag stays false while a receive thread is connected, and the thread is alive
+            // while it connects, so a second thread is never started alongside it.
+            if (IsEthernetThreadStop == false || (cpClientThread != null && cpClientThread.IsAlive))
             {
                 return;
             }
@@ -207,6 +207,8 @@ namespace INT63DC_6CH.Forms
             // throw, and the loop must not continue after that.
             IsEthernetThreadStop = true;
             IsModbusCommonDataSend = false;
+            // The old receive thread is let go, so a connect right after this starts a new one.
+            cpClientThread = null;
             DelegateUISeverStatus(false);
 
             if (EthernetStmReader != null)
