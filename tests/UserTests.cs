@@ -222,6 +222,11 @@ namespace INT63DC_6CH.Tests
                 Click(program.Main.ChildFormMainDisplay, "buttonMenu");
                 Assert.False(Get<Control>(program.Main.ChildFormMenu, "buttonInformation").Enabled);
                 Assert.True(Get<Control>(program.Main.ChildFormMenu, "buttonConfiguration").Enabled);
+                // The board's product number refreshes the product display; level 1 still sets no weights.
+                Click(program.Main.ChildFormMenu, "buttonBack");
+                FormMain main = program.Main;
+                main.ChildFormMainDisplay.UpdateCurrentProductDisplay(main.EquipmentStatus, main.CurrentProductItem, main.CurrentJudgmentSetItem, main.CollectionWeightData);
+                Assert.False(Get<Control>(main.ChildFormMainDisplay, "buttonUnder").Enabled);
             }
         }
 

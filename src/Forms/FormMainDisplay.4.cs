@@ -645,20 +645,39 @@ namespace INT63DC_6CH.Forms
             // メイン　メニューボタンイネーブルをTrue
             buttonMenu.Enabled = true;
             // This runs after the per-level permissions set in UpdateDisplayUser, and buttonMenu
-            // has just been set true for every group. For Level1, Level2, Level3 and Developer,
-            // the product and weight buttons and panelSubMenu2 are set true whatever the level
-            // permissions say. Admin, NotLogin, LogOut and None keep whatever state they already
+            // has just been set true for every group. For Level1, Level2 and Level3, the product
+            // and weight buttons and panelSubMenu2 follow the level permissions; for Developer
+            // they are set true. Admin, NotLogin, LogOut and None keep whatever state they already
             // had.
             if (ParentForm.SystemConfig.IsLogin)
             {
                 if (ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level1 || ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level2 || ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level3 || ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Developer)
                 {
-                    buttonProductNo.Enabled = true;
-                    buttonUnder.Enabled = true;
-                    buttonPass.Enabled = true;
-                    buttonOver.Enabled = true;
-                    buttonTare.Enabled = true;
-                    panelSubMenu2.Enabled = true;
+                    bool productNo = true, weight = true, subMenu = true;
+                    if (ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level1)
+                    {
+                        productNo = ParentForm.CurrentUserGroup.Level1.IsMainDisplayProductNo;
+                        weight = ParentForm.CurrentUserGroup.Level1.IsMainDisplayWeightSetting;
+                        subMenu = ParentForm.CurrentUserGroup.Level1.IsMainDisplaySubMenu;
+                    }
+                    else if (ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level2)
+                    {
+                        productNo = ParentForm.CurrentUserGroup.Level2.IsMainDisplayProductNo;
+                        weight = ParentForm.CurrentUserGroup.Level2.IsMainDisplayWeightSetting;
+                        subMenu = ParentForm.CurrentUserGroup.Level2.IsMainDisplaySubMenu;
+                    }
+                    else if (ParentForm.SystemConfig.CurrentUser.Group == UserGroup.Level3)
+                    {
+                        productNo = ParentForm.CurrentUserGroup.Level3.IsMainDisplayProductNo;
+                        weight = ParentForm.CurrentUserGroup.Level3.IsMainDisplayWeightSetting;
+                        subMenu = ParentForm.CurrentUserGroup.Level3.IsMainDisplaySubMenu;
+                    }
+                    buttonProductNo.Enabled = productNo;
+                    buttonUnder.Enabled = weight;
+                    buttonPass.Enabled = weight;
+                    buttonOver.Enabled = weight;
+                    buttonTare.Enabled = weight;
+                    panelSubMenu2.Enabled = subMenu;
                 }
             }
             else
