@@ -249,6 +249,7 @@ namespace INT63DC_6CH.In_SerialManger
             // The buffer is freed as soon as the send returns, so the library must be finished
             // with pData by then.
             Marshal.FreeHGlobal(pData);
+            Marshal.FreeBSTR(commPort);
         }
 
 
@@ -274,6 +275,7 @@ namespace INT63DC_6CH.In_SerialManger
             DLL_SerialMgr_PortSendMsg(commport, pData, dataLength);
 
             Marshal.FreeHGlobal(pData);
+            Marshal.FreeBSTR(commport);
         }
         #endregion
         #endregion
