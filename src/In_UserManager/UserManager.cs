@@ -666,6 +666,7 @@ namespace INT63DC_6CH.In_UserManager
             }
             IntPtr ip_id = Marshal.StringToBSTR(data);
             DLL_UserMgr_GetUserListID(ip_id);
+            Marshal.FreeBSTR(ip_id);
         }
 
         /// <summary>
@@ -693,6 +694,9 @@ namespace INT63DC_6CH.In_UserManager
             // The native int result is dropped. Only the Direct password methods return it to the
             // caller.
             DLL_UserMgr_UserNew(ip_id, ip_pw, fAdmin, expire_period_pw, expire_period_account, active_level, ip_menu);
+            Marshal.FreeHGlobal(ip_menu);
+            Marshal.FreeBSTR(ip_id);
+            Marshal.FreeBSTR(ip_pw);
         }
 
         public static void UserManager_UserAddHistoryPW(string sID, string sHistoryPW)
@@ -718,6 +722,9 @@ namespace INT63DC_6CH.In_UserManager
             Marshal.StructureToPtr(menuId, ip_menu, false);
       
             DLL_UserMgr_UserModify(ip_id, ip_pw, fAdmin, expire_period_pw, expire_period_account, active_level, ip_menu);
+            Marshal.FreeHGlobal(ip_menu);
+            Marshal.FreeBSTR(ip_id);
+            Marshal.FreeBSTR(ip_pw);
         }
 
         public static void UserManager_UserModifyPW(string sID, string sNewPW)
@@ -725,6 +732,8 @@ namespace INT63DC_6CH.In_UserManager
             IntPtr ip_id = Marshal.StringToBSTR(sID.ToString());
             IntPtr ip_pw = Marshal.StringToBSTR(sNewPW.ToString());
             DLL_UserMgr_UserModifyPW(ip_id, ip_pw);
+            Marshal.FreeBSTR(ip_id);
+            Marshal.FreeBSTR(ip_pw);
         }
 
         /// <summary>
@@ -736,6 +745,8 @@ namespace INT63DC_6CH.In_UserManager
             IntPtr ip_id = Marshal.StringToBSTR(sID.ToString());
             IntPtr ip_pw = Marshal.StringToBSTR(sNewPW.ToString());
             result = DLL_UserMgr_UserModifyPWDirect(ip_id, ip_pw);
+            Marshal.FreeBSTR(ip_id);
+            Marshal.FreeBSTR(ip_pw);
             return result;
         }
 
@@ -745,6 +756,8 @@ namespace INT63DC_6CH.In_UserManager
             IntPtr ip_id = Marshal.StringToBSTR(sID.ToString());
             IntPtr ip_pw = Marshal.StringToBSTR(sNewPW.ToString());
             result = DLL_UserMgr_UserResetPWDirect(ip_id, ip_pw);
+            Marshal.FreeBSTR(ip_id);
+            Marshal.FreeBSTR(ip_pw);
             return result;
         }
 
@@ -754,12 +767,15 @@ namespace INT63DC_6CH.In_UserManager
             IntPtr ip_new_id = Marshal.StringToBSTR(sNewID.ToString());
      
             DLL_UserMgr_UserModifyID(ip_id, ip_new_id);
+            Marshal.FreeBSTR(ip_id);
+            Marshal.FreeBSTR(ip_new_id);
         }
 
         public static void UserManager_UserModifyOthers(string sID, int fadmin, int period_expire_pw, int period_expire_account, int active_level)
         {
             IntPtr ip_id = Marshal.StringToBSTR(sID.ToString());
             DLL_UserMgr_UserModifyOthers(ip_id, fadmin, period_expire_pw, period_expire_account, active_level);
+            Marshal.FreeBSTR(ip_id);
         }
 
         public static void UserManager_UserDel(string sID)
@@ -790,6 +806,8 @@ namespace INT63DC_6CH.In_UserManager
             IntPtr ip_id = Marshal.StringToBSTR(sID.ToString());
             IntPtr ip_pw = Marshal.StringToBSTR(sPW.ToString());
             DLL_UserMgr_UserLoginCB(ip_id, ip_pw);
+            Marshal.FreeBSTR(ip_id);
+            Marshal.FreeBSTR(ip_pw);
         }
 
         /// <summary>
@@ -800,6 +818,8 @@ namespace INT63DC_6CH.In_UserManager
             IntPtr ip_id = Marshal.StringToBSTR(sID.ToString());
             IntPtr ip_pw = Marshal.StringToBSTR(sPW.ToString());
             DLL_UserMgr_UserLoginDirect(ip_id, ip_pw, ref user_info);
+            Marshal.FreeBSTR(ip_id);
+            Marshal.FreeBSTR(ip_pw);
         }
 
         public static void UserManager_UserLogout()
@@ -840,6 +860,7 @@ namespace INT63DC_6CH.In_UserManager
         {
             IntPtr ip_id = Marshal.StringToBSTR(sID.ToString());
             DLL_UserMgr_GetUserListID(ip_id);
+            Marshal.FreeBSTR(ip_id);
         }
 
         public static void UserManager_GetUserListName()
