@@ -1,4 +1,4 @@
-// Issue 7: calibration, equipment test and I/O test screens, opened from the menu, with the board
+// Calibration, equipment test and I/O test screens, opened from the menu, with the board
 // stand-in (stubs/Devices, BoardTestModes.cs) run in-process on a free port.
 using System;
 using System.Drawing;

@@ -14,7 +14,7 @@ using static INT63DC_6CH.Tests.TestProgram;
 namespace INT63DC_6CH.Tests
 {
     /// <summary>
-    /// Issue 4: a PLC on Modbus TCP, STD telegrams of results to an Ethernet peer and to COM3, the
+    /// A PLC on Modbus TCP, STD telegrams of results to an Ethernet peer and to COM3, the
     /// servo drive on COM1 from the motor setting screen. Peers and devices listen on free ports.
     /// </summary>
     public class CommunicationTests

@@ -15,7 +15,7 @@ using Xunit;
 namespace INT63DC_6CH.Tests
 {
     /// <summary>
-    /// Issue 9: data viewer, data statistics, data backup and the Part 11 encrypted backup, each
+    /// Data viewer, data statistics, data backup and the Part 11 encrypted backup, each
     /// opened from the menu of a running FormMain and driven through its buttons and dialogs.
     /// </summary>
     public class DataTests : IDisposable

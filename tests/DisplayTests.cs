@@ -1,4 +1,4 @@
-// The main screen (issue 5): FormMainDisplay and its lane views, the program started as
+// The main screen: FormMainDisplay and its lane views, the program started as
 // Program.Main starts it, the board stand-in (stubs/Devices) run in-process on a free port.
 using System;
 using System.Collections;

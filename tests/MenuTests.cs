@@ -14,7 +14,7 @@ using static INT63DC_6CH.Tests.TestProgram;
 namespace INT63DC_6CH.Tests
 {
     /// <summary>
-    /// Issue 6: the menu's tiles and the setting screens behind them, driven from the menu of a
+    /// The menu's tiles and the setting screens behind them, driven from the menu of a
     /// running FormMain with the main board stand-in on COM2. Dialogs are answered from a timer.
     /// </summary>
     public class MenuTests : IDisposable

@@ -1,4 +1,4 @@
-// The weighing loop with the main board (issue 3): the program started as Program.Main starts
+// The weighing loop with the main board: the program started as Program.Main starts
 // it, the board stand-in (stubs/Devices) run in-process on a free port.
 using System;
 using System.Collections.ObjectModel;
