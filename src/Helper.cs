@@ -21,12 +21,12 @@ namespace INT63DC_6CH
         #region Control characters
 
         /// <summary>
-        /// Start of text (0x02), written before each telegram body in FormMain.7.cs.
+        /// Start of text (0x02), written before each telegram body in FormMain.Protocols.cs.
         /// </summary>
         public const char STX = (char)0x02;
 
         /// <summary>
-        /// End of text (0x03), written after each telegram body in FormMain.7.cs.
+        /// End of text (0x03), written after each telegram body in FormMain.Protocols.cs.
         /// </summary>
         public const char ETX = (char)0x03;
 

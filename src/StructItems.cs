@@ -5,7 +5,7 @@ namespace INT63DC_6CH;
 // JudgmentSetItem.int, counterItem.int, counterItem2.int, UserGroup.int). A record is the
 // Marshal.SizeOf bytes of its struct, written with Marshal.StructureToPtr and read back with
 // Marshal.PtrToStructure, so the field order below is the file layout. Fields are listed in the
-// order the writers (FormMain.3.cs, FormMain.4.cs, FormMain.5.cs, FormFactoryInitialize.cs)
+// order the writers (FormMain.SettingFiles.cs, FormMain.CounterFile.cs, FormMain.UserGroupFile.cs, FormFactoryInitialize.cs)
 // assign them.
 //
 // Several writers declare a local of these types without new and assign every field before the

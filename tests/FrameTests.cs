@@ -6,7 +6,7 @@ using Xunit;
 
 namespace INT63DC_6CH.Tests
 {
-    /// <summary>What the program puts on the board link (FormMain.2.cs).</summary>
+    /// <summary>What the program puts on the board link (FormMain.BoardLink.cs).</summary>
     public class FrameTests
     {
         [Fact]

@@ -1,5 +1,5 @@
 // Stand-in for the weighing main board of the checkweigher: the device on the panel program's
-// serial link COM2 (FormMain.2.cs). It listens on the TCP address that ports.cfg gives for COM2,
+// serial link COM2 (FormMain.BoardLink.cs). It listens on the TCP address that ports.cfg gives for COM2,
 // where the SmartX SmartSerialPort stand-in connects, and speaks the board's frames: text between
 // STX (2) and ETX (3), ending in a two-character checksum (the low byte of the sum of the text's
 // bytes, as two uppercase hex digits, FormMain.Checksumcalculator).

@@ -1,5 +1,5 @@
 // Stand-in for the servo drive of the checkweigher: the device on the panel program's COM1, a
-// Modbus RTU slave (FormMain.9.cs ServoMotorRead1/2 and ServoMotorWrite*, used by the motor
+// Modbus RTU slave (FormMain.LinksAndEvents.cs ServoMotorRead1/2 and ServoMotorWrite*, used by the motor
 // setting screen FormMotorSetting). It listens on the TCP address that ports.cfg gives for COM1,
 // where the SmartX SmartModbus stand-in connects, and answers RTU frames sent to its slave address
 // (slave address, function, data, CRC-16 low byte first):
