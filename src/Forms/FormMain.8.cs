@@ -47,7 +47,7 @@ namespace INT63DC_6CH.Forms
             int taddress = 0;
             int treadcount = 0;
             int sendcount = 0;
-            int merci = 0;
+            int registerOffset = 0;
 
 
             byte[] TsendByte = null;
@@ -79,8 +79,8 @@ namespace INT63DC_6CH.Forms
                 // of 3 writes offsets 14, 15 and 16 into bytes 0-1, 2-3 and 4-5.
                 for (int i = taddress; i < taddress + treadcount; sendcount = sendcount + 2, i++)
                 {
-                    merci = i;
-                    switch(merci)
+                    registerOffset = i;
+                    switch(registerOffset)
                     {
                         // One-register values send bytes 1 then 0, so the register carries the low
                         // 16 bits, high byte first. A value of 300 (0x012C) goes out as 01 2C.
@@ -266,8 +266,8 @@ namespace INT63DC_6CH.Forms
                 // Unlike that branch, a default case covers every offset not listed.
                 for (int i = taddress; i < taddress + treadcount; sendcount = sendcount + 2, i++)
                 {
-                    merci = i;
-                switch(merci)
+                    registerOffset = i;
+                switch(registerOffset)
                     {
                         // Each setting is sent as a 32-bit IEEE 754 single over two registers,
                         // high word at the even offset. The double is narrowed to float first, so
