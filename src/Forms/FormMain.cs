@@ -111,7 +111,7 @@ namespace INT63DC_6CH.Forms
         public ProductItem CurrentProductItem;
         public JudgmentSetItem CurrentJudgmentSetItem;
         public OptionParameterItem CurrentOptionParameterItem;
-        public CommunicationStatusItem CommunicationDraleRia;
+        public CommunicationStatusItem CommunicationStatus;
         public UserPasswordType CurrentUserPasswordType;
         public In_UserManager.UserGroup CurrentUserGroup;
         public List<string> ListDllUserName;
@@ -537,7 +537,7 @@ namespace INT63DC_6CH.Forms
             CurrentProductItem = new ProductItem();
             CurrentJudgmentSetItem = new JudgmentSetItem();
             CurrentOptionParameterItem = new OptionParameterItem();
-            CommunicationDraleRia = new CommunicationStatusItem();
+            CommunicationStatus = new CommunicationStatusItem();
             CurrentAlarmList = new AlarmList();
             CurrentUserPasswordType = new UserPasswordType();
             CurrentUserGroup = new In_UserManager.UserGroup();
