@@ -763,7 +763,7 @@ namespace INT63DC_6CH.Forms
             // NullReferenceException and any other type throws InvalidCastException, even though
             // ParentForm already holds a FormMain.
             this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormMenu);
         }
 
         #endregion

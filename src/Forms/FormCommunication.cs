@@ -2246,7 +2246,7 @@ namespace INT63DC_6CH.Forms
         {
             // The menu form is refreshed before it is shown, so it displays current settings.
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormMenu);
         }
 
         //Ethernet Start

@@ -1499,7 +1499,7 @@ namespace INT63DC_6CH.Forms
             // The menu screen is refreshed before it is shown. Owner must be a FormMain, or the
             // cast throws InvalidCastException.
             this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)Owner).smartForm.Show(2);
+            ((FormMain)Owner).smartForm.Show((int)FormStore.FormMenu);
         }
         #endregion
 

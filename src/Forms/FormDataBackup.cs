@@ -390,7 +390,7 @@ namespace INT63DC_6CH.Forms
         {
             // The menu form is refreshed before it is shown again.
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((INT63DC_6CH.Forms.FormMain)base.Owner).smartForm.Show(2);
+            ((INT63DC_6CH.Forms.FormMain)base.Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
         #endregion
 

@@ -955,7 +955,7 @@ namespace INT63DC_6CH.Forms
         /// </summary>
         private void buttonBack_Click(object sender, EventArgs e)
         {
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
 
         private void treeViewInspection_AfterSelect(object sender, TreeViewEventArgs e)

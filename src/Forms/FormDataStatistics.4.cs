@@ -104,7 +104,7 @@ namespace INT63DC_6CH.Forms
         {
             ParentForm.ChildFormMenu.DisplayRefresh();
 
-            ((FormMain)Owner).smartForm.Show(2);
+            ((FormMain)Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
 
         private void buttonFileSelect_Click(object sender, EventArgs e) {

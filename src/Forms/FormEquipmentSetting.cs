@@ -406,7 +406,7 @@ namespace INT63DC_6CH.Forms
             // The menu form is refreshed before it is shown. The cast requires Owner to be a
             // FormMain; ParentForm is not used for this.
             ParentForm.ChildFormMenu.DisplayRefresh();            // Activity internal settings form
-            ((FormMain)this.Owner).smartForm.Show(2);            // Call Setting Form
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormMenu);            // Call Setting Form
         }
 
         /// <summary>

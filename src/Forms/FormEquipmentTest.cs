@@ -655,7 +655,7 @@ namespace INT63DC_6CH.Forms
             // shown. Owner is cast to FormMain, so this form must be owned by a FormMain.
             this.labelAdcLogOpen.Visible = false;
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
 
         #endregion

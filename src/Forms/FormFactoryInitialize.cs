@@ -566,7 +566,7 @@ namespace INT63DC_6CH.Forms
 		private void buttonBack_Click(object sender, EventArgs e)
 		{
 			this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)(this.Owner)).smartForm.Show(2);
+            ((FormMain)(this.Owner)).smartForm.Show((int)FormStore.FormMenu);
 		}
 	}
 }

@@ -485,7 +485,7 @@ namespace INT63DC_6CH.Forms
         {
             InitializeControl();
             this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)DataStore.FormStore.FormMenu);
         }
 
         /// <summary>

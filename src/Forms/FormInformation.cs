@@ -243,7 +243,7 @@ namespace INT63DC_6CH.Forms
         {
             // The menu is refreshed before it is shown. Owner must be the FormMain.
             this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormMenu);
         }
         #endregion
     }

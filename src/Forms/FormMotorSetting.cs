@@ -403,7 +403,7 @@ namespace INT63DC_6CH.Forms
             // Owner, not ParentForm, is cast here, so this form must be owned by a FormMain for
             // the cast to succeed.
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)Owner).smartForm.Show(2);
+            ((FormMain)Owner).smartForm.Show((int)FormStore.FormMenu);
         }
 
         private void buttonOpen_Click(object sender, EventArgs e)

@@ -182,7 +182,7 @@ namespace INT63DC_6CH.Forms
             // The menu form is refreshed before the main form switches pages, so it shows current
             // values when it comes back.
             this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormMenu);
         }
 
         // Save

@@ -240,7 +240,7 @@ namespace INT63DC_6CH.Forms
                 TimerForTimeSetting.Enabled = true;
             
             this.ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)Owner).smartForm.Show(2);
+            ((FormMain)Owner).smartForm.Show((int)FormStore.FormMenu);
         }
 
         #endregion Form Events

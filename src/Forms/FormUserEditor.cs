@@ -1175,7 +1175,7 @@ namespace INT63DC_6CH.Forms
             // The menu is refreshed before it is shown. Owner must be the FormMain, because the
             // cast fails otherwise.
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormMenu);
         }
         private void buttonNew_Click(object sender, EventArgs e)
         {
@@ -1249,7 +1249,7 @@ namespace INT63DC_6CH.Forms
         {
             // The group editor is refreshed before page 18 is shown.
             ParentForm.ChildFormUserGroupEditor.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(18);
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormUserGroupEditor);
         }
 
         private void labelID_Click(object sender, EventArgs e)

@@ -336,7 +336,7 @@ namespace INT63DC_6CH.Forms
             ParentForm.ChildFormUserEditor.DisplayRefresh();
 
             // 소유 폼의 이전 화면을 호출한다.
-            ((FormMain)Owner).smartForm.Show(14);
+            ((FormMain)Owner).smartForm.Show((int)DataStore.FormStore.FormUserEditor);
         }
     }
 }
