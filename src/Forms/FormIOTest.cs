@@ -379,7 +379,7 @@ namespace INT63DC_6CH.Forms
             // On any column count other than 16, outputs 33 to 40 are hidden and outputs 1 to 32
             // shift right by 50 px. For example, a button at X = 120 moves to X = 170. This relies
             // on the collection order, where indexes 32 to 39 hold buttons 33 to 40.
-            if (this.ParentForm.SystemConfig.EquipmentColumns != 16)
+            if (this.ParentForm.SystemConfig.EquipmentColumns != CommunicationRange._16CH)
             {
                 for (int i = 32; i < 40; i++)
                 {

@@ -584,7 +584,7 @@ namespace INT63DC_6CH.Forms
             // ProductNumber is 1-based and files are 0-based, so product 1 reads index 0.
             LoadCounterFile1(ref CollectionWeightData, SystemConfig.ProductNumber - 1);
 
-            if (SystemConfig.EquipmentColumns == 16)                        // 16CH equipment data1 => data1~8, data 9~16
+            if (SystemConfig.EquipmentColumns == CommunicationRange._16CH)                        // 16CH equipment data1 => data1~8, data 9~16
             {
                 LoadCounterFile2(ref CollectionWeightData, SystemConfig.ProductNumber - 1);
             }

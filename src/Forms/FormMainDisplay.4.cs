@@ -719,7 +719,7 @@ namespace INT63DC_6CH.Forms
                 ParentForm.SaveCounterFile1(ParentForm.CollectionWeightData, ParentForm.SystemConfig.ProductNumber - 1);
                 // The second counter file is written only for 16 columns, a value that none of the
                 // lane view switches below handle.
-                if (ParentForm.SystemConfig.EquipmentColumns == 16)
+                if (ParentForm.SystemConfig.EquipmentColumns == CommunicationRange._16CH)
                 {
                     ParentForm.SaveCounterFile2(ParentForm.CollectionWeightData, ParentForm.SystemConfig.ProductNumber - 1);
                 }
