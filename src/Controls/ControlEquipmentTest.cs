@@ -400,7 +400,7 @@ namespace INT63DC_6CH.Controls
             // smartGroupBox1
             // 
             this.smartGroupBox1.BackPictureBox = null;
-            smartGroupBox1.BackPictureBox1 = ( SmartInnerForm)null;
+            smartGroupBox1.BackPictureBox1 = null;
             this.smartGroupBox1.Controls.Add(this.buttonReadConfiguration);
             this.smartGroupBox1.Controls.Add(this.labelDecimalPlaces);
             this.smartGroupBox1.Controls.Add(this.labelRelayOnTime);
@@ -428,7 +428,7 @@ namespace INT63DC_6CH.Controls
             this.smartGroupBox1.FrameLineColor2 = System.Drawing.Color.Black;
             this.smartGroupBox1.FrameLineThickness = 1;
             this.smartGroupBox1.FrameStyle = SmartGroupBox.FRAMESTYLES.BLACK_FRAME;
-            this.smartGroupBox1.Image = ( Image)null;
+            this.smartGroupBox1.Image = null;
             this.smartGroupBox1.InitVisible = true;
             this.smartGroupBox1.Location = new System.Drawing.Point(0, 0);
             this.smartGroupBox1.Name = "smartGroupBox1";
@@ -441,13 +441,13 @@ namespace INT63DC_6CH.Controls
             // buttonReadConfiguration
             // 
             this.buttonReadConfiguration.BackPictureBox = null;
-            this.buttonReadConfiguration.BackPictureBox1 = ( SmartInnerForm)null;
-            this.buttonReadConfiguration.BackPictureBox2 = ( SmartGroupBox)null;
+            this.buttonReadConfiguration.BackPictureBox1 = null;
+            this.buttonReadConfiguration.BackPictureBox2 = null;
             this.buttonReadConfiguration.ButtonColor = System.Drawing.SystemColors.Control;
             this.buttonReadConfiguration.ButtonImageAutoSize = true;
             this.buttonReadConfiguration.ColorKeySamplePosition = new System.Drawing.Point(0, 0);
-            this.buttonReadConfiguration.DisableImage = ( Image)null;
-            this.buttonReadConfiguration.DownImage = ( Image)null;
+            this.buttonReadConfiguration.DisableImage = null;
+            this.buttonReadConfiguration.DownImage = null;
             this.buttonReadConfiguration.GroupID = 0;
             this.buttonReadConfiguration.InitVisible = true;
             this.buttonReadConfiguration.Location = new System.Drawing.Point(281, 185);
@@ -467,14 +467,14 @@ namespace INT63DC_6CH.Controls
             this.buttonReadConfiguration.TextHAlign = SmartButton.TextHorAlign.Center;
             this.buttonReadConfiguration.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonReadConfiguration.TextVAlign = SmartButton.TextVerAlign.Middle;
-            this.buttonReadConfiguration.UpImage = ( Image)null;
+            this.buttonReadConfiguration.UpImage = null;
             this.buttonReadConfiguration.Click += new System.EventHandler(this.buttonReadConfiguration_Click);
             // 
             // labelDecimalPlaces
             // 
             this.labelDecimalPlaces.BackPictureBox = null;
-            labelDecimalPlaces.BackPictureBox1 = ( SmartInnerForm)null;
-            labelDecimalPlaces.BackPictureBox2 = ( SmartGroupBox)null;
+            labelDecimalPlaces.BackPictureBox1 = null;
+            labelDecimalPlaces.BackPictureBox2 = null;
             this.labelDecimalPlaces.BorderColor = System.Drawing.Color.Black;
             this.labelDecimalPlaces.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelDecimalPlaces.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -492,8 +492,8 @@ namespace INT63DC_6CH.Controls
             // labelRelayOnTime
             // 
             this.labelRelayOnTime.BackPictureBox = null;
-            labelRelayOnTime.BackPictureBox1 = ( SmartInnerForm)null;
-            labelRelayOnTime.BackPictureBox2 = ( SmartGroupBox)null;
+            labelRelayOnTime.BackPictureBox1 = null;
+            labelRelayOnTime.BackPictureBox2 = null;
             this.labelRelayOnTime.BorderColor = System.Drawing.Color.Black;
             this.labelRelayOnTime.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelRelayOnTime.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -511,8 +511,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel22
             // 
             this.smartLabel22.BackPictureBox = null;
-            smartLabel22.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel22.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel22.BackPictureBox1 = null;
+            smartLabel22.BackPictureBox2 = null;
             this.smartLabel22.BorderColor = System.Drawing.Color.Black;
             this.smartLabel22.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel22.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -530,8 +530,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel23
             // 
             this.smartLabel23.BackPictureBox = null;
-            smartLabel23.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel23.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel23.BackPictureBox1 = null;
+            smartLabel23.BackPictureBox2 = null;
             this.smartLabel23.BorderColor = System.Drawing.Color.Black;
             this.smartLabel23.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel23.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -549,8 +549,8 @@ namespace INT63DC_6CH.Controls
             // labelCH3Mode
             // 
             this.labelCH3Mode.BackPictureBox = null;
-            labelCH3Mode.BackPictureBox1 = ( SmartInnerForm)null;
-            labelCH3Mode.BackPictureBox2 = ( SmartGroupBox)null;
+            labelCH3Mode.BackPictureBox1 = null;
+            labelCH3Mode.BackPictureBox2 = null;
             this.labelCH3Mode.BorderColor = System.Drawing.Color.Black;
             this.labelCH3Mode.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelCH3Mode.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -568,8 +568,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel16
             // 
             this.smartLabel16.BackPictureBox = null;
-            smartLabel16.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel16.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel16.BackPictureBox1 = null;
+            smartLabel16.BackPictureBox2 = null;
             this.smartLabel16.BorderColor = System.Drawing.Color.Black;
             this.smartLabel16.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel16.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -587,8 +587,8 @@ namespace INT63DC_6CH.Controls
             // labelCH3Baudrate
             // 
             this.labelCH3Baudrate.BackPictureBox = null;
-            labelCH3Baudrate.BackPictureBox1 = ( SmartInnerForm)null;
-            labelCH3Baudrate.BackPictureBox2 = ( SmartGroupBox)null;
+            labelCH3Baudrate.BackPictureBox1 = null;
+            labelCH3Baudrate.BackPictureBox2 = null;
             this.labelCH3Baudrate.BorderColor = System.Drawing.Color.Black;
             this.labelCH3Baudrate.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelCH3Baudrate.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -606,8 +606,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel18
             // 
             this.smartLabel18.BackPictureBox = null;
-            smartLabel18.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel18.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel18.BackPictureBox1 = null;
+            smartLabel18.BackPictureBox2 = null;
             this.smartLabel18.BorderColor = System.Drawing.Color.Black;
             this.smartLabel18.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel18.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -625,8 +625,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel19
             // 
             this.smartLabel19.BackPictureBox = null;
-            smartLabel19.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel19.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel19.BackPictureBox1 = null;
+            smartLabel19.BackPictureBox2 = null;
             this.smartLabel19.BorderColor = System.Drawing.Color.Black;
             this.smartLabel19.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel19.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -644,8 +644,8 @@ namespace INT63DC_6CH.Controls
             // labelBuzzerOnTime
             // 
             this.labelBuzzerOnTime.BackPictureBox = null;
-            labelBuzzerOnTime.BackPictureBox1 = ( SmartInnerForm)null;
-            labelBuzzerOnTime.BackPictureBox2 = ( SmartGroupBox)null;
+            labelBuzzerOnTime.BackPictureBox1 = null;
+            labelBuzzerOnTime.BackPictureBox2 = null;
             this.labelBuzzerOnTime.BorderColor = System.Drawing.Color.Black;
             this.labelBuzzerOnTime.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelBuzzerOnTime.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -663,8 +663,8 @@ namespace INT63DC_6CH.Controls
             // labelChattering
             // 
             this.labelChattering.BackPictureBox = null;
-            labelChattering.BackPictureBox1 = ( SmartInnerForm)null;
-            labelChattering.BackPictureBox2 = ( SmartGroupBox)null;
+            labelChattering.BackPictureBox1 = null;
+            labelChattering.BackPictureBox2 = null;
             this.labelChattering.BorderColor = System.Drawing.Color.Black;
             this.labelChattering.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelChattering.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -682,8 +682,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel10
             // 
             this.smartLabel10.BackPictureBox = null;
-            smartLabel10.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel10.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel10.BackPictureBox1 = null;
+            smartLabel10.BackPictureBox2 = null;
             this.smartLabel10.BorderColor = System.Drawing.Color.Black;
             this.smartLabel10.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel10.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -701,8 +701,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel11
             // 
             this.smartLabel11.BackPictureBox = null;
-            smartLabel11.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel11.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel11.BackPictureBox1 = null;
+            smartLabel11.BackPictureBox2 = null;
             this.smartLabel11.BorderColor = System.Drawing.Color.Black;
             this.smartLabel11.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel11.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -720,8 +720,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel14
             // 
             this.smartLabel14.BackPictureBox = null;
-            smartLabel14.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel14.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel14.BackPictureBox1 = null;
+            smartLabel14.BackPictureBox2 = null;
             this.smartLabel14.BorderColor = System.Drawing.Color.Black;
             this.smartLabel14.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel14.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -739,8 +739,8 @@ namespace INT63DC_6CH.Controls
             // labelZeroParameterVariate
             // 
             this.labelZeroParameterVariate.BackPictureBox = null;
-            labelZeroParameterVariate.BackPictureBox1 = ( SmartInnerForm)null;
-            labelZeroParameterVariate.BackPictureBox2 = ( SmartGroupBox)null;
+            labelZeroParameterVariate.BackPictureBox1 = null;
+            labelZeroParameterVariate.BackPictureBox2 = null;
             this.labelZeroParameterVariate.BorderColor = System.Drawing.Color.Black;
             this.labelZeroParameterVariate.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelZeroParameterVariate.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -758,8 +758,8 @@ namespace INT63DC_6CH.Controls
             // labelZeroParameterRange
             // 
             this.labelZeroParameterRange.BackPictureBox = null;
-            labelZeroParameterRange.BackPictureBox1 = ( SmartInnerForm)null;
-            labelZeroParameterRange.BackPictureBox2 = ( SmartGroupBox)null;
+            labelZeroParameterRange.BackPictureBox1 = null;
+            labelZeroParameterRange.BackPictureBox2 = null;
             this.labelZeroParameterRange.BorderColor = System.Drawing.Color.Black;
             this.labelZeroParameterRange.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelZeroParameterRange.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -777,8 +777,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel6
             // 
             this.smartLabel6.BackPictureBox = null;
-            smartLabel6.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel6.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel6.BackPictureBox1 = null;
+            smartLabel6.BackPictureBox2 = null;
             this.smartLabel6.BorderColor = System.Drawing.Color.Black;
             this.smartLabel6.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel6.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -796,8 +796,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel5
             // 
             this.smartLabel5.BackPictureBox = null;
-            smartLabel5.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel5.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel5.BackPictureBox1 = null;
+            smartLabel5.BackPictureBox2 = null;
             this.smartLabel5.BorderColor = System.Drawing.Color.Black;
             this.smartLabel5.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel5.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -815,8 +815,8 @@ namespace INT63DC_6CH.Controls
             // labelZeroParameterTime
             // 
             this.labelZeroParameterTime.BackPictureBox = null;
-            labelZeroParameterTime.BackPictureBox1 = ( SmartInnerForm)null;
-            labelZeroParameterTime.BackPictureBox2 = ( SmartGroupBox)null;
+            labelZeroParameterTime.BackPictureBox1 = null;
+            labelZeroParameterTime.BackPictureBox2 = null;
             this.labelZeroParameterTime.BorderColor = System.Drawing.Color.Black;
             this.labelZeroParameterTime.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelZeroParameterTime.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -834,8 +834,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel2
             // 
             this.smartLabel2.BackPictureBox = null;
-            smartLabel2.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel2.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel2.BackPictureBox1 = null;
+            smartLabel2.BackPictureBox2 = null;
             this.smartLabel2.BorderColor = System.Drawing.Color.Black;
             this.smartLabel2.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel2.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -853,8 +853,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel1
             // 
             this.smartLabel1.BackPictureBox = null;
-            smartLabel1.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel1.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel1.BackPictureBox1 = null;
+            smartLabel1.BackPictureBox2 = null;
             this.smartLabel1.BorderColor = System.Drawing.Color.Black;
             this.smartLabel1.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel1.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -872,7 +872,7 @@ namespace INT63DC_6CH.Controls
             // smartGroupBox2
             // 
             this.smartGroupBox2.BackPictureBox = null;
-            smartGroupBox2.BackPictureBox1 = ( SmartInnerForm)null;
+            smartGroupBox2.BackPictureBox1 = null;
             this.smartGroupBox2.Controls.Add(this.buttonReadSystemSetting);
             this.smartGroupBox2.Controls.Add(this.smartLabel55);
             this.smartGroupBox2.Controls.Add(this.labelSorterRunTime);
@@ -885,7 +885,7 @@ namespace INT63DC_6CH.Controls
             this.smartGroupBox2.FrameLineColor2 = System.Drawing.Color.Black;
             this.smartGroupBox2.FrameLineThickness = 1;
             this.smartGroupBox2.FrameStyle = SmartGroupBox.FRAMESTYLES.BLACK_FRAME;
-            this.smartGroupBox2.Image = ( Image)null;
+            this.smartGroupBox2.Image = null;
             this.smartGroupBox2.InitVisible = true;
             this.smartGroupBox2.Location = new System.Drawing.Point(412, 0);
             this.smartGroupBox2.Name = "smartGroupBox2";
@@ -898,13 +898,13 @@ namespace INT63DC_6CH.Controls
             // buttonReadSystemSetting
             // 
             this.buttonReadSystemSetting.BackPictureBox = null;
-            this.buttonReadSystemSetting.BackPictureBox1 = ( SmartInnerForm)null;
-            this.buttonReadSystemSetting.BackPictureBox2 = ( SmartGroupBox)null;
+            this.buttonReadSystemSetting.BackPictureBox1 = null;
+            this.buttonReadSystemSetting.BackPictureBox2 = null;
             this.buttonReadSystemSetting.ButtonColor = System.Drawing.SystemColors.Control;
             this.buttonReadSystemSetting.ButtonImageAutoSize = true;
             this.buttonReadSystemSetting.ColorKeySamplePosition = new System.Drawing.Point(0, 0);
-            this.buttonReadSystemSetting.DisableImage = ( Image)null;
-            this.buttonReadSystemSetting.DownImage = ( Image)null;
+            this.buttonReadSystemSetting.DisableImage = null;
+            this.buttonReadSystemSetting.DownImage = null;
             this.buttonReadSystemSetting.GroupID = 0;
             this.buttonReadSystemSetting.InitVisible = true;
             this.buttonReadSystemSetting.Location = new System.Drawing.Point(278, 149);
@@ -924,14 +924,14 @@ namespace INT63DC_6CH.Controls
             this.buttonReadSystemSetting.TextHAlign = SmartButton.TextHorAlign.Center;
             this.buttonReadSystemSetting.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonReadSystemSetting.TextVAlign = SmartButton.TextVerAlign.Middle;
-            this.buttonReadSystemSetting.UpImage = ( Image)null;
+            this.buttonReadSystemSetting.UpImage = null;
             this.buttonReadSystemSetting.Click += new System.EventHandler(this.buttonReadSystemSetting_Click);
             // 
             // smartLabel55
             // 
             this.smartLabel55.BackPictureBox = null;
-            smartLabel55.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel55.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel55.BackPictureBox1 = null;
+            smartLabel55.BackPictureBox2 = null;
             this.smartLabel55.BorderColor = System.Drawing.Color.Black;
             this.smartLabel55.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel55.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -949,8 +949,8 @@ namespace INT63DC_6CH.Controls
             // labelSorterRunTime
             // 
             this.labelSorterRunTime.BackPictureBox = null;
-            labelSorterRunTime.BackPictureBox1 = ( SmartInnerForm)null;
-            labelSorterRunTime.BackPictureBox2 = ( SmartGroupBox)null;
+            labelSorterRunTime.BackPictureBox1 = null;
+            labelSorterRunTime.BackPictureBox2 = null;
             this.labelSorterRunTime.BorderColor = System.Drawing.Color.Black;
             this.labelSorterRunTime.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelSorterRunTime.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -968,8 +968,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel57
             // 
             this.smartLabel57.BackPictureBox = null;
-            smartLabel57.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel57.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel57.BackPictureBox1 = null;
+            smartLabel57.BackPictureBox2 = null;
             this.smartLabel57.BorderColor = System.Drawing.Color.Black;
             this.smartLabel57.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel57.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -987,8 +987,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel54
             // 
             this.smartLabel54.BackPictureBox = null;
-            smartLabel54.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel54.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel54.BackPictureBox1 = null;
+            smartLabel54.BackPictureBox2 = null;
             this.smartLabel54.BorderColor = System.Drawing.Color.Black;
             this.smartLabel54.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel54.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1006,8 +1006,8 @@ namespace INT63DC_6CH.Controls
             // labelJudgmentCount
             // 
             this.labelJudgmentCount.BackPictureBox = null;
-            labelJudgmentCount.BackPictureBox1 = ( SmartInnerForm)null;
-            labelJudgmentCount.BackPictureBox2 = ( SmartGroupBox)null;
+            labelJudgmentCount.BackPictureBox1 = null;
+            labelJudgmentCount.BackPictureBox2 = null;
             this.labelJudgmentCount.BorderColor = System.Drawing.Color.Black;
             this.labelJudgmentCount.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelJudgmentCount.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1025,8 +1025,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel47
             // 
             this.smartLabel47.BackPictureBox = null;
-            smartLabel47.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel47.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel47.BackPictureBox1 = null;
+            smartLabel47.BackPictureBox2 = null;
             this.smartLabel47.BorderColor = System.Drawing.Color.Black;
             this.smartLabel47.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel47.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1044,7 +1044,7 @@ namespace INT63DC_6CH.Controls
             // smartGroupBox3
             // 
             this.smartGroupBox3.BackPictureBox = null;
-            smartGroupBox3.BackPictureBox1 = ( SmartInnerForm)null;
+            smartGroupBox3.BackPictureBox1 = null;
             this.smartGroupBox3.Controls.Add(this.labelLogin);
             this.smartGroupBox3.Controls.Add(this.smartLabel12);
             this.smartGroupBox3.Controls.Add(this.labelUseProductSensorErrorStop);
@@ -1065,7 +1065,7 @@ namespace INT63DC_6CH.Controls
             this.smartGroupBox3.FrameLineColor2 = System.Drawing.Color.Black;
             this.smartGroupBox3.FrameLineThickness = 1;
             this.smartGroupBox3.FrameStyle = SmartGroupBox.FRAMESTYLES.BLACK_FRAME;
-            this.smartGroupBox3.Image = ( Image)null;
+            this.smartGroupBox3.Image = null;
             this.smartGroupBox3.InitVisible = true;
             this.smartGroupBox3.Location = new System.Drawing.Point(0, 264);
             this.smartGroupBox3.Name = "smartGroupBox3";
@@ -1078,8 +1078,8 @@ namespace INT63DC_6CH.Controls
             // labelLogin
             // 
             this.labelLogin.BackPictureBox = null;
-            labelLogin.BackPictureBox1 = ( SmartInnerForm)null;
-            labelLogin.BackPictureBox2 = ( SmartGroupBox)null;
+            labelLogin.BackPictureBox1 = null;
+            labelLogin.BackPictureBox2 = null;
             this.labelLogin.BorderColor = System.Drawing.Color.Black;
             this.labelLogin.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelLogin.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1097,8 +1097,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel12
             // 
             this.smartLabel12.BackPictureBox = null;
-            smartLabel12.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel12.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel12.BackPictureBox1 = null;
+            smartLabel12.BackPictureBox2 = null;
             this.smartLabel12.BorderColor = System.Drawing.Color.Black;
             this.smartLabel12.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel12.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1116,8 +1116,8 @@ namespace INT63DC_6CH.Controls
             // labelUseProductSensorErrorStop
             // 
             this.labelUseProductSensorErrorStop.BackPictureBox = null;
-            labelUseProductSensorErrorStop.BackPictureBox1 = ( SmartInnerForm)null;
-            labelUseProductSensorErrorStop.BackPictureBox2 = ( SmartGroupBox)null;
+            labelUseProductSensorErrorStop.BackPictureBox1 = null;
+            labelUseProductSensorErrorStop.BackPictureBox2 = null;
             this.labelUseProductSensorErrorStop.BorderColor = System.Drawing.Color.Black;
             this.labelUseProductSensorErrorStop.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelUseProductSensorErrorStop.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1135,8 +1135,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel8
             // 
             this.smartLabel8.BackPictureBox = null;
-            smartLabel8.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel8.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel8.BackPictureBox1 = null;
+            smartLabel8.BackPictureBox2 = null;
             this.smartLabel8.BorderColor = System.Drawing.Color.Black;
             this.smartLabel8.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel8.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1154,8 +1154,8 @@ namespace INT63DC_6CH.Controls
             // labelUseProductCheckSensor
             // 
             this.labelUseProductCheckSensor.BackPictureBox = null;
-            labelUseProductCheckSensor.BackPictureBox1 = ( SmartInnerForm)null;
-            labelUseProductCheckSensor.BackPictureBox2 = ( SmartGroupBox)null;
+            labelUseProductCheckSensor.BackPictureBox1 = null;
+            labelUseProductCheckSensor.BackPictureBox2 = null;
             this.labelUseProductCheckSensor.BorderColor = System.Drawing.Color.Black;
             this.labelUseProductCheckSensor.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelUseProductCheckSensor.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1173,8 +1173,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel4
             // 
             this.smartLabel4.BackPictureBox = null;
-            smartLabel4.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel4.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel4.BackPictureBox1 = null;
+            smartLabel4.BackPictureBox2 = null;
             this.smartLabel4.BorderColor = System.Drawing.Color.Black;
             this.smartLabel4.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel4.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1192,13 +1192,13 @@ namespace INT63DC_6CH.Controls
             // buttonReadEquipmentSetting
             // 
             this.buttonReadEquipmentSetting.BackPictureBox = null;
-            this.buttonReadEquipmentSetting.BackPictureBox1 = ( SmartInnerForm)null;
-            this.buttonReadEquipmentSetting.BackPictureBox2 = ( SmartGroupBox)null;
+            this.buttonReadEquipmentSetting.BackPictureBox1 = null;
+            this.buttonReadEquipmentSetting.BackPictureBox2 = null;
             this.buttonReadEquipmentSetting.ButtonColor = System.Drawing.SystemColors.Control;
             this.buttonReadEquipmentSetting.ButtonImageAutoSize = true;
             this.buttonReadEquipmentSetting.ColorKeySamplePosition = new System.Drawing.Point(0, 0);
-            this.buttonReadEquipmentSetting.DisableImage = ( Image)null;
-            this.buttonReadEquipmentSetting.DownImage = ( Image)null;
+            this.buttonReadEquipmentSetting.DisableImage = null;
+            this.buttonReadEquipmentSetting.DownImage = null;
             this.buttonReadEquipmentSetting.GroupID = 0;
             this.buttonReadEquipmentSetting.InitVisible = true;
             this.buttonReadEquipmentSetting.Location = new System.Drawing.Point(281, 276);
@@ -1218,14 +1218,14 @@ namespace INT63DC_6CH.Controls
             this.buttonReadEquipmentSetting.TextHAlign = SmartButton.TextHorAlign.Center;
             this.buttonReadEquipmentSetting.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonReadEquipmentSetting.TextVAlign = SmartButton.TextVerAlign.Middle;
-            this.buttonReadEquipmentSetting.UpImage = ( Image)null;
+            this.buttonReadEquipmentSetting.UpImage = null;
             this.buttonReadEquipmentSetting.Click += new System.EventHandler(this.buttonReadEquipmentSetting_Click);
             // 
             // labelLanguage
             // 
             this.labelLanguage.BackPictureBox = null;
-            labelLanguage.BackPictureBox1 = ( SmartInnerForm)null;
-            labelLanguage.BackPictureBox2 = ( SmartGroupBox)null;
+            labelLanguage.BackPictureBox1 = null;
+            labelLanguage.BackPictureBox2 = null;
             this.labelLanguage.BorderColor = System.Drawing.Color.Black;
             this.labelLanguage.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelLanguage.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1243,8 +1243,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel77
             // 
             this.smartLabel77.BackPictureBox = null;
-            smartLabel77.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel77.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel77.BackPictureBox1 = null;
+            smartLabel77.BackPictureBox2 = null;
             this.smartLabel77.BorderColor = System.Drawing.Color.Black;
             this.smartLabel77.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel77.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1262,8 +1262,8 @@ namespace INT63DC_6CH.Controls
             // labelIndividualNG
             // 
             this.labelIndividualNG.BackPictureBox = null;
-            labelIndividualNG.BackPictureBox1 = ( SmartInnerForm)null;
-            labelIndividualNG.BackPictureBox2 = ( SmartGroupBox)null;
+            labelIndividualNG.BackPictureBox1 = null;
+            labelIndividualNG.BackPictureBox2 = null;
             this.labelIndividualNG.BorderColor = System.Drawing.Color.Black;
             this.labelIndividualNG.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelIndividualNG.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1281,8 +1281,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel27
             // 
             this.smartLabel27.BackPictureBox = null;
-            smartLabel27.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel27.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel27.BackPictureBox1 = null;
+            smartLabel27.BackPictureBox2 = null;
             this.smartLabel27.BorderColor = System.Drawing.Color.Black;
             this.smartLabel27.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel27.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1300,8 +1300,8 @@ namespace INT63DC_6CH.Controls
             // labelWeightView
             // 
             this.labelWeightView.BackPictureBox = null;
-            labelWeightView.BackPictureBox1 = ( SmartInnerForm)null;
-            labelWeightView.BackPictureBox2 = ( SmartGroupBox)null;
+            labelWeightView.BackPictureBox1 = null;
+            labelWeightView.BackPictureBox2 = null;
             this.labelWeightView.BorderColor = System.Drawing.Color.Black;
             this.labelWeightView.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelWeightView.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1319,8 +1319,8 @@ namespace INT63DC_6CH.Controls
             // labelEquipmentColumn
             // 
             this.labelEquipmentColumn.BackPictureBox = null;
-            labelEquipmentColumn.BackPictureBox1 = ( SmartInnerForm)null;
-            labelEquipmentColumn.BackPictureBox2 = ( SmartGroupBox)null;
+            labelEquipmentColumn.BackPictureBox1 = null;
+            labelEquipmentColumn.BackPictureBox2 = null;
             this.labelEquipmentColumn.BorderColor = System.Drawing.Color.Black;
             this.labelEquipmentColumn.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.labelEquipmentColumn.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1338,8 +1338,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel30
             // 
             this.smartLabel30.BackPictureBox = null;
-            smartLabel30.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel30.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel30.BackPictureBox1 = null;
+            smartLabel30.BackPictureBox2 = null;
             this.smartLabel30.BorderColor = System.Drawing.Color.Black;
             this.smartLabel30.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel30.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1357,8 +1357,8 @@ namespace INT63DC_6CH.Controls
             // smartLabel31
             // 
             this.smartLabel31.BackPictureBox = null;
-            smartLabel31.BackPictureBox1 = ( SmartInnerForm)null;
-            smartLabel31.BackPictureBox2 = ( SmartGroupBox)null;
+            smartLabel31.BackPictureBox1 = null;
+            smartLabel31.BackPictureBox2 = null;
             this.smartLabel31.BorderColor = System.Drawing.Color.Black;
             this.smartLabel31.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.smartLabel31.Font = new System.Drawing.Font("New Gulim", 10F);
@@ -1376,13 +1376,13 @@ namespace INT63DC_6CH.Controls
             // buttonAllRead
             // 
             this.buttonAllRead.BackPictureBox = null;
-            this.buttonAllRead.BackPictureBox1 = ( SmartInnerForm)null;
-            this.buttonAllRead.BackPictureBox2 = ( SmartGroupBox)null;
+            this.buttonAllRead.BackPictureBox1 = null;
+            this.buttonAllRead.BackPictureBox2 = null;
             this.buttonAllRead.ButtonColor = System.Drawing.SystemColors.Control;
             this.buttonAllRead.ButtonImageAutoSize = true;
             this.buttonAllRead.ColorKeySamplePosition = new System.Drawing.Point(0, 0);
-            this.buttonAllRead.DisableImage = ( Image)null;
-            this.buttonAllRead.DownImage = ( Image)null;
+            this.buttonAllRead.DisableImage = null;
+            this.buttonAllRead.DownImage = null;
             this.buttonAllRead.GroupID = 0;
             this.buttonAllRead.InitVisible = true;
             this.buttonAllRead.Location = new System.Drawing.Point(881, 455);
@@ -1402,19 +1402,19 @@ namespace INT63DC_6CH.Controls
             this.buttonAllRead.TextHAlign = SmartButton.TextHorAlign.Center;
             this.buttonAllRead.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonAllRead.TextVAlign = SmartButton.TextVerAlign.Middle;
-            this.buttonAllRead.UpImage = ( Image)null;
+            this.buttonAllRead.UpImage = null;
             this.buttonAllRead.Click += new System.EventHandler(this.buttonAllRead_Click);
             // 
             // buttonCapture
             // 
             this.buttonCapture.BackPictureBox = null;
-            this.buttonCapture.BackPictureBox1 = ( SmartInnerForm)null;
-            this.buttonCapture.BackPictureBox2 = ( SmartGroupBox)null;
+            this.buttonCapture.BackPictureBox1 = null;
+            this.buttonCapture.BackPictureBox2 = null;
             this.buttonCapture.ButtonColor = System.Drawing.SystemColors.Control;
             this.buttonCapture.ButtonImageAutoSize = true;
             this.buttonCapture.ColorKeySamplePosition = new System.Drawing.Point(0, 0);
-            this.buttonCapture.DisableImage = ( Image)null;
-            this.buttonCapture.DownImage = ( Image)null;
+            this.buttonCapture.DisableImage = null;
+            this.buttonCapture.DownImage = null;
             this.buttonCapture.GroupID = 0;
             this.buttonCapture.InitVisible = true;
             this.buttonCapture.Location = new System.Drawing.Point(881, 491);
@@ -1434,19 +1434,19 @@ namespace INT63DC_6CH.Controls
             this.buttonCapture.TextHAlign = SmartButton.TextHorAlign.Center;
             this.buttonCapture.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonCapture.TextVAlign = SmartButton.TextVerAlign.Middle;
-            this.buttonCapture.UpImage = ( Image)null;
+            this.buttonCapture.UpImage = null;
             this.buttonCapture.Click += new System.EventHandler(this.buttonCapture_Click);
             // 
             // buttonFileBackup
             // 
             this.buttonFileBackup.BackPictureBox = null;
-            this.buttonFileBackup.BackPictureBox1 = ( SmartInnerForm)null;
-            this.buttonFileBackup.BackPictureBox2 = ( SmartGroupBox)null;
+            this.buttonFileBackup.BackPictureBox1 = null;
+            this.buttonFileBackup.BackPictureBox2 = null;
             this.buttonFileBackup.ButtonColor = System.Drawing.SystemColors.Control;
             this.buttonFileBackup.ButtonImageAutoSize = true;
             this.buttonFileBackup.ColorKeySamplePosition = new System.Drawing.Point(0, 0);
-            this.buttonFileBackup.DisableImage = ( Image)null;
-            this.buttonFileBackup.DownImage = ( Image)null;
+            this.buttonFileBackup.DisableImage = null;
+            this.buttonFileBackup.DownImage = null;
             this.buttonFileBackup.GroupID = 0;
             this.buttonFileBackup.InitVisible = true;
             this.buttonFileBackup.Location = new System.Drawing.Point(881, 527);
@@ -1466,7 +1466,7 @@ namespace INT63DC_6CH.Controls
             this.buttonFileBackup.TextHAlign = SmartButton.TextHorAlign.Center;
             this.buttonFileBackup.TextLocation = new System.Drawing.Point(0, 0);
             this.buttonFileBackup.TextVAlign = SmartButton.TextVerAlign.Middle;
-            this.buttonFileBackup.UpImage = ( Image)null;
+            this.buttonFileBackup.UpImage = null;
             this.buttonFileBackup.Click += new System.EventHandler(this.buttonFileBackup_Click);
             // 
             // ControlEquipmentTest
