@@ -1114,7 +1114,7 @@ namespace INT63DC_6CH.Forms
 
             for (int i = 0; i < 2; i++)
             {
-                byteArray[(int)2 + i] = buff2[1 - i];
+                byteArray[2 + i] = buff2[1 - i];
             }
 
             // Weight
@@ -1124,7 +1124,7 @@ namespace INT63DC_6CH.Forms
             // floats.
             for (int i = 0; i < 4; i++)
             {
-                byteArray[(int)4 + i] = buff4[3 - i];
+                byteArray[4 + i] = buff4[3 - i];
             }
 
             // Under
@@ -1133,7 +1133,7 @@ namespace INT63DC_6CH.Forms
 
             for (int i = 0; i < 4; i++)
             {
-                byteArray[(int)8 + i] = buff4[3 - i];
+                byteArray[8 + i] = buff4[3 - i];
             }
 
             // Pass
@@ -1141,7 +1141,7 @@ namespace INT63DC_6CH.Forms
 
             for (int i = 0; i < 4; i++)
             {
-                byteArray[(int)12 + i] = buff4[3 - i];
+                byteArray[12 + i] = buff4[3 - i];
             }
 
             // Over
@@ -1149,7 +1149,7 @@ namespace INT63DC_6CH.Forms
 
             for (int i = 0; i < 4; i++)
             {
-                byteArray[(int)16 + i] = buff4[3 - i];
+                byteArray[16 + i] = buff4[3 - i];
             }
 
             // NG
@@ -1157,7 +1157,7 @@ namespace INT63DC_6CH.Forms
 
             for (int i = 0; i < 4; i++)
             {
-                byteArray[(int)20 + i] = buff4[3 - i];
+                byteArray[20 + i] = buff4[3 - i];
             }
 
             // ExNG
@@ -1165,7 +1165,7 @@ namespace INT63DC_6CH.Forms
 
             for (int i = 0; i < 4; i++)
             {
-                byteArray[(int)24 + i] = buff4[3 - i];
+                byteArray[24 + i] = buff4[3 - i];
             }
 
             // Total
@@ -1173,7 +1173,7 @@ namespace INT63DC_6CH.Forms
 
             for (int i = 0; i < 4; i++)
             {
-                byteArray[(int)28 + i] = buff4[3 - i];
+                byteArray[28 + i] = buff4[3 - i];
             }
 
             return byteArray;

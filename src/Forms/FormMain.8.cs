@@ -37,12 +37,12 @@ namespace INT63DC_6CH.Forms
                 return new byte[0];
             }
             // Start address as sent on the wire, high byte at index 8.
-            taddr[0] = (byte)readByte[8];
-            taddr[1] = (byte)readByte[9];
+            taddr[0] = readByte[8];
+            taddr[1] = readByte[9];
             // Register count as sent on the wire, high byte at index 10.
             byte[] tSreadcount = new byte[2];
-            tSreadcount[0] = (byte)readByte[10];
-            tSreadcount[1] = (byte)readByte[11];
+            tSreadcount[0] = readByte[10];
+            tSreadcount[1] = readByte[11];
 
             int taddress = 0;
             int treadcount = 0;
@@ -2018,7 +2018,7 @@ namespace INT63DC_6CH.Forms
                         // lets reads that span gaps succeed: reading 1216 to 1249 returns 68 zero
                         // bytes.
                         default:
-                            tdataRaw = GetBytes((int)0);
+                            tdataRaw = GetBytes(0);
                             for (int q = 0; q < 2; q++)
                             {
                                 TsendByte[sendcount + q] = tdataRaw[1 - q];
