@@ -307,7 +307,7 @@ namespace INT63DC_6CH.Forms
             }
             else
             {
-                this.StartIndex = (int)this.listBoxType.ViewStartItemIndex;
+                this.StartIndex = this.listBoxType.ViewStartItemIndex;
                 this.RemainCNT = this.listBoxType.ViewRemainCount;
             }
             this.labelItemsCount.Text = this.StartIndex.ToString() + " / " + this.RemainCNT.ToString();

@@ -341,7 +341,7 @@ namespace INT63DC_6CH.Forms
         {
             // Ignores selection changes until the list holds exactly one entry per
             // EquipmentColumns, such as while items are still being added.
-            if (comboBoxLane.Items.Count != (int)ParentForm.SystemConfig.EquipmentColumns)
+            if (comboBoxLane.Items.Count != ParentForm.SystemConfig.EquipmentColumns)
                 return;
             // Index n selects SubBoard n+1, so index 0 goes to SubBoard1 and index 11 to
             // SubBoard12. An index of -1 or above 11 sends nothing.

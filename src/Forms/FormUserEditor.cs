@@ -631,9 +631,9 @@ namespace INT63DC_6CH.Forms
             SelectedUserItem.ID = item.user_id;
             SelectedUserItem.Password = item.user_pw;
 
-            SelectedUserItem.ExpireId = (int)item.id_expire_period;
-            SelectedUserItem.ExpirePassword = (int)item.password_expire_period;
-            SelectedUserItem.ActiveLevel = (int)item.active_level;
+            SelectedUserItem.ExpireId = item.id_expire_period;
+            SelectedUserItem.ExpirePassword = item.password_expire_period;
+            SelectedUserItem.ActiveLevel = item.active_level;
             if (SelectedUserItem.ActiveLevel == 1)
             {
                 SelectedUserItem.Group = UserGroup.Level1;
@@ -682,9 +682,9 @@ namespace INT63DC_6CH.Forms
             SelectedUserItem.ID = item.user_id;
             SelectedUserItem.Password = item.user_pw;
 
-            SelectedUserItem.ExpireId = (int)item.id_expire_period;
-            SelectedUserItem.ExpirePassword = (int)item.password_expire_period;
-            SelectedUserItem.ActiveLevel = (int)item.active_level;
+            SelectedUserItem.ExpireId = item.id_expire_period;
+            SelectedUserItem.ExpirePassword = item.password_expire_period;
+            SelectedUserItem.ActiveLevel = item.active_level;
             // Unlike the list overload, a level outside 1, 2, 3, 9 and 10 leaves the previous
             // Group in place instead of setting None.
             switch (item.active_level)
