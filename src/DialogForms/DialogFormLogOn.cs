@@ -766,39 +766,39 @@ namespace INT63DC_6CH.DialogForms
             INT63DC_ImageDll.ImageDll _imageDll = new INT63DC_ImageDll.ImageDll();
             if (this.ParentForm.SystemConfig.Language == DataStore.LanguageID.English)
             {
-                this.buttonLogOn.DisableImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_D)));
-                this.buttonLogOn.DownImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_P)));
-                this.buttonLogOn.UpImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_U)));
-                this.buttonCancel.DisableImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_EN_D)));
-                this.buttonCancel.DownImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_EN_P)));
-                this.buttonCancel.UpImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_EN_U)));
+                this.buttonLogOn.DisableImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_D));
+                this.buttonLogOn.DownImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_P));
+                this.buttonLogOn.UpImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_U));
+                this.buttonCancel.DisableImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_EN_D));
+                this.buttonCancel.DownImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_EN_P));
+                this.buttonCancel.UpImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_EN_U));
             }
             else if (this.ParentForm.SystemConfig.Language == DataStore.LanguageID.Chinese)
             {
-                this.buttonLogOn.DisableImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_CN_D)));
-                this.buttonLogOn.DownImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_CN_P)));
-                this.buttonLogOn.UpImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_CN_U)));
-                this.buttonCancel.DisableImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CN_D)));
-                this.buttonCancel.DownImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CN_P)));
-                this.buttonCancel.UpImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CN_U)));
+                this.buttonLogOn.DisableImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_CN_D));
+                this.buttonLogOn.DownImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_CN_P));
+                this.buttonLogOn.UpImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_CN_U));
+                this.buttonCancel.DisableImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CN_D));
+                this.buttonCancel.DownImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CN_P));
+                this.buttonCancel.UpImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CN_U));
             }
             else if (this.ParentForm.SystemConfig.Language == DataStore.LanguageID.Czech)
             {
-                this.buttonLogOn.DisableImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_D)));
-                this.buttonLogOn.DownImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_P)));
-                this.buttonLogOn.UpImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_U)));
-                this.buttonCancel.DisableImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CZ_D)));
-                this.buttonCancel.DownImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CZ_P)));
-                this.buttonCancel.UpImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CZ_U)));
+                this.buttonLogOn.DisableImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_D));
+                this.buttonLogOn.DownImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_P));
+                this.buttonLogOn.UpImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_U));
+                this.buttonCancel.DisableImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CZ_D));
+                this.buttonCancel.DownImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CZ_P));
+                this.buttonCancel.UpImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_CZ_U));
             }
             else if (this.ParentForm.SystemConfig.Language == DataStore.LanguageID.German)
             {
-                this.buttonLogOn.DisableImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_D)));
-                this.buttonLogOn.DownImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_P)));
-                this.buttonLogOn.UpImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_U)));
-                this.buttonCancel.DisableImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_DE_D)));
-                this.buttonCancel.DownImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_DE_P)));
-                this.buttonCancel.UpImage = (Image)(new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_DE_U)));
+                this.buttonLogOn.DisableImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_D));
+                this.buttonLogOn.DownImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_P));
+                this.buttonLogOn.UpImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonLogon_EN_U));
+                this.buttonCancel.DisableImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_DE_D));
+                this.buttonCancel.DownImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_DE_P));
+                this.buttonCancel.UpImage = new System.Drawing.Bitmap(_imageDll.GetImage(INT63DC_ImageDll.ImageDll.ButtonImages.ButtonCancel_DE_U));
             }
 		}
 		private void InitializeControl()
