@@ -165,88 +165,64 @@ namespace INT63DC_6CH.Controls
         {
             string str = "";
 
-            Int32 totalZeroCount = weightdatas[0].TotalNGCount;
-            str = totalZeroCount.ToString();
+            str = weightdatas[0].TotalNGCount.ToString();
             if (labelNGCount1.Text != str) { labelNGCount1.Text = str; }
-            Int32 passZeroCount = weightdatas[0].PassCount;
-            str = passZeroCount.ToString();
+            str = weightdatas[0].PassCount.ToString();
             if (labelPassCount1.Text != str) { labelPassCount1.Text = str; }
 
-            Int32 totalOneCount = weightdatas[1].TotalNGCount;
-            str = totalOneCount.ToString();
+            str = weightdatas[1].TotalNGCount.ToString();
             if (labelNGCount2.Text != str) { labelNGCount2.Text = str; }
-            Int32 passOneCount = weightdatas[1].PassCount;
-            str = passOneCount.ToString();
+            str = weightdatas[1].PassCount.ToString();
             if (labelPassCount2.Text != str) { labelPassCount2.Text = str; }
 
-            Int32 totalTwoCount = weightdatas[2].TotalNGCount;
-            str = totalTwoCount.ToString();
+            str = weightdatas[2].TotalNGCount.ToString();
             if (labelNGCount3.Text != str) { labelNGCount3.Text = str; }
-            Int32 passTwoCount = weightdatas[2].PassCount;
-            str = passTwoCount.ToString();
+            str = weightdatas[2].PassCount.ToString();
             if (labelPassCount3.Text != str) { labelPassCount3.Text = str; }
 
-            Int32 totalThreeCount = weightdatas[3].TotalNGCount;
-            str = totalThreeCount.ToString();
+            str = weightdatas[3].TotalNGCount.ToString();
             if (labelNGCount4.Text != str) { labelNGCount4.Text = str; }
-            Int32 passThreeCount = weightdatas[3].PassCount;
-            str = passThreeCount.ToString();
+            str = weightdatas[3].PassCount.ToString();
             if (labelPassCount4.Text != str) { labelPassCount4.Text = str; }
 
-            Int32 totalFourCount = weightdatas[4].TotalNGCount;
-            str = totalFourCount.ToString();
+            str = weightdatas[4].TotalNGCount.ToString();
             if (labelNGCount5.Text != str) { labelNGCount5.Text = str; }
-            Int32 passFourCount = weightdatas[4].PassCount;
-            str = passFourCount.ToString();
+            str = weightdatas[4].PassCount.ToString();
             if (labelPassCount5.Text != str) { labelPassCount5.Text = str; }
 
-            Int32 totalFiveCount = weightdatas[5].TotalNGCount;
-            str = totalFiveCount.ToString();
+            str = weightdatas[5].TotalNGCount.ToString();
             if (labelNGCount6.Text != str) { labelNGCount6.Text = str; }
-            Int32 passFiveCount = weightdatas[5].PassCount;
-            str = passFiveCount.ToString();
+            str = weightdatas[5].PassCount.ToString();
             if (labelPassCount6.Text != str) { labelPassCount6.Text = str; }
 
-            Int32 totalSixCount = weightdatas[6].TotalNGCount;
-            str = totalSixCount.ToString();
+            str = weightdatas[6].TotalNGCount.ToString();
             if (labelNGCount7.Text != str) { labelNGCount7.Text = str; }
-            Int32 passSixCount = weightdatas[6].PassCount;
-            str = passSixCount.ToString();
+            str = weightdatas[6].PassCount.ToString();
             if (labelPassCount7.Text != str) { labelPassCount7.Text = str; }
 
-            Int32 totalSevenCount = weightdatas[7].TotalNGCount;
-            str = totalSevenCount.ToString();
+            str = weightdatas[7].TotalNGCount.ToString();
             if (labelNGCount8.Text != str) { labelNGCount8.Text = str; }
-            Int32 passSevenCount = weightdatas[7].PassCount;
-            str = passSevenCount.ToString();
+            str = weightdatas[7].PassCount.ToString();
             if (labelPassCount8.Text != str) { labelPassCount8.Text = str; }
 
-            Int32 totalEightCount = weightdatas[8].TotalNGCount;
-            str = totalEightCount.ToString();
+            str = weightdatas[8].TotalNGCount.ToString();
             if (labelNGCount9.Text != str) { labelNGCount9.Text = str; }
-            Int32 passEightCount = weightdatas[8].PassCount;
-            str = passEightCount.ToString();
+            str = weightdatas[8].PassCount.ToString();
             if (labelPassCount9.Text != str) { labelPassCount9.Text = str; }
 
-            Int32 totalNineCount = weightdatas[9].TotalNGCount;
-            str = totalNineCount.ToString();
+            str = weightdatas[9].TotalNGCount.ToString();
             if (labelNGCount10.Text != str) { labelNGCount10.Text = str; }
-            Int32 passNineCount = weightdatas[9].PassCount;
-            str = passNineCount.ToString();
+            str = weightdatas[9].PassCount.ToString();
             if (labelPassCount10.Text != str) { labelPassCount10.Text = str; }
 
-            Int32 totalTenCount = weightdatas[10].TotalNGCount;
-            str = totalTenCount.ToString();
+            str = weightdatas[10].TotalNGCount.ToString();
             if (labelNGCount11.Text != str) { labelNGCount11.Text = str; }
-            Int32 passTenCount = weightdatas[10].PassCount;
-            str = passTenCount.ToString();
+            str = weightdatas[10].PassCount.ToString();
             if (labelPassCount11.Text != str) { labelPassCount11.Text = str; }
 
-            Int32 totalElevenCount = weightdatas[11].TotalNGCount;
-            str = totalElevenCount.ToString();
+            str = weightdatas[11].TotalNGCount.ToString();
             if (labelNGCount12.Text != str) { labelNGCount12.Text = str; }
-            Int32 passElevenCount = weightdatas[11].PassCount;
-            str = passElevenCount.ToString();
+            str = weightdatas[11].PassCount.ToString();
             if (labelPassCount12.Text != str) { labelPassCount12.Text = str; }
 
             // This runs after all 24 labels are set, so the parent form updates its totals from
@@ -465,17 +441,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue1.ForeColor = Color.Black;
 
-                // passZeroCount and totalZeroCount are named after index 0 but hold this lane's
-                // counts. The same names are reused in every lane method.
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount1.Text != str)
                 {
                     labelPassCount1.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount1.Text != str)
                 {
                     labelNGCount1.Text = str;
@@ -522,15 +494,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue2.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount2.Text != str)
                 {
                     labelPassCount2.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount2.Text != str)
                 {
                     labelNGCount2.Text = str;
@@ -573,15 +543,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue3.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount3.Text != str)
                 {
                     labelPassCount3.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount3.Text != str)
                 {
                     labelNGCount3.Text = str;
@@ -624,15 +592,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue4.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount4.Text != str)
                 {
                     labelPassCount4.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount4.Text != str)
                 {
                     labelNGCount4.Text = str;
@@ -675,15 +641,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue5.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount5.Text != str)
                 {
                     labelPassCount5.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount5.Text != str)
                 {
                     labelNGCount5.Text = str;
@@ -725,15 +689,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue6.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount6.Text != str)
                 {
                     labelPassCount6.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount6.Text != str)
                 {
                     labelNGCount6.Text = str;
@@ -776,15 +738,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue7.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount7.Text != str)
                 {
                     labelPassCount7.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount7.Text != str)
                 {
                     labelNGCount7.Text = str;
@@ -826,15 +786,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue8.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount8.Text != str)
                 {
                     labelPassCount8.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount8.Text != str)
                 {
                     labelNGCount8.Text = str;
@@ -877,15 +835,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue9.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount9.Text != str)
                 {
                     labelPassCount9.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount9.Text != str)
                 {
                     labelNGCount9.Text = str;
@@ -927,15 +883,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue10.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount10.Text != str)
                 {
                     labelPassCount10.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount10.Text != str)
                 {
                     labelNGCount10.Text = str;
@@ -977,15 +931,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue11.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount11.Text != str)
                 {
                     labelPassCount11.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount11.Text != str)
                 {
                     labelNGCount11.Text = str;
@@ -1028,15 +980,13 @@ namespace INT63DC_6CH.Controls
             {
                 labelWeightValue12.ForeColor = Color.Black;
 
-                Int32 passZeroCount = weightData.PassCount;
-                str = passZeroCount.ToString();
+                str = weightData.PassCount.ToString();
                 if (labelPassCount12.Text != str)
                 {
                     labelPassCount12.Text = str;
                 }
 
-                Int32 totalZeroCount = weightData.TotalNGCount;
-                str = totalZeroCount.ToString();
+                str = weightData.TotalNGCount.ToString();
                 if (labelNGCount12.Text != str)
                 {
                     labelNGCount12.Text = str;
