@@ -203,8 +203,7 @@ namespace INT63DC_6CH.Controls
         void UpdateSystemSettingDisplay(JudgmentSetItem item)
         {
             string data = "";
-            int temp = item.JudgmentCount;
-            data = temp.ToString();
+            data = item.JudgmentCount.ToString();
             if (this.labelJudgmentCount.Text != data)
             {
                 this.labelJudgmentCount.Text = data;

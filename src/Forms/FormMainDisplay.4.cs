@@ -343,8 +343,7 @@ namespace INT63DC_6CH.Forms
             // The timeout count label is hidden on every product update and is not shown again
             // here.
             labelTimeroutCount.Visible = false;
-            int productNumber = pItem.Number;
-            str = productNumber.ToString();
+            str = pItem.Number.ToString();
             // Each field is written only when its text changes, so refreshing with the same
             // product leaves the control untouched.
             if (buttonProductNo.Text != str)
@@ -435,8 +434,7 @@ namespace INT63DC_6CH.Forms
                 //　処理なし
             }
 
-            int sorter1DelayTime = jItem.Sorter1DelayTime;
-            str = sorter1DelayTime.ToString();
+            str = jItem.Sorter1DelayTime.ToString();
             if (labelSorter1DelayTime.Text != str)
             {
                 labelSorter1DelayTime.Text = str;
@@ -446,8 +444,7 @@ namespace INT63DC_6CH.Forms
                 //　処理なし
             }
 
-            int sorter1RunTime = jItem.Sorter1RunTime;
-            str = sorter1RunTime.ToString();
+            str = jItem.Sorter1RunTime.ToString();
             if (labelSorter1RunTime.Text != str)
             {
                 labelSorter1RunTime.Text = str;
@@ -457,8 +454,7 @@ namespace INT63DC_6CH.Forms
                 //　処理なし
             }
 
-            int sorter2DelayTime = jItem.Sorter2DelayTime;
-            str = sorter2DelayTime.ToString();
+            str = jItem.Sorter2DelayTime.ToString();
             if (labelSorter2DelayTime.Text != str)
             {
                 labelSorter2DelayTime.Text = str;
@@ -468,8 +464,7 @@ namespace INT63DC_6CH.Forms
                 //　処理なし
             }
 
-            int sorter2RunTime = jItem.Sorter2RunTime;
-            str = sorter2RunTime.ToString();
+            str = jItem.Sorter2RunTime.ToString();
             if (labelSorter2RunTime.Text != str)
             {
                 labelSorter2RunTime.Text = str;
@@ -479,8 +474,7 @@ namespace INT63DC_6CH.Forms
                 //　処理なし
             }
 
-            int entryGateDelayTime = jItem.EntryGateDelayTime;
-            str = entryGateDelayTime.ToString();
+            str = jItem.EntryGateDelayTime.ToString();
             if (labelEntryGateDelayTime.Text != str)
             {
                 labelEntryGateDelayTime.Text = str;
@@ -490,8 +484,7 @@ namespace INT63DC_6CH.Forms
                 //　処理なし
             }
 
-            int entryGateRunTime = jItem.EntryGateRunTime;
-            str = entryGateRunTime.ToString();
+            str = jItem.EntryGateRunTime.ToString();
             if (labelEntryGateRunTime.Text != str)
             {
                 labelEntryGateRunTime.Text = str;
@@ -501,8 +494,7 @@ namespace INT63DC_6CH.Forms
                 //　処理なし
             }
 
-            int dischargeStopperDelayTime = jItem.DischargeStopperDelayTime;
-            str = dischargeStopperDelayTime.ToString();
+            str = jItem.DischargeStopperDelayTime.ToString();
             if (labelDischargeStopperDelayTime.Text != str)
             {
                 labelDischargeStopperDelayTime.Text = str;
@@ -512,8 +504,7 @@ namespace INT63DC_6CH.Forms
                 //　処理なし
             }
 
-            int dischargeStopperRunTime = jItem.DischargeStopperRunTime;
-            str = dischargeStopperRunTime.ToString();
+            str = jItem.DischargeStopperRunTime.ToString();
             if (labelDischargeStopperRunTime.Text != str)
             {
                 labelDischargeStopperRunTime.Text = str;
@@ -523,8 +514,7 @@ namespace INT63DC_6CH.Forms
                 //　処理なし
             }
 
-            int judgmentDelayTime = jItem.JudgmentDelayTime;
-            str = judgmentDelayTime.ToString();
+            str = jItem.JudgmentDelayTime.ToString();
             if (labelJudgmentDelayTime.Text != str)
             {
                 labelJudgmentDelayTime.Text = str;
@@ -536,8 +526,7 @@ namespace INT63DC_6CH.Forms
 
             // JudgmentCount is a count, not a time, though it is shown in the same way as the
             // timings.
-            int judgmentCount = jItem.JudgmentCount;
-            str = judgmentCount.ToString();
+            str = jItem.JudgmentCount.ToString();
             if (labelJudgmentCount.Text != str)
             {
                 labelJudgmentCount.Text = str;
@@ -547,8 +536,7 @@ namespace INT63DC_6CH.Forms
                 //　処理なし
             }
 
-            int turnDelayTime = jItem.TurnDelayTime;
-            str = turnDelayTime.ToString();
+            str = jItem.TurnDelayTime.ToString();
             if (labelTurnDelayTime.Text != str)
             {
                 labelTurnDelayTime.Text = str;
