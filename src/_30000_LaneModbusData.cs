@@ -93,8 +93,7 @@ namespace INT63DC_6CH
 		{
 			get
 			{
-				string Temp = this.Update.ToString("X8");
-				return Temp;
+				return this.Update.ToString("X8");
 			}
 		}
 
@@ -102,8 +101,7 @@ namespace INT63DC_6CH
 		{
 			get
 			{
-				string Temp = this.Grade.ToString("X8");
-				return Temp;
+				return this.Grade.ToString("X8");
 			}
 		}
 
@@ -127,8 +125,7 @@ namespace INT63DC_6CH
         {
             get
             {
-                string Temp = this.PassCount.ToString("X8");
-                return Temp;
+                return this.PassCount.ToString("X8");
             }
         }
 
@@ -136,8 +133,7 @@ namespace INT63DC_6CH
         {
             get
             {
-                string Temp = this.NGCount.ToString("X8");
-                return Temp;
+                return this.NGCount.ToString("X8");
             }
         }
 		#endregion

@@ -585,29 +585,23 @@ namespace INT63DC_6CH.Forms
         /// <returns> byte[] </returns>
         public static byte[] GetBytes(Int32 argument)
         {
-            byte[] ByteArrayForConversion;
             // BitConverter uses machine byte order. The frame builders reverse the bytes
             // themselves.
-            ByteArrayForConversion = System.BitConverter.GetBytes(argument);
-            return ByteArrayForConversion;
+            return System.BitConverter.GetBytes(argument);
         }
         /// <summary> 메모리 변환 Float Bytes </summary>
         /// <param name="argument">Float Number </param>
         /// <returns>byte[] </returns>
         public static byte[] GetBytes(float argument)
         {
-            byte[] ByteArrayForConversion;
-            ByteArrayForConversion = System.BitConverter.GetBytes(argument);
-            return ByteArrayForConversion;
+            return System.BitConverter.GetBytes(argument);
         }
         /// <summary> 메모리 변환 Uint32 Bytes </summary>
         /// <param name="argument"> Uint32 Number </param>
         /// <returns> byte[] </returns>
         public static byte[] GetBytes(uint argument)
         {
-            byte[] ByteArrayForConversion;
-            ByteArrayForConversion = System.BitConverter.GetBytes(argument);
-            return ByteArrayForConversion;
+            return System.BitConverter.GetBytes(argument);
         }
 
         /// <summary> 등급변환</summary>

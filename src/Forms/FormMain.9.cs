@@ -58,8 +58,7 @@ namespace INT63DC_6CH.Forms
         {
             // Pads with spaces on the left up to length. Longer strings are returned whole.
             // Example: PadLeft(6, "12.5") gives "  12.5".
-            string sReturn = sValue.PadLeft(length, ' ');
-            return sReturn;
+            return sValue.PadLeft(length, ' ');
         }
 
         public void SerialCH3STD1(Collection<WeightData> datas)
