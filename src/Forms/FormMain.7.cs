@@ -144,7 +144,7 @@ namespace INT63DC_6CH.Forms
                 // any unlisted address, changes nothing.
                 switch (i)
                 {
-                    case 10:        // Clear
+                    case _40000_ModbusAddress._01_Clear:        // Clear
                         for (j = 0; j < 2; j++)
                         {
                             buff2[j] = readByte[13 + readCount + j];
@@ -171,7 +171,7 @@ namespace INT63DC_6CH.Forms
                         }
                         break;
                     // Result registers take whatever the client writes, with no other effect.
-                    case 11:        // Clear result
+                    case _40000_ModbusAddress._02_ClearResult:        // Clear result
                         for (j = 0; j < 2; j++)
                         {
                             buff2[j] = readByte[13 + readCount + j];
@@ -179,7 +179,7 @@ namespace INT63DC_6CH.Forms
                         Current40000ModbusData._40012_ClearResult = Modbus.ToBigEndianAndInt(buff2);
                         break;
 
-                    case 12:        // Operation(Start/Stop)
+                    case _40000_ModbusAddress._03_Operation:        // Operation(Start/Stop)
                         for (j = 0; j < 2; j++)
                         {
                             buff2[j] = readByte[13 + readCount + j];
@@ -212,14 +212,14 @@ namespace INT63DC_6CH.Forms
                             }
                         }
                         break;
-                    case 13:        // Operation result
+                    case _40000_ModbusAddress._04_OperationResult:        // Operation result
                         for (j = 0; j < 2; j++)
                         {
                             buff2[j] = readByte[13 + readCount + j];
                         }
                         Current40000ModbusData._40014_OperationResult = Modbus.ToBigEndianAndInt(buff2);
                         break;
-                    case 14:        // Product Change
+                    case _40000_ModbusAddress._05_ProductChange_High:        // Product Change
                         // This break leaves only the switch, not the loop. The loop's own length
                         // check then ends it at the next register.
                         if (13 + readCount + 4 > readByte.Length)
@@ -271,14 +271,14 @@ namespace INT63DC_6CH.Forms
                             }
                         }
                         break;
-                    case 16:        // Product Change result
+                    case _40000_ModbusAddress._07_ProductChangeResult:        // Product Change result
                         for (j = 0; j < 2; j++)
                         {
                             buff2[j] = readByte[13 + readCount + j];
                         }
                         Current40000ModbusData._40017_ProductChangeResult = Modbus.ToBigEndianAndInt(buff2);
                         break;
-                    case 17:        // UnderRange
+                    case _40000_ModbusAddress._08_UnderRange_High:        // UnderRange
                         if (13 + readCount + 4 > readByte.Length)
                         {
                             break;
@@ -345,14 +345,14 @@ namespace INT63DC_6CH.Forms
                         }
 
                         break;
-                    case 19:        // UnderRange result
+                    case _40000_ModbusAddress._10_UnderRangeResult:        // UnderRange result
                         for (j = 0; j < 2; j++)
                         {
                             buff2[j] = readByte[13 + readCount + j];
                         }
                         Current40000ModbusData._40020_UnderRangeResult = Modbus.ToBigEndianAndInt(buff2);
                         break;
-                    case 20:        // Pass Range
+                    case _40000_ModbusAddress._11_PassRange_High:        // Pass Range
                         if (13 + readCount + 4 > readByte.Length)
                         {
                             break;
@@ -408,14 +408,14 @@ namespace INT63DC_6CH.Forms
                         }
 
                         break;
-                    case 22:        // PassRange result
+                    case _40000_ModbusAddress._13_PassRangeResult:        // PassRange result
                         for (j = 0; j < 2; j++)
                         {
                             buff2[j] = readByte[13 + readCount + j];
                         }
                         Current40000ModbusData._40023_PassRangeResult = Modbus.ToBigEndianAndInt(buff2);
                         break;
-                    case 23:        // Over Range
+                    case _40000_ModbusAddress._14_OverRange_High:        // Over Range
                         if (13 + readCount + 4 > readByte.Length)
                         {
                             break;
@@ -471,14 +471,14 @@ namespace INT63DC_6CH.Forms
                         }
 
                         break;
-                    case 25:        // Over Result
+                    case _40000_ModbusAddress._16_OverRangeResult:        // Over Result
                         for (j = 0; j < 2; j++)
                         {
                             buff2[j] = readByte[13 + readCount + j];
                         }
                         Current40000ModbusData._40026_OverRangeResult = Modbus.ToBigEndianAndInt(buff2);
                         break;
-                    case 26:        // Tare Range
+                    case _40000_ModbusAddress._17_TareWeight_High:        // Tare Range
                         if (13 + readCount + 4 > readByte.Length)
                         {
                             break;
@@ -534,7 +534,7 @@ namespace INT63DC_6CH.Forms
                         }
 
                         break;
-                    case 28:        // Tare Weight Result
+                    case _40000_ModbusAddress._19_TareWeightResult:        // Tare Weight Result
                         for (j = 0; j < 2; j++)
                         {
                             buff2[j] = readByte[13 + readCount + j];

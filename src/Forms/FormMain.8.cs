@@ -86,7 +86,7 @@ namespace INT63DC_6CH.Forms
                         // 16 bits, high byte first. A value of 300 (0x012C) goes out as 01 2C.
                         // Anything above 65535 or below 0 keeps only its low 16 bits, so -1 reads
                         // as FF FF.
-                        case 10:
+                        case _40000_ModbusAddress._01_Clear:
                             tdataRaw = GetBytes(Current40000ModbusData._40011_Clear);
                             for (int q = 0; q < 2; q++)
                             {
@@ -94,7 +94,7 @@ namespace INT63DC_6CH.Forms
                             }
                             break;
                         // Result register for offset 10, one register at 40012.
-                        case 11:
+                        case _40000_ModbusAddress._02_ClearResult:
                             tdataRaw = GetBytes(Current40000ModbusData._40012_ClearResult);
                             for (int q = 0; q < 2; q++)
                             {
@@ -103,14 +103,14 @@ namespace INT63DC_6CH.Forms
                             break;
                         // Offset 12 is 40013. Same single-register rule: only the low 16 bits are
                         // sent.
-                        case 12:
+                        case _40000_ModbusAddress._03_Operation:
                             tdataRaw = GetBytes(Current40000ModbusData._40013_Operation);
                             for (int q = 0; q < 2; q++)
                             {
                                 TsendByte[sendcount + q] = tdataRaw[1 - q];
                             }
                             break;
-                        case 13:
+                        case _40000_ModbusAddress._04_OperationResult:
                             tdataRaw = GetBytes(Current40000ModbusData._40014_OperationResult);
                             for (int q = 0; q < 2; q++)
                             {
@@ -121,7 +121,7 @@ namespace INT63DC_6CH.Forms
                         // (the high word) and offset 15 sends bytes 1 and 0. A client has to read
                         // both, high word first, to rebuild the value. Reading offset 15 alone
                         // yields only the low word.
-                        case 14:
+                        case _40000_ModbusAddress._05_ProductChange_High:
                             tdata = GetBytes(Current40000ModbusData._40015_ProductChange);
                             for (int q = 0; q < 2; q++)
                             {
@@ -130,7 +130,7 @@ namespace INT63DC_6CH.Forms
                             break;
                         // Low word of the same field as offset 14. Both cases must name the same
                         // field, or the pair joins halves of two different values.
-                        case 15:
+                        case _40000_ModbusAddress._06_ProductChange_Low:
                             tdata = GetBytes(Current40000ModbusData._40015_ProductChange);
                             for (int q = 0; q < 2; q++)
                             {
@@ -141,7 +141,7 @@ namespace INT63DC_6CH.Forms
                         // is 40015-16 value and 40017 result, then 40018-19 and 40020, 40021-22
                         // and 40023, 40024-25 and 40026, and 40027-28 and 40029. Inserting a
                         // register shifts every offset after it for the client.
-                        case 16:
+                        case _40000_ModbusAddress._07_ProductChangeResult:
                             tdataRaw = GetBytes(Current40000ModbusData._40017_ProductChangeResult);
                             for (int q = 0; q < 2; q++)  
                             {
@@ -150,14 +150,14 @@ namespace INT63DC_6CH.Forms
                             break;
                         // UnderRange occupies offsets 17 and 18 (40018 and 40019), high word at
                         // the lower offset.
-                        case 17:
+                        case _40000_ModbusAddress._08_UnderRange_High:
                             tdata = GetBytes(Current40000ModbusData._40018_UnderRange);
                             for (int q = 0; q < 2; q++)
                             {
                                 TsendByte[sendcount + q] = tdata[3 - q];
                             }
                             break;
-                        case 18:
+                        case _40000_ModbusAddress._09_UnderRange_Low:
                             tdata = GetBytes(Current40000ModbusData._40018_UnderRange);
                             for (int q = 0; q < 2; q++)
                             {
@@ -165,7 +165,7 @@ namespace INT63DC_6CH.Forms
                             }
                             break;
                         // Result for UnderRange, single register at 40020.
-                        case 19:
+                        case _40000_ModbusAddress._10_UnderRangeResult:
                             tdataRaw = GetBytes(Current40000ModbusData._40020_UnderRangeResult);
                             for (int q = 0; q < 2; q++)
                             {
@@ -173,14 +173,14 @@ namespace INT63DC_6CH.Forms
                             }
                             break;
                         // PassRange occupies offsets 20 and 21 (40021 and 40022), high word first.
-                        case 20:
+                        case _40000_ModbusAddress._11_PassRange_High:
                             tdata = GetBytes(Current40000ModbusData._40021_PassRange);
                             for (int q = 0; q < 2; q++)
                             {
                                 TsendByte[sendcount + q] = tdata[3 - q];
                             }
                             break;
-                        case 21:
+                        case _40000_ModbusAddress._12_PassRange_Low:
                             tdata = GetBytes(Current40000ModbusData._40021_PassRange);
                             for (int q = 0; q < 2; q++)
                             {
@@ -188,7 +188,7 @@ namespace INT63DC_6CH.Forms
                             }
                             break;
                         // Result for PassRange, single register at 40023.
-                        case 22:
+                        case _40000_ModbusAddress._13_PassRangeResult:
                             tdataRaw = GetBytes(Current40000ModbusData._40023_PassRangeResult);
                             for (int q = 0; q < 2; q++)
                             {
@@ -196,14 +196,14 @@ namespace INT63DC_6CH.Forms
                             }
                             break;
                         // OverRange occupies offsets 23 and 24 (40024 and 40025), high word first.
-                        case 23:
+                        case _40000_ModbusAddress._14_OverRange_High:
                             tdata = GetBytes(Current40000ModbusData._40024_OverRange);
                             for (int q = 0; q < 2; q++)
                             {
                                 TsendByte[sendcount + q] = tdata[3 - q];
                             }
                             break;
-                        case 24:
+                        case _40000_ModbusAddress._15_OverRange_Low:
                             tdata = GetBytes(Current40000ModbusData._40024_OverRange);
                             for (int q = 0; q < 2; q++)
                             {
@@ -211,7 +211,7 @@ namespace INT63DC_6CH.Forms
                             }
                             break;
                         // Result for OverRange, single register at 40026.
-                        case 25:
+                        case _40000_ModbusAddress._16_OverRangeResult:
                             tdataRaw = GetBytes(Current40000ModbusData._40026_OverRangeResult);
                             for (int q = 0; q < 2; q++)
                             {
@@ -220,14 +220,14 @@ namespace INT63DC_6CH.Forms
                             break;
                         // TareWeight occupies offsets 26 and 27 (40027 and 40028), high word
                         // first.
-                        case 26:
+                        case _40000_ModbusAddress._17_TareWeight_High:
                             tdata = GetBytes(Current40000ModbusData._40027_TareWeight);
                             for (int q = 0; q < 2; q++)
                             {
                                 TsendByte[sendcount + q] = tdata[3 - q];
                             }
                             break;
-                        case 27:
+                        case _40000_ModbusAddress._18_TareWeight_Low:
                             tdata = GetBytes(Current40000ModbusData._40027_TareWeight);
                             for (int q = 0; q < 2; q++)
                             {
@@ -236,7 +236,7 @@ namespace INT63DC_6CH.Forms
                             break;
                         // Offset 28 (40029) is the last holding register served. A read that runs
                         // past it gets zero bytes for the rest.
-                        case 28:
+                        case _40000_ModbusAddress._19_TareWeightResult:
                             tdataRaw = GetBytes(Current40000ModbusData._40029_TareWeightResult);
                             for (int q = 0; q < 2; q++)
                             {
