@@ -58,8 +58,7 @@ namespace INT63DC_6CH.Forms
         {
             // Pads with spaces on the left up to length. Longer strings are returned whole.
             // Example: PadLeft(6, "12.5") gives "  12.5".
-            string sReturn = sValue.PadLeft(length, ' ');
-            return sReturn;
+            return sValue.PadLeft(length, ' ');
         }
 
         public void SerialCH3STD1(Collection<WeightData> datas)
@@ -584,7 +583,7 @@ namespace INT63DC_6CH.Forms
             // ProductNumber is 1-based and files are 0-based, so product 1 reads index 0.
             LoadCounterFile1(ref CollectionWeightData, SystemConfig.ProductNumber - 1);
 
-            if (SystemConfig.EquipmentColumns == 16)                        // 16CH equipment data1 => data1~8, data 9~16
+            if (SystemConfig.EquipmentColumns == CommunicationRange._16CH)                        // 16CH equipment data1 => data1~8, data 9~16
             {
                 LoadCounterFile2(ref CollectionWeightData, SystemConfig.ProductNumber - 1);
             }

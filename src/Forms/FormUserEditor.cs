@@ -631,9 +631,9 @@ namespace INT63DC_6CH.Forms
             SelectedUserItem.ID = item.user_id;
             SelectedUserItem.Password = item.user_pw;
 
-            SelectedUserItem.ExpireId = (int)item.id_expire_period;
-            SelectedUserItem.ExpirePassword = (int)item.password_expire_period;
-            SelectedUserItem.ActiveLevel = (int)item.active_level;
+            SelectedUserItem.ExpireId = item.id_expire_period;
+            SelectedUserItem.ExpirePassword = item.password_expire_period;
+            SelectedUserItem.ActiveLevel = item.active_level;
             if (SelectedUserItem.ActiveLevel == 1)
             {
                 SelectedUserItem.Group = UserGroup.Level1;
@@ -682,9 +682,9 @@ namespace INT63DC_6CH.Forms
             SelectedUserItem.ID = item.user_id;
             SelectedUserItem.Password = item.user_pw;
 
-            SelectedUserItem.ExpireId = (int)item.id_expire_period;
-            SelectedUserItem.ExpirePassword = (int)item.password_expire_period;
-            SelectedUserItem.ActiveLevel = (int)item.active_level;
+            SelectedUserItem.ExpireId = item.id_expire_period;
+            SelectedUserItem.ExpirePassword = item.password_expire_period;
+            SelectedUserItem.ActiveLevel = item.active_level;
             // Unlike the list overload, a level outside 1, 2, 3, 9 and 10 leaves the previous
             // Group in place instead of setting None.
             switch (item.active_level)
@@ -1175,7 +1175,7 @@ namespace INT63DC_6CH.Forms
             // The menu is refreshed before it is shown. Owner must be the FormMain, because the
             // cast fails otherwise.
             ParentForm.ChildFormMenu.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(2);
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormMenu);
         }
         private void buttonNew_Click(object sender, EventArgs e)
         {
@@ -1249,7 +1249,7 @@ namespace INT63DC_6CH.Forms
         {
             // The group editor is refreshed before page 18 is shown.
             ParentForm.ChildFormUserGroupEditor.DisplayRefresh();
-            ((FormMain)this.Owner).smartForm.Show(18);
+            ((FormMain)this.Owner).smartForm.Show((int)FormStore.FormUserGroupEditor);
         }
 
         private void labelID_Click(object sender, EventArgs e)
