@@ -198,11 +198,7 @@ namespace INT63DC_6CH.Tests
 
         private static int FreePort()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
+            return TestProgram.FreePorts(1)[0];
         }
 
         private static void Click(object owner, string control)

@@ -190,20 +190,30 @@ namespace INT63DC_6CH.Tests
             Pump(100);
         }
 
-        private static int[] FreePorts(int count)
+        /// <summary>Ports free now and not handed out before in this run, so a test's own ports never meet the program's.</summary>
+        public static int[] FreePorts(int count)
         {
             var listeners = new List<TcpListener>();
-            var ports = new int[count];
-            for (int i = 0; i < count; i++)
+            var ports = new List<int>();
+            lock (HandedPorts)
             {
-                var listener = new TcpListener(IPAddress.Loopback, 0);
-                listener.Start();
-                listeners.Add(listener);
-                ports[i] = ((IPEndPoint)listener.LocalEndpoint).Port;
+                while (ports.Count < count)
+                {
+                    var listener = new TcpListener(IPAddress.Loopback, 0);
+                    listener.Start();
+                    listeners.Add(listener);
+                    int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                    if (HandedPorts.Add(port))
+                    {
+                        ports.Add(port);
+                    }
+                }
             }
             listeners.ForEach(l => l.Stop());
-            return ports;
+            return ports.ToArray();
         }
+
+        private static readonly HashSet<int> HandedPorts = new HashSet<int>();
 
         /// <summary>FormMain, its screens and their controls.</summary>
         private static List<object> Parts(FormMain main)
