@@ -52,6 +52,16 @@ namespace INT63DC_6CH.Tests
                 Assert.Contains("Add : oper02", History());
                 Assert.Contains("Modify : oper02", History());
                 Assert.Contains("Delete : oper02", History());
+
+                // An administrator in the list keeps its admin flag when the editor saves it.
+                AddUser(editor, dialogs, "oper03");
+                UserManager.UserManager_UserModifyOthers("oper03", 1, 0, 0, 9);
+                Select(editor, "oper03");
+                dialogs.On<DialogFormUserEditorKeyboard>(k => Type(k, "Admin34!y"));
+                Click(editor, "labelPassword");
+                dialogs.On<DialogFormYesNo>(Yes);
+                Click(editor, "buttonSave");
+                Assert.Equal(1, LoginDirect("oper03", "Admin34!y").fadmin);
             }
         }
 

@@ -1644,11 +1644,21 @@ namespace INT63DC_6CH.DialogForms
                 this.ParentForm.smartThread.End();
             }
 
+            this.timerAutoClose.Enabled = false;
+
             // DialogResult is set before Close, so ShowDialog returns OK to the caller. For a
             // modal box, setting DialogResult already ends the dialog. Close also closes a box
             // opened with Show, where DialogResult alone does nothing.
             base.DialogResult = DialogResult.OK;
             base.Close();
+        }
+
+        /// <summary>
+        /// The auto-close delay has passed: the box closes as OK does.
+        /// </summary>
+        private void timerAutoClose_Tick(object sender, EventArgs e)
+        {
+            this.buttonOK_Click(sender, e);
         }
 
         /// <summary>
@@ -1763,6 +1773,7 @@ namespace INT63DC_6CH.DialogForms
             // timerAutoClose
             // 
             this.timerAutoClose.Interval = 1000;
+            this.timerAutoClose.Tick += new System.EventHandler(this.timerAutoClose_Tick);
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.Silver;

@@ -348,8 +348,9 @@ namespace INT63DC_6CH.Forms
                 item.ExpirePassword = int.Parse(labelExpiryDateOfPassword.Text);
 
                 // For a new user SelectedUserItem is the blank UserItem made in
-                // UpdateInitializeUserDisplay, so only an existing Admin keeps level 9. Otherwise
-                // combo index 0..2 maps to level 1..3; index 2 gives level 3.
+                // UpdateInitializeUserDisplay, so only an existing Admin keeps level 9 and its
+                // admin flag. Otherwise combo index 0..2 maps to level 1..3; index 2 gives level 3.
+                item.IsAdmin = SelectedUserItem.IsAdmin;
                 if (SelectedUserItem.Group == UserGroup.Admin)
                 {
                     item.ActiveLevel = 9;
